@@ -1,0 +1,27 @@
+namespace CMMProtocolLib
+{
+	/// <summary>
+	/// Values are the component's own codes and must stay fixed. QUEUE_COMPLETE follows
+	/// ERROR_UNSPECIFIED (-1).
+	/// </summary>
+	public enum CNCCOMPLETION: int
+	{
+		MOVE_COMPLETE = 0,
+		MOVE_CANCELED = 1,
+		ERROR_COLLISION_DETECTED = 2,
+		ERROR_NO_TOUCH_DETECTED = 3,
+		ERROR_TOUCH_DURING_BACKOFF = 4,
+		ERROR_MOVE_OUTSIDE_BOUNDARY = 5,
+		ERROR_PROBEHEAD_ERROR = 6,
+		ERROR_ILLEGAL_TOUCH = 7,
+		ERROR_UNSPECIFIED = -1,
+		QUEUE_COMPLETE = 8,
+	}
+
+	public enum ERROR_MAPPING_TYPE: int
+	{
+		CAN_ACCEPT_ERROR_MAP = 0,
+		RECEIVES_ERROR_MAPPED_COORDS = 1,
+		ERROR_MAPPING_INAPPROPRIATE = 2,
+	}
+}

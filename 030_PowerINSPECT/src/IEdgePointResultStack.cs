@@ -1,0 +1,21 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace PowerINSPECT
+{
+	/// <summary>
+	/// Enumerable stack of edge-point results; it is obtained from IEdgePointItem.ResultStack for a
+	/// measurement.
+	/// </summary>
+	[ComImport, Guid("1609D010-4A50-11D2-8410-C0FD0D000000"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
+	public interface IEdgePointResultStack : IEnumerable
+	{
+		/// <summary>
+		/// The standard DispId -4 enumerator, adapted by the custom marshaler so .NET foreach can
+		/// walk the stack.
+		/// </summary>
+		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+	}
+}

@@ -1,0 +1,106 @@
+using System.Collections.Generic;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
+using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
+
+namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
+{
+	/// <summary>
+	/// Rectangle read from fixed child positions: property 0 is the centre, 1 the width, 2 the
+	/// length, 3 the profile tolerance, and 5 the main axis.
+	/// </summary>
+	[System.Runtime.InteropServices.ComVisible(false)]
+	public sealed class DMISCompoundRectangle : DMISCompoundParallelLine
+	{
+		public DMISCompoundRectangle(XMLCreationContext context, string name, string id)
+			: base(context, name, id)
+		{
+			// Rectangle
+			read_common_properties(context, 4);
+
+			// Width and length are at indexes 1 and 2 here, swapped relative to the slot.
+			ParserProperty1D pWidth = new ParserProperty1D(context.properties.ChildNodes[1]);
+			this.width = new DMISDouble(pWidth.value, base.document.formatter_length);
+			ParserProperty1D pLength = new ParserProperty1D(context.properties.ChildNodes[2]);
+			this.length = new DMISDouble(pLength.value, base.document.formatter_length);
+			ParserProperty3D pCentre = new ParserProperty3D(context.properties.ChildNodes[0]);
+			this.centre = new DMISPoint3D(this, pCentre.value, pCentre.coordinate_system);
+			ParserProperty3D pMainAxis = new ParserProperty3D(context.properties.ChildNodes[5]);
+			this.main_axis = new DMISUnitVector3D(this, pMainAxis.value);
+
+			{
+				read_common_features(context);
+				// Feature children 2, 3 and 4 map the rectangle, its centre and its main direction
+				// to their IDs.
+				ParserElementWithID fRectangle = new ParserElementWithID(context.features.ChildNodes[2]);
+				context.add_feature_id(fRectangle.ItemID, this);
+				ParserElementWithID fCentre = new ParserElementWithID(context.features.ChildNodes[3]);
+				context.add_feature_id(fCentre.ItemID, this.centre);
+				ParserElementWithID fMainDir = new ParserElementWithID(context.features.ChildNodes[4]);
+				context.add_feature_id(fMainDir.ItemID, this.main_axis);
+			}
+
+			// One bilateral position tolerance per coordinate, in the order first, second, third.
+			// The list index must equal the coordinate index, because the output and
+			// children_filtered read it by that index.
+			tol_center_pos_node = new List<DMISTolPosBilateral>();
+			for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+				tol_center_pos_node.Add(new DMISTolPosBilateral(base.document, name, pCentre.ItemID, pCentre.coordinate_system, i, pCentre.tolerance_lower[i], pCentre.tolerance_upper[i], pCentre.is_for_output[(int)i]));
+			ParserPropertyTolerance pTolProfile = new ParserPropertyTolerance(context.properties.ChildNodes[3]);
+			tol_profile_node = new DMISTolStraightness(base.document, this, name, pTolProfile.ItemID, pTolProfile.max_value, pTolProfile.is_for_output);
+
+			sensor_recall_node = new DMISSensorDefinitionRecall(context);
+			sensor_select_node = new DMISSensorDefinitionSelect(context);
+			fitting_node = new DMISFittingAlgorithm(context, dmisMeasurableFeatureType.CPARLN);
+			// The results record for a rectangle is written as PLANE, not CPARLN.
+			results_node = new DMISResults(context, label(dmisDefinitionType.ACTUAL), "PLANE");
+			measure_node = new DMISMeasure(this, context, (string)feature_dmis_name, label(), points_minimum, sensor_recall_node.radius, label_name);
+			// Output lists the actual, then the three centre position tolerances, then profile.
+			// Every node listed here must also be emitted earlier by children_filtered.
+			output_node = new DMISOutput(new object[] { label_actual, tol_center_pos_node[(int)dmisCoordinateIndex.COORD_FIRST], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_SECOND], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_THIRD], tol_profile_node });
+		}
+
+		private List<DMISTolPosBilateral> tol_center_pos_node { get; set; }
+		private DMISTolStraightness tol_profile_node { get; set; }
+		private DMISSensorDefinitionRecall sensor_recall_node { get; set; }
+		private DMISSensorDefinitionSelect sensor_select_node { get; set; }
+		private DMISFittingAlgorithm fitting_node { get; set; }
+		private DMISMeasure measure_node { get; set; }
+		private DMISOutput output_node { get; set; }
+		private DMISResults results_node { get; set; }
+
+		public override List<IDMISExportable> children_filtered(dmisProgramType dms_type)
+		{
+			switch (dms_type)
+			{
+				case dmisProgramType.DMIS_IN:
+					List<IDMISExportable> nodes_in = new List<IDMISExportable>();
+					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+						nodes_in.Add(tol_center_pos_node[(int)i]);
+					nodes_in.Add(tol_profile_node);
+					nodes_in.Add(sensor_recall_node);
+					nodes_in.Add(sensor_select_node);
+					nodes_in.Add(fitting_node);
+					nodes_in.Add(measure_node);
+					nodes_in.Add(output_node);
+					return nodes_in;
+				case dmisProgramType.DMIS_OUT:
+					List<IDMISExportable> nodes_out = new List<IDMISExportable>();
+					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+						nodes_out.Add(tol_center_pos_node[(int)i]);
+					nodes_out.Add(tol_profile_node);
+					nodes_out.Add(results_node);
+					nodes_out.Add(output_node);
+					return nodes_out;
+				default:
+					return new List<IDMISExportable>();
+			}
+		}
+
+		/// <summary>
+		/// Needs at least 5 probed points, one fewer than a slot.
+		/// </summary>
+		public override int points_minimum { get { return 5; } }
+		protected override dmisLineEndingType line_ending_type { get { return dmisLineEndingType.FLAT; } }
+	}
+}

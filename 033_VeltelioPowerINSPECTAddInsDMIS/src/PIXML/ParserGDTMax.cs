@@ -1,0 +1,40 @@
+using System.Xml;
+
+namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
+{
+    /// <summary>
+    /// check for the existence of a max tolerance feature
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public class ParserGDTMax
+    {
+        private bool m_tolerance_max_nodes;
+
+        /// <summary>
+        /// create from the node passed
+        /// </summary>
+        /// <param name="a_node"></param>
+        public ParserGDTMax(System.Xml.XmlNode a_node)
+        {
+            // "@m_tolMax" selects an attribute, so this checks whether the node has an m_tolMax
+            // attribute, not a child element.
+            System.Xml.XmlNodeList tol_max_node = a_node.SelectNodes("@m_tolMax");
+            // Only existence is checked; the attribute's value is never read.
+            if (tol_max_node.Count > 0)
+            {
+                m_tolerance_max_nodes = true;
+            }
+            else
+            {
+                m_tolerance_max_nodes = false;
+            }
+        }
+        /// <summary>
+        /// if the tolerance max exists
+        /// </summary>
+        public bool tolerance_max_exists
+        {
+            get { return m_tolerance_max_nodes; }
+        }
+    }
+}

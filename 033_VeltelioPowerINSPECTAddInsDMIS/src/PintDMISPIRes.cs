@@ -1,0 +1,3 @@
+namespace Veltelio.PowerINSPECT.AddIns.DMIS
+{
+}

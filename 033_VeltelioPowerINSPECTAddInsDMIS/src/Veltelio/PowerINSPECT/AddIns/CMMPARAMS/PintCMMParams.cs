@@ -1,0 +1,4 @@
+namespace Veltelio.PowerINSPECT.AddIns.CMMPARAMS
+{
+	using System.Windows.Forms;
+}
