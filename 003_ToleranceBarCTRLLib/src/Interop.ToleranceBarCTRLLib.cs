@@ -74,7 +74,7 @@ namespace ToleranceBarCTRLLib
             }
         }
         public _IToleranceBarEvents_EventProvider(object objectWithConnectionPoints) { m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, false); }
-        public void Dispose() { Finalize(); System.GC.SuppressFinalize(this); }
+        public void Dispose() { typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); System.GC.SuppressFinalize(this); }
     }
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("FF4F8962-00B8-4B54-AF65-ECDB07D9885D")]

@@ -181,7 +181,7 @@ namespace PROBEASSEMBLYBUILDERLib
 
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 
       System.GC.SuppressFinalize(this);
     }
