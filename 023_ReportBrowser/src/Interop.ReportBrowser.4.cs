@@ -2,6 +2,7 @@ namespace ReportBrowser
 {
     using System;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// The CLSID in the Guid attribute is how the runtime locates the registered COM class, so it

@@ -1,6 +1,7 @@
 namespace ReportBrowser
 {
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     using System;
     using MSXML2;
     
