@@ -64,11 +64,21 @@ namespace CMMProtocolLib
     public interface ISimpleProbeDatabase
     {
         
+        [DispId(0x60020000)]
+        string ActiveSensorName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(0x60020001)]
+        _PROBESENSORTYPE ActiveSensorType { get; }
+        
         [DispId(0x60020002)]
         void EditDatabase();
         
         [DispId(0x60020003)]
         void CalibrateActiveSensor();
+        
+        [DispId(0x60020004)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_Property([In()] _SENSORPROPERTY Property);
         
         /// <summary>
         /// The VARIANT is passed in and out, so the compensated point or vector replaces the
@@ -92,6 +102,9 @@ namespace CMMProtocolLib
         [DispId(0x60020008)]
         void Load([MarshalAs(UnmanagedType.Struct)] [In()] object stream);
         
+        [DispId(0x60020009)]
+        CMMProtocol_dummy protocol { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
         [DispId(0x6002000A)]
         _ACTIVATE_SENSOR_RETVAL ActivateSensor([MarshalAs(UnmanagedType.BStr)] [In()] string bstrVCard, [In()] int hParentWindow);
         
@@ -112,6 +125,15 @@ namespace CMMProtocolLib
         [DispId(0x6002000D)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_SensorProperty([MarshalAs(UnmanagedType.BStr)] [In()] string bstrVCard, [In()] _SENSORPROPERTY Property);
+        
+        [DispId(0x6002000E)]
+        pwiCOMGeometry.ITransform2 MultiColumnOffsetTransform { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(0x60020010)]
+        bool MultiColumnOffsetTransformIsValid { get; [param: In()] set; }
+        
+        [DispId(0x60020012)]
+        string Filename { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In(), MarshalAs(UnmanagedType.BStr)] set; }
     }
     
     [ComImportAttribute()]

@@ -15,13 +15,24 @@ namespace CMMProtocolLib
 	{
 		/// <summary>
 		/// Calls go through IDispatch by these DispIds, so each must match the type library; gaps
-		/// in the numbering belong to members not declared here.
+		/// in the numbering belong to the property setters, which share their getter's DispId.
 		/// </summary>
+		[DispId(1610743808)]
+		public virtual extern string ActiveSensorName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(1610743809)]
+		public virtual extern _PROBESENSORTYPE ActiveSensorType { get; }
+
 		[DispId(1610743810)]
         public virtual extern void EditDatabase();
 
 		[DispId(1610743811)]
         public virtual extern void CalibrateActiveSensor();
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[DispId(1610743812)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Property([In]_SENSORPROPERTY Property);
 
 		/// <summary>
 		/// The point or vector travels as a VARIANT and is rewritten in place, so the caller reads
@@ -38,6 +49,9 @@ namespace CMMProtocolLib
 
 		[DispId(1610743816)]
         public virtual extern void Load([MarshalAs(UnmanagedType.Struct), In]object stream);
+
+		[DispId(1610743817)]
+		public virtual extern CMMProtocol_dummy protocol { [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// The handle is passed as a 32-bit int, which holds a window handle only in a 32-bit
@@ -60,5 +74,14 @@ namespace CMMProtocolLib
 		[DispId(1610743821)]
 		[return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_SensorProperty([MarshalAs(UnmanagedType.BStr), In]string bstrVCard, [In]_SENSORPROPERTY Property);
+
+		[DispId(1610743822)]
+		public virtual extern pwiCOMGeometry.ITransform2 MultiColumnOffsetTransform { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1610743824)]
+		public virtual extern bool MultiColumnOffsetTransformIsValid { get; [param: In] set; }
+
+		[DispId(1610743826)]
+		public virtual extern string Filename { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

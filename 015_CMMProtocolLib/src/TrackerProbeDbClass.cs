@@ -17,11 +17,22 @@ namespace CMMProtocolLib
         /// DispIds here mirror the simple database class one for one; changing one without the
         /// other breaks dispatch for that class.
         /// </summary>
+        [DispId(1610743808)]
+        public virtual extern string ActiveSensorName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(1610743809)]
+        public virtual extern _PROBESENSORTYPE ActiveSensorType { get; }
+
         [DispId(1610743810)]
         public virtual extern void EditDatabase();
 
         [DispId(1610743811)]
         public virtual extern void CalibrateActiveSensor();
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DispId(1610743812)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Property([In]_SENSORPROPERTY Property);
 
         /// <summary>
         /// Compensate and Uncompensate modify the passed VARIANT in place and return nothing.
@@ -42,6 +53,9 @@ namespace CMMProtocolLib
         [DispId(1610743816)]
         public virtual extern void Load([In, MarshalAs(UnmanagedType.Struct)] object stream);
 
+        [DispId(1610743817)]
+        public virtual extern CMMProtocol_dummy protocol { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         /// <summary>
         /// The return value tells denial, a missing sensor and success apart; callers must check
         /// for asr_OK.
@@ -59,6 +73,15 @@ namespace CMMProtocolLib
         [DispId(1610743821)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_SensorProperty([MarshalAs(UnmanagedType.BStr), In]string bstrVCard, [In]_SENSORPROPERTY Property);
+
+        [DispId(1610743822)]
+        public virtual extern pwiCOMGeometry.ITransform2 MultiColumnOffsetTransform { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1610743824)]
+        public virtual extern bool MultiColumnOffsetTransformIsValid { get; [param: In] set; }
+
+        [DispId(1610743826)]
+        public virtual extern string Filename { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
 }

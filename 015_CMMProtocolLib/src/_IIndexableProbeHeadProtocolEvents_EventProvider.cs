@@ -18,7 +18,7 @@ namespace CMMProtocolLib
 
 		private ArrayList m_aEventSinkHelpers;
 
-		private IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
 		/// Finds the connection point for this event interface and starts an empty sink list. This
@@ -26,7 +26,7 @@ namespace CMMProtocolLib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint point = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
 			Guid iID;
 			iID = new Guid(new byte[16]
 			{
@@ -47,7 +47,7 @@ namespace CMMProtocolLib
 				167,
 				213
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
 			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
@@ -123,7 +123,7 @@ namespace CMMProtocolLib
 
 		public _IIndexableProbeHeadProtocolEvents_EventProvider(object containerObject)
 		{
-			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)containerObject, false);
+			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject, false);
 		}
 
 		public void Dispose()

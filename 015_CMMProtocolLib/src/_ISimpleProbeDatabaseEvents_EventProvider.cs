@@ -21,7 +21,7 @@ namespace CMMProtocolLib
 		/// </summary>
 		private ArrayList m_aEventSinkHelpers;
 
-		private IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
 		/// A single connection point serves all five events. This runs again only after the last
@@ -29,7 +29,7 @@ namespace CMMProtocolLib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint point = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
 			Guid iID;
 			iID = new Guid(new byte[16]
 			{
@@ -50,7 +50,7 @@ namespace CMMProtocolLib
 				167,
 				213
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
 			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
@@ -416,7 +416,7 @@ namespace CMMProtocolLib
 		/// </summary>
 		public _ISimpleProbeDatabaseEvents_EventProvider(object containerObject)
 		{
-			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)containerObject, false);
+			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject, false);
 		}
 
 		/// <summary>

@@ -18,14 +18,14 @@ namespace CMMProtocolLib
 
 		private ArrayList m_aEventSinkHelpers;
 
-		private IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
 		/// Finds the connection point for this event interface and creates a fresh sink list.
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint point = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
 			Guid iID;
 			iID = new Guid(new byte[16]
 			{
@@ -46,7 +46,7 @@ namespace CMMProtocolLib
 				167,
 				213
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out point);
 			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
@@ -123,7 +123,7 @@ namespace CMMProtocolLib
 		public _ITemperedTrackingPointsEvents_EventProvider(object containerObject)
 		{
 			// Throws InvalidCastException if containerObject is not an IConnectionPointContainer.
-			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)containerObject, false);
+			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject, false);
 		}
 
 		/// <summary>

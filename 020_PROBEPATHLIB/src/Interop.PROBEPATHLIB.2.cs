@@ -17,6 +17,15 @@ namespace PROBEPATHLIB
     [DefaultMember("Items")]
     public interface IProbePath
     {
+        [DispId(0)]
+        PROBEPATHLIB.ProbePathItems Items
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// An atPos of -1, the default, is passed through unchanged to the COM object; every Insert
         /// member below shares this default, so omitting the argument never sends a real index.
@@ -84,6 +93,18 @@ namespace PROBEPATHLIB
         [DispId(1610743820)]
         void UnlockEdit([MarshalAs(UnmanagedType.I4)] [In()] int cookie);
         
+        [DispId(1610743821)]
+        PROBEPATHLIB.ProbePathType PathType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743821)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743821)]
+            [param: In()]
+            set;
+        }
+        
         /// <summary>
         /// The array is passed by reference as a VARIANT, so the COM side can replace the object
         /// the caller handed in; read the result from the variable after the call, not from the
@@ -100,6 +121,15 @@ namespace PROBEPATHLIB
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743825)]
         void GetActiveSensor([MarshalAs(UnmanagedType.I4)] [In()] int cursor, [MarshalAs(UnmanagedType.BStr)] out string strSensorName, [MarshalAs(UnmanagedType.BStr)] out string strSensorIDCard);
+        
+        [DispId(1610743826)]
+        CMMPARAMETERLib.CMMParameters ProbingParameters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743826)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743835)]
@@ -137,6 +167,19 @@ namespace PROBEPATHLIB
         [DispId(1610743839)]
         void XMLOutput([MarshalAs(UnmanagedType.IDispatch)] [In()] object pNode);
         
+        [DispId(1610743840)]
+        string units
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743840)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743840)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743842)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -165,6 +208,18 @@ namespace PROBEPATHLIB
         [DispId(1610743846)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PROBEPATHLIB.ProbePathMachineConfiguration InsertMachineConfiguration([MarshalAs(UnmanagedType.I4)] [In()] PROBEPATHLIB.MachineConfigurationCreatorType creator_type, [MarshalAs(UnmanagedType.I4)] [Optional()] [DefaultParameterValue(-1)] [In()] int pos);
+        
+        [DispId(1610743847)]
+        PROBEPATHLIB.PointType TouchPointType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743847)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743847)]
+            [param: In()]
+            set;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743849)]

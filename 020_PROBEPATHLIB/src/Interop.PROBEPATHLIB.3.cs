@@ -93,6 +93,14 @@ namespace PROBEPATHLIB
 		[DispId(-4)]
 		new IEnumerator GetEnumerator();
 
+		[DispId(1)]
+		int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1)]
+			get;
+		}
+
 		/// <summary>
 		/// atPos defaults to -1 when omitted; the item's kind is chosen by type and the new item is
 		/// returned for the caller to fill in.
@@ -172,6 +180,18 @@ namespace PROBEPATHLIB
 	public interface IProbePathScanItem : IProbePathItem
 	{
 		/// <summary>
+		/// The scan instruction of this item; cast it to the IScanOn* interface of its kind.
+		/// </summary>
+		[DispId(1610809344)]
+		IScanInstruction ScanInstruction
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809344)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
 		/// data is a flat SAFEARRAY of doubles; GetPoints hands points back in the same flat form.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -179,7 +199,7 @@ namespace PROBEPATHLIB
 		void AddPoints([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] double[] data);
 
 		/// <summary>
-		/// DispId 1610809344 is not declared here, so AddPoints starts one past it.
+		/// ScanInstruction holds DispId 1610809344, so AddPoints starts one past it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809346)]
@@ -460,5 +480,68 @@ namespace PROBEPATHLIB
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743815)]
 		new void Scale([In] double factor);
+
+		[DispId(1610809352)]
+		IPoint3D Centre
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809352)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(1610809353)]
+		IVector3D Normal
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809353)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(1610809354)]
+		IPoint3D ScanStart
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809354)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(1610809355)]
+		double AngleToScan
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809355)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809355)]
+			[param: In]
+			set;
+		}
+
+		[DispId(1610809356)]
+		double SurfaceAngle
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809356)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809356)]
+			[param: In]
+			set;
+		}
+
+		[DispId(1610809357)]
+		double StepW
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809357)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610809357)]
+			[param: In]
+			set;
+		}
 	}
 }

@@ -327,6 +327,33 @@ namespace PROBEPATHLIB
         [DispId(1610743815)]
         void Scale(
             [In] double factor);
+
+        [DispId(1610809352)]
+        pwiCOMGeometry.IPoint3D StartPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809352)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809353)]
+        pwiCOMGeometry.IPoint3D EndPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809353)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809354)]
+        pwiCOMGeometry.IVector3D Normal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809354)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     /// <summary>
@@ -374,6 +401,15 @@ namespace PROBEPATHLIB
         [DispId(1610743815)]
         void Scale(
             [In] double factor);
+
+        [DispId(1610809352)]
+        ScanItems ScanItems
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809352)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     /// <summary>
@@ -419,6 +455,81 @@ namespace PROBEPATHLIB
         [DispId(1610743815)]
         void Scale(
             [In] double factor);
+
+        [DispId(1610809352)]
+        pwiCOMGeometry.IPoint3D Centre
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809352)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809353)]
+        pwiCOMGeometry.IVector3D Normal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809353)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809354)]
+        pwiCOMGeometry.IPoint3D ScanStart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809354)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809355)]
+        double AngleToScan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809355)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809355)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809356)]
+        double SurfaceAngle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809356)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809356)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809357)]
+        double StepW
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809357)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809357)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809358)]
+        double Lead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809358)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610809358)]
+            [param: In]
+            set;
+        }
     }
 
     /// <summary>

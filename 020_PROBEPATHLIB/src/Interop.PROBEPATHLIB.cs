@@ -728,7 +728,7 @@ namespace PROBEPATHLIB
         {
             // Runs the finalizer's cleanup explicitly. SuppressFinalize then keeps the garbage
             // collector from running it a second time.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

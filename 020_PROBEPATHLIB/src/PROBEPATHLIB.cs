@@ -131,6 +131,18 @@ namespace PROBEPATHLIB
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         public virtual extern void Scale([In] double factor);
+        [DispId(0x60030008)]
+        public virtual extern pwiCOMGeometry.IPoint3D Centre { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030008)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60030009)]
+        public virtual extern pwiCOMGeometry.IVector3D Normal { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000a)]
+        public virtual extern pwiCOMGeometry.IPoint3D ScanStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000b)]
+        public virtual extern double AngleToScan { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000b)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000b)] [param: In] set; }
+        [DispId(0x6003000c)]
+        public virtual extern double SurfaceAngle { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000c)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000c)] [param: In] set; }
+        [DispId(0x6003000d)]
+        public virtual extern double StepW { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000d)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000d)] [param: In] set; }
 
         /// <summary>
         /// Explicit interface implementations have no DispId and bind through the IScanInstruction
@@ -175,6 +187,8 @@ namespace PROBEPATHLIB
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         public virtual extern void Scale([In] double factor);
+        [DispId(0x60030008)]
+        public virtual extern ScanItems ScanItems { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030008)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IScanInstruction.Copy([In, MarshalAs(UnmanagedType.Interface)] IScanInstruction scan_instruction);
@@ -211,6 +225,20 @@ namespace PROBEPATHLIB
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         public virtual extern void Scale([In] double factor);
+        [DispId(0x60030008)]
+        public virtual extern pwiCOMGeometry.IPoint3D Centre { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030008)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60030009)]
+        public virtual extern pwiCOMGeometry.IVector3D Normal { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000a)]
+        public virtual extern pwiCOMGeometry.IPoint3D ScanStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000b)]
+        public virtual extern double AngleToScan { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000b)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000b)] [param: In] set; }
+        [DispId(0x6003000c)]
+        public virtual extern double SurfaceAngle { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000c)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000c)] [param: In] set; }
+        [DispId(0x6003000d)]
+        public virtual extern double StepW { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000d)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000d)] [param: In] set; }
+        [DispId(0x6003000e)]
+        public virtual extern double Lead { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000e)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000e)] [param: In] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IScanInstruction.Copy([In, MarshalAs(UnmanagedType.Interface)] IScanInstruction scan_instruction);
@@ -247,6 +275,12 @@ namespace PROBEPATHLIB
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         public virtual extern void Scale([In] double factor);
+        [DispId(0x60030008)]
+        public virtual extern pwiCOMGeometry.IPoint3D StartPoint { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030008)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60030009)]
+        public virtual extern pwiCOMGeometry.IPoint3D EndPoint { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x60030009)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000a)]
+        public virtual extern pwiCOMGeometry.IVector3D Normal { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6003000a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IScanInstruction.Copy([In, MarshalAs(UnmanagedType.Interface)] IScanInstruction scan_instruction);

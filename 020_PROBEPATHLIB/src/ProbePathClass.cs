@@ -19,6 +19,9 @@ namespace PROBEPATHLIB
 	public class ProbePathClass : IProbePath, ProbePath, _IProbePathEvents_Event
 	{
 
+		[DispId(0)]
+		public virtual extern ProbePathItems Items { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// An atPos of -1 is the default for every insert here and stands for "no explicit
 		/// position"; any other value is passed through unchanged as an item index.
@@ -95,6 +98,9 @@ namespace PROBEPATHLIB
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void UnlockEdit([In] int cookie);
 
+		[DispId(1610743821)]
+		public virtual extern ProbePathType PathType { [DispId(1610743821)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743821)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
         /// <summary>
         /// retval is passed by reference as a VARIANT, so the caller supplies the holder and reads
         /// the filled array back from the same variable after the call.
@@ -110,6 +116,9 @@ namespace PROBEPATHLIB
 		[DispId(1610743825)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetActiveSensor([In] int cursor, [MarshalAs(UnmanagedType.BStr)] out string strSensorName, [MarshalAs(UnmanagedType.BStr)] out string strSensorIDCard);
+
+		[DispId(1610743826)]
+		public virtual extern CMMPARAMETERLib.CMMParameters ProbingParameters { [DispId(1610743826)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		[DispId(1610743835)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -140,6 +149,9 @@ namespace PROBEPATHLIB
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void XMLOutput([In][MarshalAs(UnmanagedType.IDispatch)] object pNode);
 
+		[DispId(1610743840)]
+		public virtual extern string units { [DispId(1610743840)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743840)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
 		[DispId(1610743842)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -164,6 +176,9 @@ namespace PROBEPATHLIB
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern ProbePathMachineConfiguration InsertMachineConfiguration([In] MachineConfigurationCreatorType creator_type, [In] int pos = -1);
+
+		[DispId(1610743847)]
+		public virtual extern PointType TouchPointType { [DispId(1610743847)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743847)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
 		[DispId(1610743849)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -11,6 +11,8 @@ namespace PROBEPATHLIB
     [ComImport, Guid("AE6DCBAC-45EE-4CA1-A215-3AC8FE89E410"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ProbePathScanItemClass : IProbePathScanItem, ProbePathScanItem, IProbePathItem
     {
+        [DispId(1610809344)]
+        public virtual extern IScanInstruction ScanInstruction { [DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// data is marshalled as a SAFEARRAY of VT_R8, so it must be a one-dimensional double[].
         /// </summary>
