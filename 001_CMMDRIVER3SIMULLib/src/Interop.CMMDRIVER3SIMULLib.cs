@@ -421,13 +421,13 @@ namespace CMMDRIVER3SIMULLib
     
     /// <summary>
     /// The DebugClass class.
-    /// These interfaces are implemented by the type, refer to corresponding default interfaces: IDebugStreamPwi
+    /// These interfaces are implemented by the type, refer to corresponding default interfaces: IDebugStreamRalrivik
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3CFF11BC-EAAC-11D3-A051-0060B057490A")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class DebugClass : PelviVo.IDebugStreamPwi, Debug
+    public class DebugClass : PelviVo.IDebugStreamRalrivik, Debug
     {
 
         /// <summary>
@@ -457,7 +457,7 @@ namespace CMMDRIVER3SIMULLib
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CMMProtocolLib._IIndexableProbeHeadProtocolEvents, Interop.CMMProtocolLib, Version=1.0.1541.502, Culture=neutral, PublicKeyToken=0e1ef4304e06d3e2\0\0")]
-    public class ProbeHeadForScriptClass : CMMProtocolLib.IIndexableProbeHeadProtocol, ProbeHeadForScript, _IIndexableProbeHeadProtocolEvents_Event
+    public class ProbeHeadForScriptClass : CMMProtocolLib.IIndexableProbeHeadProtocol, ProbeHeadForScript, CMMProtocolLib._IIndexableProbeHeadProtocolEvents_Event
     {
 
         /// <summary>

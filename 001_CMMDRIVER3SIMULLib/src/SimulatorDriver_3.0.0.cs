@@ -181,7 +181,7 @@ namespace CMMDRIVER3SIMULLib
 		/// </summary>
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SendRefMarks([MarshalAs(UnmanagedType.Interface)] ralrivikCOMGeometry.ICMMPoints pRefMarks);
+		public virtual extern void SendRefMarks([MarshalAs(UnmanagedType.Interface)] pwiCOMGeometry.ICMMPoints pRefMarks);
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SendContactPoint(

@@ -309,9 +309,9 @@ namespace TelvaRix
         
         public void Dispose()
         {
-            // Finalize is called directly so that finalization work runs now. SuppressFinalize
-            // then keeps the GC from running it a second time.
-            this.Finalize();
+            // Finalize is called through reflection so that finalization work runs now.
+            // SuppressFinalize then keeps the GC from running it a second time.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -477,7 +477,7 @@ namespace TelvaRix
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -639,7 +639,7 @@ namespace TelvaRix
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -801,7 +801,7 @@ namespace TelvaRix
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

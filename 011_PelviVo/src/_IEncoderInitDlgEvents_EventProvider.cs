@@ -270,7 +270,7 @@ namespace PelviVo
 
                 public void Dispose()
                 {
-                        this.Finalize();
+                        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
                         GC.SuppressFinalize(this);
                 }
         }

@@ -1964,9 +1964,9 @@ namespace HostProtocolLib
 
 		public void Dispose()
 		{
-			// Calls Finalize directly. GC.SuppressFinalize then keeps the runtime from calling it
-			// again for this object.
-			Finalize();
+			// Calls Finalize through reflection. GC.SuppressFinalize then keeps the runtime from
+			// calling it again for this object.
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
