@@ -2,6 +2,7 @@ namespace DEVICEREPOSITIONLib
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using CMMProtocolLib;
     
     
     /// <summary>

@@ -169,7 +169,7 @@ namespace DEVICEREPOSITIONLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743810)]
-        public virtual extern void Start([In()] [MarshalAs(UnmanagedType.Interface)] IRepositionCMMDriver machine1, [In()] [MarshalAs(UnmanagedType.Interface)] IRepositionCMMDriver machine2, [In()] [MarshalAs(UnmanagedType.Interface)] IRePositionAccess access);
+        public virtual extern void Start([In()] [MarshalAs(UnmanagedType.Interface)] CMMDRIVER3Lib.IRepositionCMMDriver machine1, [In()] [MarshalAs(UnmanagedType.Interface)] CMMDRIVER3Lib.IRepositionCMMDriver machine2, [In()] [MarshalAs(UnmanagedType.Interface)] IRePositionAccess access);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743812)]

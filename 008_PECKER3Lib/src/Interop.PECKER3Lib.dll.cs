@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 using System.Security;
+using PECKER3APPLib;
 namespace PECKER3Lib
 {
 	[ComImport]
@@ -63,7 +64,7 @@ namespace PECKER3Lib
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("PECKER3Lib._IPeckerEvents\0\0")]
-	public class PeckerClass : IPecker, Pecker, _IPeckerEvents_Event
+	public partial class PeckerClass : IPecker, Pecker, _IPeckerEvents_Event
 	{
 		/// <summary>
 		/// These extern members carry no body. The runtime forwards each call to the COM object, so

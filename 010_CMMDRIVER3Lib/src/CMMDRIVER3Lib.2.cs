@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using CMMProtocolLib;
+using pwiCOMGeometry;
 
 namespace CMMDRIVER3Lib
 {

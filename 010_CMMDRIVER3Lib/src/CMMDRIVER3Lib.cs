@@ -6,6 +6,8 @@ namespace CMMDRIVER3Lib
 	using global::System.Runtime.InteropServices;
 	using global::System.Runtime.InteropServices.ComTypes;
 	using global::System.Security;
+	using global::CMMProtocolLib;
+	using global::pwiCOMGeometry;
 	
 	/// <summary>
 	/// Codes that end a machine move; only MOVE_COMPLETE (0) and QUEUE_COMPLETE (8) report success

@@ -4,6 +4,8 @@ namespace CMMDRIVER3Lib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Collections;
+    using CMMProtocolLib;
+    using pwiCOMGeometry;
 
     /// <summary>
     /// Values are fixed by the type library and cross the COM boundary as int, so renumbering or
@@ -441,7 +443,7 @@ namespace CMMDRIVER3Lib
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void _GetParentConnector([MarshalAs(UnmanagedType.Interface)] out IParentConnector pVal);
+        public virtual extern void _GetParentConnector([MarshalAs(UnmanagedType.Interface)] out PROBEPATHREPLAYLIBLib.IParentConnector pVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnumConnectionPoints([MarshalAs(UnmanagedType.Interface)] out IEnumConnectionPoints ppenum);
         /// <summary>

@@ -1,4 +1,5 @@
 namespace CMMDRIVER3Lib {
+    using pwiCOMGeometry;
     
     
     /// <summary>

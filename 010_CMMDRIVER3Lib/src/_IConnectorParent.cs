@@ -16,6 +16,6 @@ namespace CMMDRIVER3Lib
         /// parameter.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void _GetParentConnector([MarshalAs(UnmanagedType.Interface)] out IParentConnector pVal);
+        void _GetParentConnector([MarshalAs(UnmanagedType.Interface)] out PROBEPATHREPLAYLIBLib.IParentConnector pVal);
     }
 }

@@ -44,7 +44,7 @@ namespace PECKER3APPLib
         {
             // Dispose runs the same cleanup as finalization, then suppresses the finalizer so the
             // GC does not repeat it.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
@@ -88,7 +88,7 @@ namespace PECKER3APPLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
