@@ -1402,7 +1402,7 @@ namespace CMMSIMULATIONLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // The finalizer's work has just been done explicitly, so the garbage collector is told
             // not to run it a second time.
             System.GC.SuppressFinalize(this);

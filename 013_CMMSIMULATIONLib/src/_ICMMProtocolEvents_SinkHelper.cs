@@ -112,7 +112,7 @@ namespace CMMSIMULATIONLib
             }
         }
 
-        public void OnCNCStatusChanged(_CNCSTATUS Status)
+        public void OnCNCStatusChanged(CMMProtocolLib._CNCSTATUS Status)
         {
             if (m_OnCNCStatusChangedDelegate != null)
             {
@@ -120,7 +120,7 @@ namespace CMMSIMULATIONLib
             }
         }
 
-        public void OnCompletion(CNCCOMPLETION Status)
+        public void OnCompletion(CMMProtocolLib.CNCCOMPLETION Status)
         {
             if (m_OnCompletionDelegate != null)
             {
@@ -269,7 +269,7 @@ namespace CMMSIMULATIONLib
         /// All four arguments are forwarded in order, the error call stack mask included, with no
         /// translation of the severity.
         /// </summary>
-        public void OnProtocolError(SEVERITY protocolSeverity, string sEvent, string Message, int lErrorCallStackMask)
+        public void OnProtocolError(CMMProtocolLib.SEVERITY protocolSeverity, string sEvent, string Message, int lErrorCallStackMask)
         {
             if (m_OnProtocolErrorDelegate != null)
             {

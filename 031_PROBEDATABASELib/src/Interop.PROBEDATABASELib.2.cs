@@ -489,12 +489,12 @@ namespace PROBEDATABASELib
         }
         
         /// <summary>
-        /// Finalize is called directly, then suppressed so the garbage collector does not run it a
+        /// Finalize is called through reflection, then suppressed so the garbage collector does not run it a
         /// second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

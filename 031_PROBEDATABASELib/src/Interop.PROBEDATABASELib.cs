@@ -857,13 +857,14 @@ namespace PROBEDATABASELib
             }
         }
         
-        public void RequestManualSubAssemblyChange(ProbeToolSubAssembly a, pdbRackChangeCycleType b, ref bool c)
+        public void RequestManualSubAssemblyChange(ProbeToolSubAssembly a, pdbRackChangeCycleType b, out bool c)
         {
+            c = false;
             if ((m_RequestManualSubAssemblyChangeDelegate != null))
             {
                 // The delegate takes this flag as out rather than ref, so the handler never sees
                 // the value the caller passed in and must assign one; whatever it assigns is what
-                // goes back to the caller.
+                // goes back to the caller (false when no handler is set).
                 m_RequestManualSubAssemblyChangeDelegate(a, b, out c);
             }
         }

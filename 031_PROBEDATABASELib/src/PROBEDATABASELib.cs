@@ -517,7 +517,7 @@ namespace PROBEDATABASELib {
         /// <remarks>
         /// RequestProbeSensorChange
         /// </remarks>
-        public void RequestProbeSensorChange(PROBECALIBRATIONMODULELib.IProbeSensor a, PROBECALIBRATIONMODULELib.IProbeSensor b, ref bool c)
+        public void RequestProbeSensorChange(IProbeSensor a, IProbeSensor b, ref bool c)
         {
             if ((this.m_RequestProbeSensorChangeDelegate != null))
             {
@@ -530,7 +530,7 @@ namespace PROBEDATABASELib {
         /// <remarks>
         /// RequestProbeTipChange
         /// </remarks>
-        public void RequestProbeTipChange(PROBECALIBRATIONMODULELib.probeTip a, PROBECALIBRATIONMODULELib.IProbeSensor b, double c, double d, ref bool e)
+        public void RequestProbeTipChange(probeTip a, IProbeSensor b, double c, double d, ref bool e)
         {
             if ((this.m_RequestProbeTipChangeDelegate != null))
             {

@@ -33,13 +33,15 @@ namespace PROBEDATABASELib
         public virtual extern void FillIdentityCard(
             [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMNode pNode);
         /// <summary>
-        /// ActiveSensor is a COM property split into get_/set_ methods sharing one DispId;
-        /// SpecialName keeps the pair recognised as a property accessor.
+        /// ActiveSensor is a COM property; only its getter is a property here, and the put is the
+        /// set_ActiveSensor method below, which shares its DispId.
         /// </summary>
         [DispId(1610874881)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern IProbeSensor get_ActiveSensor();
+        public virtual extern IProbeSensor ActiveSensor
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         /// <summary>
         /// The setter takes a VARIANT rather than IProbeSensor, so the native side decides which
         /// values it accepts as a sensor.

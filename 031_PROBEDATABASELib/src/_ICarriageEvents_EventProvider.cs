@@ -1312,10 +1312,10 @@ namespace PROBEDATABASELib {
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the GC not to call it again, so that work runs once.
+        /// Calls Finalize through reflection, then tells the GC not to call it again, so that work runs once.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
