@@ -104,15 +104,17 @@ namespace PROBEDATABASECTRLLib
 		/// The get and set halves share DispId 1610743808 because they form one COM property.
 		/// Giving them different DispIds would split the property in two.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
 		[DispId(1610743808)]
-		public virtual extern bool get_ManageLiveDatabase();
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[DispId(1610743808)]
-		public virtual extern void set_ManageLiveDatabase([In] bool a_live);
+		public virtual extern bool ManageLiveDatabase
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610743808)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610743808)]
+			[param: In]
+			set;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743810)]
@@ -121,10 +123,14 @@ namespace PROBEDATABASECTRLLib
 		/// <summary>
 		/// Only a setter is declared, so from .NET this property is write-only.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
 		[DispId(1610743811)]
-		public virtual extern void set_VisualAppearance([In] short p0);
+		public virtual extern short VisualAppearance
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1610743811)]
+			[param: In]
+			set;
+		}
 	}
 
 	[ComImport]

@@ -39,7 +39,7 @@ namespace PROBEDATABASECTRLLib
 		public void Dispose()
 		{
 			// finalize the object
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			
 			// Instruct the garbage collector not to finalize this object
 			System.GC.SuppressFinalize(this);
@@ -268,7 +268,7 @@ namespace PROBEDATABASECTRLLib
 		public void Dispose()
 		{
 			// finalize the object
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			
 			// Instruct the garbage collector not to finalize this object
 			System.GC.SuppressFinalize(this);
@@ -562,7 +562,7 @@ namespace PROBEDATABASECTRLLib
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743808)]
-		void Show([In()] int HWND, [In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IPIDocument a_doc, [In()] bool dual_column, [In()] bool is_omv);
+		void Show([In()] int HWND, [In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IPIDocument a_doc, [In()] bool dual_column, [In()] bool is_omv);
 		
 		/// <summary>
 		/// The VARIANT result is marshaled as object, so callers must check its runtime type.
@@ -570,7 +570,7 @@ namespace PROBEDATABASECTRLLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743809)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object ReplaceProbe([In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IPIDocument a_doc, [In(), MarshalAs(UnmanagedType.BStr)] string a_current_smart_name, [In(), MarshalAs(UnmanagedType.BStr)] string a_substitute_smart_name);
+		object ReplaceProbe([In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IPIDocument a_doc, [In(), MarshalAs(UnmanagedType.BStr)] string a_current_smart_name, [In(), MarshalAs(UnmanagedType.BStr)] string a_substitute_smart_name);
 	}
 	
 	/// <summary>
@@ -582,7 +582,7 @@ namespace PROBEDATABASECTRLLib
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743808)]
-		void Show([In()] int a_hwnd_parent, [In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IPIDocument a_pi_document, [In(), MarshalAs(UnmanagedType.Interface)] PROBEDATABASELib.Carriage a_carriage_online, [In(), MarshalAs(UnmanagedType.Interface)] PROBEDATABASELib.Carriage a_carriage_offline);
+		void Show([In()] int a_hwnd_parent, [In(), MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IPIDocument a_pi_document, [In(), MarshalAs(UnmanagedType.Interface)] PROBEDATABASELib.Carriage a_carriage_online, [In(), MarshalAs(UnmanagedType.Interface)] PROBEDATABASELib.Carriage a_carriage_offline);
 	}
 	
 	[ComImport, Guid("3B04E6B7-2B18-4270-8AC9-7056BEB1C329"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -1486,9 +1486,9 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         }
         
         public void Dispose() {
-            // Finalization is run directly here. SuppressFinalize afterwards keeps the runtime
+            // Finalization is run through reflection here. SuppressFinalize afterwards keeps the runtime
             // from running it a second time for this object.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

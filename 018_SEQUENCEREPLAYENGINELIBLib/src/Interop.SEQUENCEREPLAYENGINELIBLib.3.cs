@@ -402,16 +402,16 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         [System.Runtime.InteropServices.DispIdAttribute(0x60020001)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ValidateItem(
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
         
         /// <summary>
         /// METHOD ErrorsWithItem wrapper
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020002)]
         int ErrorsWithItem(
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, 
                     out int errors);
         
         /// <summary>
@@ -420,8 +420,8 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         [System.Runtime.InteropServices.DispIdAttribute(0x60020003)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetProbePathDetails(
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
         
         /// <summary>
         /// METHOD ValidateItemsInIterator wrapper
@@ -430,7 +430,7 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ValidateItemsInIterator(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
         
         /// <summary>
         /// METHOD ErrorsWithItemsInIterator wrapper
@@ -438,7 +438,7 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         [System.Runtime.InteropServices.DispIdAttribute(0x60020005)]
         int ErrorsWithItemsInIterator(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, 
                     out int errors);
         
         /// <summary>
@@ -446,7 +446,7 @@ namespace SEQUENCEREPLAYENGINELIBLib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020006)]
         double GetTipAngles(
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, out double angle_a);
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, out double angle_a);
     }
 }

@@ -184,24 +184,24 @@ namespace SEQUENCEREPLAYENGINELIBLib
         /// them.
         /// </summary>
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int ErrorsWithItem([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, out int errors);
+        public virtual extern int ErrorsWithItem([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, out int errors);
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int ErrorsWithItemsInIterator([In, MarshalAs(UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, out int errors);
+        public virtual extern int ErrorsWithItemsInIterator([In, MarshalAs(UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, out int errors);
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetProbePathDetails([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+        public virtual extern string GetProbePathDetails([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
         /// <summary>
         /// The return value is one tip angle and angle_a, passed out, is the other. Do not swap
         /// them.
         /// </summary>
         [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double GetTipAngles([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure, out double angle_a);
+        public virtual extern double GetTipAngles([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure, out double angle_a);
         [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string ValidateItem([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+        public virtual extern string ValidateItem([In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.ISequenceItem item, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string ValidateItemsInIterator([In, MarshalAs(UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECTAutomation.IMeasure measure);
+        public virtual extern string ValidateItemsInIterator([In, MarshalAs(UnmanagedType.Interface)] SEQUENCEITEMITERATORLIBLib.ISequenceItemIterator Iterator, [In, MarshalAs(UnmanagedType.Interface)] PowerINSPECT.IMeasure measure);
     }
 
     /// <summary>

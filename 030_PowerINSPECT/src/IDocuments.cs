@@ -18,6 +18,10 @@ namespace PowerINSPECT
 		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		IEnumerator GetEnumerator();
 
+		[DispId(0x60020000)]
+		int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] get; }
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)]
+		[return: MarshalAs(UnmanagedType.Interface)] IPIDocument Add();
 		[DispId(1610743812), MethodImpl(MethodImplOptions.InternalCall)]
 		void Close();
 	}

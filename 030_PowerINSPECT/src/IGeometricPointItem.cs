@@ -521,5 +521,7 @@ namespace PowerINSPECT
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+        [DispId(0x60040002)]
+        IPropertyPoint3D PropertyPoint { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

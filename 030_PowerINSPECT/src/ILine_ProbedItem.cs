@@ -104,5 +104,15 @@ namespace PowerINSPECT
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]
         IBagOfPoints get_BagOfPoints([In, MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x60050000)]
+        IParameterPoint3D ParameterCentroid { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050001)]
+        IParameter1 ParameterLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050002)]
+        IPropertyUnitVector3D PropertyDirection { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050003)]
+        IPropertyGeometricTolerance PropertyLinearity { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050004)]
+        SimpleLink ReferencePlane { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

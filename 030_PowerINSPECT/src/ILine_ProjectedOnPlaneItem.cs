@@ -100,5 +100,9 @@ namespace PowerINSPECT
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
         IBagOfPoints get_BagOfPoints([MarshalAs(UnmanagedType.Struct), In] object measure);
+        [DispId(0x60050000)]
+        SimpleLink ReferenceLine { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050001)]
+        SimpleLink ReferencePlane { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

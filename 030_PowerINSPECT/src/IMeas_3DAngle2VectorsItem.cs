@@ -102,5 +102,11 @@ namespace PowerINSPECT
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
         IBagOfPoints get_BagOfPoints([In, MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x60040000)]
+        IProperty1 PropertyAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040001)]
+        SimpleLink ReferenceDirection1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040002)]
+        SimpleLink ReferenceDirection2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

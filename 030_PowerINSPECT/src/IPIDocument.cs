@@ -16,14 +16,24 @@ namespace PowerINSPECT
         /// The boolean results here and elsewhere are marshalled as VARIANT_BOOL by default for COM
         /// interfaces. Declaring them as int or changing MarshalAs would misread the true value.
         /// </summary>
+        [DispId(0x60020000)]
+        IApplication Application { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020001)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020003)]
         bool SaveAs([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In] bool bCreateBackup);
+        [DispId(0x60020004)]
+        ISequenceItems SequenceItems { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020005)]
+        PWIMATHBOXLib.PWI_Units Units { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020009)]
         bool SetReportTemplateName([In, MarshalAs(UnmanagedType.BStr)] string templateName, [Optional, In] bool extractVariable);
         /// <summary>
         /// The getter and setter share DispId 0x60020011 because they are one COM property. They
         /// must keep the same id and stay adjacent, or the property breaks for late-bound callers.
         /// </summary>
+        [DispId(0x6002000A)]
+        bool ShowAnglesWithMinutes { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000A)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000A)] [param: In] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020011), SpecialName]
         ISequenceItem get_ActiveItem();
@@ -35,9 +45,8 @@ namespace PowerINSPECT
         void set_ActiveItem([In, MarshalAs(UnmanagedType.Struct)] object retVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013)]
         void AddItemToSelection([In, MarshalAs(UnmanagedType.Struct)] object Item);
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x60020014)]
-        measure get_ActiveMeasure();
+        [DispId(0x60020014)]
+        measure ActiveMeasure { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020014)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020014)]
         void set_ActiveMeasure([In, MarshalAs(UnmanagedType.Struct)] object retVal);
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -65,6 +74,8 @@ namespace PowerINSPECT
         /// The stream is passed by reference as a VARIANT, so the callee may replace the object it
         /// holds. Read the value back after the call rather than keeping the original reference.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020052)]
+        [return: MarshalAs(UnmanagedType.Interface)] Features FindCompatibleFeaturePlanes([In, MarshalAs(UnmanagedType.Interface)] pwiCOMGeometry.ICADEntity entity, [In] FINDPLANE_METHOD method);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020057)]
         void XMLOutput([In, Out, MarshalAs(UnmanagedType.Struct)] ref object xmlStream, [In] int flag, [MarshalAs(UnmanagedType.Struct), In] object options);
         /// <summary>

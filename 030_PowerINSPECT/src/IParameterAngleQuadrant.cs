@@ -25,5 +25,9 @@ namespace PowerINSPECT
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030006)]
         void NormaliseAnglesV([In, Out, MarshalAs(UnmanagedType.Struct)] ref object StartAngle, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object EndAngle);
+        [DispId(0x60030000)]
+        double StartAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] [param: In] set; }
+        [DispId(0x60030002)]
+        double EndAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] [param: In] set; }
     }
 }

@@ -74,5 +74,7 @@ namespace PowerINSPECT
         [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         IReplaySequenceItem FindSequenceItemByUniqueID([In] int unique_id);
         #endregion
+        [DispId(0x60030000)]
+        ISequenceItems SequenceItems { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -13,12 +13,26 @@ namespace PowerINSPECT
     {
         #region Methods
 
+        [DispId(0x60020000)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020003)]
+        Features Features { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020004)]
+        Links Links { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60020005)]
+        Parameters Parameters { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)]
         bool ReplayWithPoints([In, MarshalAs(UnmanagedType.Struct)] object measure, [In, MarshalAs(UnmanagedType.Struct)] object ProbeDiameter, [In, MarshalAs(UnmanagedType.Struct)] object CMMPoints, [In] int combination_of_REPLAYPOINTSFLAGS);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000A)]
         bool Invalidate([MarshalAs(UnmanagedType.Struct), In] object measure);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)]
+        [return: MarshalAs(UnmanagedType.Interface)] ICNCProbePathParameters CNCProbePathParameters();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000C)]
         bool RefreshCNCProbePath();
+        [DispId(0x6002000D)]
+        PWI_EntityItemType ItemType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000D)] get; }
+        [DispId(0x6002000E)]
+        IPIDocument Document { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000E)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020010)]
         bool ShowInProbeChangeWizardList();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)] [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -39,6 +53,8 @@ namespace PowerINSPECT
         void CopyMeasure([In, MarshalAs(UnmanagedType.Struct)] object measureSrc, [MarshalAs(UnmanagedType.Struct), In] object measureDst, [In] bool bRecursive);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60020027)]
         DateTime get_MeasureDate([MarshalAs(UnmanagedType.Struct), In] object measure);
+        [DispId(0x60020029)]
+        int UniqueID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020029)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002002B)]
         void XMLOutput([MarshalAs(UnmanagedType.Struct), Out, In] ref object xmlStream, [In] int flag, [In, MarshalAs(UnmanagedType.Struct)] object options);
         [DispId(0x6002002E), MethodImpl(MethodImplOptions.InternalCall)]

@@ -18,6 +18,14 @@ namespace PowerINSPECT
         /// DispId 5 is fixed by the type library; the int result is passed straight through from
         /// the server.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        [return: MarshalAs(UnmanagedType.Interface)] ISequenceItem AddItem([In] PWI_EntityItemType item_type);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)] ISequenceGroup AddGroup([In] PWI_GroupType group_type);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)] IGeometricItem AddGeometricItem([In] PWI_GeometricItemType item_type);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)] ISequenceItem AddAlignment([In] PWI_AlignmentType alignment_type);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         int ImportPointCloudFile([MarshalAs(UnmanagedType.Struct), In] object measure, [MarshalAs(UnmanagedType.BStr), In] string Filename);
 

@@ -146,6 +146,18 @@ namespace PowerINSPECT
         PowerINSPECT.IBagOfPoints get_BagOfPoints([In, MarshalAs(UnmanagedType.Struct)] Object measure);
         
         #endregion
+        [DispId(0x60050000)]
+        ParameterMaterialSide ParameterMaterialSide { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050001)]
+        ParameterAngleQuadrant ParameterQuadrant { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050002)]
+        IPropertyPoint3D PropertyCentre { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050003)]
+        IPropertyGeometricTolerance PropertyCircularity { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050004)]
+        IPropertyOffset PropertyOffset { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050005)]
+        IPropertyRadialDimension PropertyRadius { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
@@ -244,5 +256,19 @@ namespace PowerINSPECT
         [return: MarshalAs(UnmanagedType.Interface)]
         PowerINSPECT.IBagOfPoints get_BagOfPoints([In, MarshalAs(UnmanagedType.Struct)] Object measure);
         #endregion
+        [DispId(0x60040000)]
+        ParameterMaterialSide ParameterMaterialSide { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040001)]
+        IPropertyPoint3D PropertyCentre { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040002)]
+        IProperty1 PropertyLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040003)]
+        IPropertyUnitVector3D PropertyMajorAxis { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040004)]
+        IPropertyOffset PropertyOffset { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040005)]
+        IProperty1 PropertyWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040006)]
+        SimpleLink ReferencePlane { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040006)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

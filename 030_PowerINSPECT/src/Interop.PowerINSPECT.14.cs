@@ -209,5 +209,19 @@ namespace PowerINSPECT
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IBagOfPoints get_BagOfPoints([MarshalAs(UnmanagedType.Struct), In] object measure);
+        [DispId(0x60040000)]
+        ParameterMaterialSide ParameterMaterialSide { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040001)]
+        IPropertyPoint3D PropertyCentre { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040002)]
+        IProperty1 PropertyLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040003)]
+        IPropertyUnitVector3D PropertyMajorAxis { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040003)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040004)]
+        IPropertyOffset PropertyOffset { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040005)]
+        IPropertyRadialDimension PropertyRadius { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040005)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60040006)]
+        SimpleLink ReferencePlane { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040006)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

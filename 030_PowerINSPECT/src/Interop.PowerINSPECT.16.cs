@@ -134,6 +134,12 @@ namespace PowerINSPECT {
         /// This DispId differs from the one get_BagOfPoints uses on IFeat_VirtualGaugeItem; each
         /// interface keeps its own numbering, so DispIds cannot be copied between them.
         /// </summary>
+        [DispId(0x60020000)]
+        PWI_FeatureType FeatureType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] get; }
+        [DispId(0x60020001)]
+        ISequenceItem Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
+        [return: MarshalAs(UnmanagedType.Interface)] pwiCOMGeometry.ICADEntity get_Entity();
         [SpecialName]
         [DispId(1610743817)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -167,6 +173,9 @@ namespace PowerINSPECT {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new global::System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        Feature this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(1610743811)]
         void Add([In, MarshalAs(UnmanagedType.Interface)] Feature pVal);

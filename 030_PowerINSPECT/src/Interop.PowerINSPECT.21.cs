@@ -40,6 +40,8 @@ namespace PowerINSPECT
         /// <summary>
         /// Set Coordinates.
         /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
+        ICoordFormatPoint3D CoordinateType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(1610809346)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetCoordinates(
@@ -156,6 +158,15 @@ namespace PowerINSPECT
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        IParameter this[[System.Runtime.InteropServices.InAttribute()] int Index]
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     /// <summary>

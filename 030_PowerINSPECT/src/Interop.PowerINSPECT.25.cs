@@ -111,6 +111,8 @@ namespace PowerINSPECT
         double get_error([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object measure);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6003000d)]
         double get_OverRun([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x6003000E)]
+        ICoordFormatPoint3D CoordinateType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000E)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60030012)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_MeasuredCoord([In, MarshalAs(UnmanagedType.Struct)] object measure);
@@ -123,6 +125,8 @@ namespace PowerINSPECT
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1609CF88-4A50-11D2-8410-C0FD0D000000")]
     public interface IPropertyRadialDimension : IProperty1
     {
+        [DispId(0x60030004)]
+        PWI_RadialDimensionType RadialDimensionType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)] [param: In] set; }
         /// <summary>
         /// The DispIds start at 0x60030006 here, so they are not interchangeable with the
         /// same-named members of the three-coordinate interfaces.
@@ -170,6 +174,10 @@ namespace PowerINSPECT
         double get_error([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object measure);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6003000d)]
         double get_OverRun([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x6003000E)]
+        ICoordFormatVector3D CoordinateType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000E)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6003000F)]
+        double[] Nominal { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000F)] [return: MarshalAs(UnmanagedType.SafeArray)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60030012)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_MeasuredCoord([In, MarshalAs(UnmanagedType.Struct)] object measure);

@@ -186,6 +186,8 @@ namespace PowerINSPECT
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IBagOfPoints get_BagOfPoints([In, MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x6004002A)]
+        Feature LocalCoordinateSystem { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6004002A)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6004002A)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 
     /// <summary>

@@ -98,14 +98,38 @@ namespace PowerINSPECT
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface _IApplicationEvents
   {
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void NewDocument([In, MarshalAs(UnmanagedType.Interface)] Document doc);
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentBeforeClose([In, MarshalAs(UnmanagedType.Interface)] Document doc, ref bool cancel);
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentActivate([In, MarshalAs(UnmanagedType.Interface)] Document doc);
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentDeactivate([In, MarshalAs(UnmanagedType.Interface)] Document doc);
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentBeforeSave([In, MarshalAs(UnmanagedType.Interface)] Document doc, [In] bool saveAsUI, ref bool cancel);
+    [DispId(6)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentOpen([In, MarshalAs(UnmanagedType.Interface)] Document doc);
     /// <summary>
-    /// accepted is out and must be set by the handler; connected gives the state the connection is
-    /// about to take.
+    /// accepted is by ref; the sink hands it to the handler as out, so the handler must set it;
+    /// connected gives the state the connection is about to take.
     /// </summary>
     [DispId(7)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
-    void CMMConnectionAboutToChange([In] bool connected, out bool accepted);
+    void CMMConnectionAboutToChange([In] bool connected, ref bool accepted);
     /// <summary>
     /// accepted is by ref: the handler receives the current value and may change it to influence
     /// whether the application closes.
@@ -146,14 +170,18 @@ namespace PowerINSPECT
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
     void OnLocaleChange([In] int newLCID);
+    [DispId(16)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [PreserveSig]
+    void DocumentClose([In, MarshalAs(UnmanagedType.Interface)] Document doc);
     /// <summary>
-    /// bIntercepted is out, so every handler must assign it, including false when the custom action
-    /// is left to the application.
+    /// bIntercepted is by ref; the sink hands it to the handler as out, so every handler must assign
+    /// it, including false when the custom action is left to the application.
     /// </summary>
     [DispId(17)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
-    void OnExecuteCustomAction([In, MarshalAs(UnmanagedType.Interface)] ICustomActionItem Item, out bool bIntercepted);
+    void OnExecuteCustomAction([In, MarshalAs(UnmanagedType.Interface)] ICustomActionItem Item, ref bool bIntercepted);
     [DispId(18)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
@@ -165,8 +193,7 @@ namespace PowerINSPECT
   }
   
   /// <summary>
-  /// Document-level events; DispIds 14, 15 and 19 to 21 are not declared here, so those events
-  /// reach no handler through this interface.
+  /// Document-level events.
   /// </summary>
   [ComImport]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -226,17 +253,25 @@ namespace PowerINSPECT
     [PreserveSig]
     void OnItemMeasurementCompleted([In, MarshalAs(UnmanagedType.Interface)] ISequenceItem pItem, [In, MarshalAs(UnmanagedType.Interface)] measure pMeasure, [In] bool bCanceled);
     /// <summary>
-    /// bDenied is an out parameter, so a handler must always assign it; requestedFromGUI
-    /// distinguishes a user deletion from one issued programmatically.
+    /// bDenied is by ref; the sink hands it to the handler as out, so a handler must always assign
+    /// it; requestedFromGUI distinguishes a user deletion from one issued programmatically.
     /// </summary>
     [DispId(12)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
-    void QueryDeleteItem([In, MarshalAs(UnmanagedType.Interface)] ISequenceItem pItem, [In] bool requestedFromGUI, out bool bDenied);
+    void QueryDeleteItem([In, MarshalAs(UnmanagedType.Interface)] ISequenceItem pItem, [In] bool requestedFromGUI, ref bool bDenied);
     [DispId(13)]
     [PreserveSig]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    void QueryDeleteMeasure([In, MarshalAs(UnmanagedType.Interface)] measure pMeasure, [In] bool requestedFromGUI, out bool bDenied);
+    void QueryDeleteMeasure([In, MarshalAs(UnmanagedType.Interface)] measure pMeasure, [In] bool requestedFromGUI, ref bool bDenied);
+    [DispId(14)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void OnAddDynamicPoint([In, MarshalAs(UnmanagedType.Interface)] DynamicPoint pDynamicPoint);
+    [DispId(15)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void OnPaletteButtonClicked([In] PWI_EntityItemType itemType, ref bool bIntercepted);
     [DispId(16)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
@@ -253,6 +288,18 @@ namespace PowerINSPECT
     [PreserveSig]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void BeforeCommandExecution([In] int CMMID, ref bool bIntercepted);
+    [DispId(19)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void OnBeforeDeleteDynamicPoint([In, MarshalAs(UnmanagedType.Interface)] DynamicPoint pDynamicPoint);
+    [DispId(20)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void OnBeforeModifyDynamicPoint([In, MarshalAs(UnmanagedType.Interface)] DynamicPoint pDynamicPoint);
+    [DispId(21)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void OnModifyDynamicPoint([In, MarshalAs(UnmanagedType.Interface)] DynamicPoint pDynamicPoint);
     [DispId(22)]
     [PreserveSig]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -270,6 +317,10 @@ namespace PowerINSPECT
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig]
     void OnBeforeMoveItem([In, MarshalAs(UnmanagedType.Interface)] ISequenceItem pItemToMove, [In, MarshalAs(UnmanagedType.Interface)] ISequenceItem pNewParentGroup, [In] int newPos, [In, Out] ref bool pbCancelationRequested);
+    [DispId(25)]
+    [PreserveSig]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void GeometryExplorerEvent([In] PWI_GeometryExplorerEventReason reason, [In, MarshalAs(UnmanagedType.Interface)] pwiCOMGeometry.ICADEntity entity, [In, MarshalAs(UnmanagedType.Interface)] Feature feature, [In] PWI_EntityItemType firstItemType, [In] PWI_EntityItemType secondItemType, ref bool bIntercepted);
   }
   
   [ComImport]

@@ -191,6 +191,8 @@ namespace PowerINSPECT
 		/// </summary>
 		[DispId(0x60030006)]
 		bool RefreshCNCProbePath();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
+		void SetStrategyMethod([In] PWI_StrategyType strategy_type, [In] PWI_MethodTemplate method_template);
 	}
 
 	/// <summary>

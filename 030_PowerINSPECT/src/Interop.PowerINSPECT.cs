@@ -10,6 +10,13 @@ namespace PowerINSPECT
 	[Guid("1609CFCD-4A50-11D2-8410-C0FD0D000000")]
 	public class FeatureClass : IFeature, Feature
 	{
+		[DispId(1610743808)]
+		public virtual extern PWI_FeatureType FeatureType { [DispId(1610743808)] get; }
+		[DispId(1610743809)]
+		public virtual extern ISequenceItem Parent { [DispId(1610743809)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1610743810)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern pwiCOMGeometry.ICADEntity get_Entity();
 		// Summary:
 		//     The points or faces representing this Feature as a CrossFeatureBagOfPoints
 		//     instance.
@@ -48,6 +55,8 @@ namespace PowerINSPECT
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
+		[DispId(0)]
+		public virtual extern Feature this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		//
 		// Summary:
 		//     Adds an existing feature to this collection.

@@ -250,5 +250,11 @@ namespace PowerINSPECT {
         [DispId(0x60030007)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IBagOfPoints get_BagOfPoints([In()] [MarshalAs(UnmanagedType.Struct)] object measure);
+        [DispId(0x60050000)]
+        IProperty1 PropertyDistance { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050001)]
+        SimpleLink ReferencePoint1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60050002)]
+        SimpleLink ReferencePoint2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -115,6 +115,8 @@ namespace PowerINSPECT
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("1609CFA4-4A50-11D2-8410-C0FD0D000000")]
 	public class LinksClass : ISequenceLinks, Links, IEnumerable
 	{
+		[DispId(0)]
+		public virtual extern ISequenceLink this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// The custom marshaler wraps the COM IEnumVARIANT from DispId -4 (DISPID_NEWENUM) as a
 		/// .NET IEnumerator, which is what lets foreach walk this collection; dropping it leaves
@@ -198,6 +200,10 @@ namespace PowerINSPECT
 	[Guid("1609CFFC-4A50-11D2-8410-C0FD0D000000"), DefaultMember("Value"), ClassInterface(ClassInterfaceType.None), ComImport]
 	public class ParameterAngleQuadrantClass : IParameterAngleQuadrant, ParameterAngleQuadrant, IParameter
 	{
+		[DispId(0x60030000)]
+		public virtual extern double StartAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] [param: In] set; }
+		[DispId(0x60030002)]
+		public virtual extern double EndAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] [param: In] set; }
 		[DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PutAngles([In] double StartAngle, [In] double EndAngle);
 		/// <summary>

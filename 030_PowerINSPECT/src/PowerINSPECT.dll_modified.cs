@@ -997,7 +997,7 @@ namespace PowerINSPECT
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Cleanup has already run, so the finalizer is suppressed to keep it from running a
             // second time.
             GC.SuppressFinalize(this);

@@ -5,9 +5,7 @@ namespace PowerINSPECT
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 	using PSAddinManager;
-	using CMMPARAMETERS;
 	using PWIMATHBOXLib;
-	using geometry;
 	using PROBEPATHLIB;
 	using PWIPOINTCLOUDLIBLib;
 
@@ -123,7 +121,7 @@ namespace PowerINSPECT
 
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// The finalizer is suppressed after cleanup has already run, so it does not run a
 			// second time.
 			GC.SuppressFinalize(this);
@@ -390,7 +388,7 @@ namespace PowerINSPECT
 
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
