@@ -7,14 +7,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS
 	using System.Runtime.InteropServices;
 
 	using Libraries.AddInsUtils;
-	using Libraries.AddInsUtils.Misc;
 
 	using ErrorHandling;
 	using TextProcessingTools;
-
-	using DMISStuff;
-	using ImportFromDMISStuff;
-	using ExportToDMISStuff;
 
 	using global::PowerINSPECT;
 

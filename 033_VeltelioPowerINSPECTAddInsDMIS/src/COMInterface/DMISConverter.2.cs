@@ -13,6 +13,7 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.Parser;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Parser.Factory;
 
 using PowerINSPECT;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
 {
@@ -64,10 +65,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
             // earlier run are not reported again.
             WarningTracker.initialise();
 	   
-            IPIApplication app = null;
+            IApplication app = null;
             if(doc != null)
             {
-                app = doc.Application as IPIApplication;
+                app = doc.Application as IApplication;
             }
 
             // Whatever flavour the caller passes in is overwritten, so every export uses STANDARD.

@@ -39,7 +39,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
 
       foreach (Feature l_feature in l_compatible_features)
       {
-        if (l_feature.FeatureType == PWI_FeatureType.PWI_FeatureTypePlane)
+        if (l_feature.FeatureType == PWI_FeatureType.ePlane)
         {
           // Candidates whose parent is a rapid, dynamic or probed plane item are skipped. Only
           // planes owned by other item types can be reused.
@@ -47,7 +47,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
           {
             case PWI_EntityItemType.PWI_RapidPlaneFeatureItem:
             case PWI_EntityItemType.PWI_DynamicPlaneFeatureItem:
-            case PWI_EntityItemType.PWI_PlaneProbedItem:
+            case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedPnts:
               break;
             default:
               {
@@ -84,7 +84,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
       {
         IPlane_ProbedItem l_plane_sweep_item =
           a_group_to_add_items_to.SequenceItems.AddGeometricItem(
-            PWI_GeometricItemType.PWI_PlaneProbedItem) as IPlane_ProbedItem;
+            PWI_GeometricItemType.pwiPlane_Probed) as IPlane_ProbedItem;
 
         if (l_plane_sweep_item == null)
         {

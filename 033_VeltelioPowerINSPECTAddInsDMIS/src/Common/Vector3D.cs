@@ -18,9 +18,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
             Point3D p1 = new Point3D(a_beg, dmisCoordinateSystem.CARTESIAN);
             Point3D p2 = new Point3D(a_end, dmisCoordinateSystem.CARTESIAN);
 
-            x = p2.x - p1.x;
-            y = p2.y - p1.y;
-            z = p2.z - p1.z;
+            a = p2.a - p1.a;
+            b = p2.b - p1.b;
+            c = p2.c - p1.c;
         }
 
         public Vector3D(double a_a, double a_b, double a_c) : base(a_a, a_b, a_c) { }
@@ -32,23 +32,23 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
 
         public Vector3D(Coord3D a_coord) : base(a_coord) { }
 
-        public Vector3D(Vector3D a_vec) : base(a_vec.x, a_vec.y, a_vec.z) { }
+        public Vector3D(Vector3D a_vec) : base(a_vec.a, a_vec.b, a_vec.c) { }
 
         // Geometry-specific methods
 
         public void normalize()
         {
             double len = length;
-            x /= len;
-            y /= len;
-            z /= len;
+            a /= len;
+            b /= len;
+            c /= len;
         }
 
         public void invert()
         {
-            x = -x;
-            y = -y;
-            z = -z;
+            a = -a;
+            b = -b;
+            c = -c;
         }
 
         /// <summary>
@@ -120,14 +120,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
         public static Vector3D operator *(Vector3D a_v1, Vector3D a_v2)
         {
             return new Vector3D(
-                ((a_v1.y * a_v2.z) - (a_v2.y * a_v1.z)),
-                ((a_v1.z * a_v2.x) - (a_v2.z * a_v1.x)),
-                ((a_v1.x * a_v2.y) - (a_v2.x * a_v1.y)));
+                ((a_v1.b * a_v2.c) - (a_v2.b * a_v1.c)),
+                ((a_v1.c * a_v2.a) - (a_v2.c * a_v1.a)),
+                ((a_v1.a * a_v2.b) - (a_v2.a * a_v1.b)));
         }
 
         public static Vector3D operator *(Vector3D v, double factor)
         {
-            return new Vector3D(v.x * factor, v.y * factor, v.z * factor);
+            return new Vector3D(v.a * factor, v.b * factor, v.c * factor);
         }
 
         public static Vector3D operator *(double factor, Vector3D v)
@@ -138,9 +138,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
         public static Vector3D operator -(Vector3D a_v1, Vector3D a_v2)
         {
             return new Vector3D(
-                (a_v1.x - a_v2.x),
-                (a_v1.y - a_v2.y),
-                (a_v1.z - a_v2.z));
+                (a_v1.a - a_v2.a),
+                (a_v1.b - a_v2.b),
+                (a_v1.c - a_v2.c));
         }
 
         public static Vector3D operator -(Vector3D v)
@@ -150,7 +150,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
 
         public static double scalar_product(Vector3D a_v1, Vector3D a_v2)
         {
-            return (a_v1.x * a_v2.x + a_v1.y * a_v2.y + a_v1.z * a_v2.z);
+            return (a_v1.a * a_v2.a + a_v1.b * a_v2.b + a_v1.c * a_v2.c);
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
         {
             get
             {
-                return Math.Sqrt((x * x) + (y * y) + (z * z));
+                return Math.Sqrt((a * a) + (b * b) + (c * c));
             }
         }
         

@@ -289,10 +289,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
 			// The host property is named as a radius but is set to diameter mode, so the diameter
 			// values can be passed through unchanged.
-			torus_item.PropertyMajorRadius.RadialDimensionType = global::PowerINSPECT.PWI_RadialDimensionType.PWI_RadialDimensionTypeDiameter;
+			torus_item.PropertyMajorRadius.RadialDimensionType = global::PowerINSPECT.PWI_RadialDimensionType.PWI_RADIAL_DIMENSION_DIAMETER;
 			torus_item.PropertyMajorRadius.Nominal = diameter_major.val;
 
-			torus_item.PropertyMinorRadius.RadialDimensionType = global::PowerINSPECT.PWI_RadialDimensionType.PWI_RadialDimensionTypeDiameter;
+			torus_item.PropertyMinorRadius.RadialDimensionType = global::PowerINSPECT.PWI_RadialDimensionType.PWI_RADIAL_DIMENSION_DIAMETER;
 			torus_item.PropertyMinorRadius.Nominal = diameter_minor.val;
 
 			torus_item.PropertyCentre.CoordinateType.CoordType = Veltelio.PowerINSPECT.AddIns.DMIS.Common.TypeMapper.dmis2pi_coord_system_type(center.coordinate_system);

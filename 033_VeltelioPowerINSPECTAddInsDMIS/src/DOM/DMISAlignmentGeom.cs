@@ -2,6 +2,7 @@ using System;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 using PowerINSPECT;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {

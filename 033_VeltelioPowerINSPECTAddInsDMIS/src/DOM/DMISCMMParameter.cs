@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {

@@ -76,7 +76,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       tol_center_pos_node = new List<DMISTolPosBilateral>();
       // One position tolerance per axis, from the first coordinate to the third; the code indexes
       // them as 0 to 2.
-      for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+      for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
         tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, this, a_label, parsedCenter.ItemID, parsedCenter.coordinate_system, index,
             parsedCenter.tolerance_lower[index], parsedCenter.tolerance_upper[index], parsedCenter.is_for_output[((int)index)]));
 
@@ -140,7 +140,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           {
             List<IDMISExportable> children = new List<IDMISExportable>();
 
-            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
               children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
 
             if (scan_node != null)
@@ -161,7 +161,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           {
             List<IDMISExportable> children = new List<IDMISExportable>();
 
-            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
               children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
 
             if (scan_node != null)
@@ -202,7 +202,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       item.ParameterQuadrant.StartAngle = angle1.angle.deg;
       item.ParameterQuadrant.EndAngle = angle2.angle.deg;
 
-      item.PropertyRadius.RadialDimensionType = PWI_RadialDimensionType.PWI_RDT_DIAMETER;
+      item.PropertyRadius.RadialDimensionType = PWI_RadialDimensionType.PWI_RADIAL_DIMENSION_DIAMETER;
       item.PropertyRadius.Nominal = diameter.val;
 
       item.PropertyCentre.SetNominals(center.point.a, center.point.b, center.point.c);

@@ -1,6 +1,5 @@
 using Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
-using Veltelio.PowerINSPECT.AddIns.DMIS.PowerINSPECT;
 using System.Collections.Generic;
 using PowerINSPECT;
 using System.Windows;

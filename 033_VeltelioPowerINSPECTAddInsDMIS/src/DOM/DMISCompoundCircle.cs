@@ -38,7 +38,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       //create tolerancies
       tol_center_pos_node = new List<DMISTolPosBilateral>();
       // One position tolerance per axis; output_node and children_filtered index them as 0 to 2.
-      for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+      for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
         tol_center_pos_node.Add(new DMISTolPosBilateral(document, this, name, parsedCentre.ItemID, parsedCentre.coordinate_system, index,
         parsedCentre.tolerance_lower[index], parsedCentre.tolerance_upper[index], parsedCentre.is_for_output[((int)index)]));
 
@@ -88,7 +88,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           {
             List<IDMISExportable> children = new List<IDMISExportable>();
 
-            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
               children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
 
             children.Add((IDMISExportable)tol_diameter_node);
@@ -105,7 +105,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           {
             List<IDMISExportable> children = new List<IDMISExportable>();
             
-            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THIRD; index++)
+            for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
               children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
 
             children.Add((IDMISExportable)tol_diameter_node);

@@ -42,7 +42,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			// The list index must equal the coordinate index, because later lookups cast the
 			// coordinate enum to int.
 			tol_center_pos_node = new List<DMISTolPosBilateral>();
-			for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+			for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; ++i)
 				tol_center_pos_node.Add(new DMISTolPosBilateral(base.document, name, pCentre.ItemID, pCentre.coordinate_system, i, pCentre.tolerance_lower[i], pCentre.tolerance_upper[i], pCentre.is_for_output[(int)i]));
 			ParserPropertyTolerance pTolProfile = new ParserPropertyTolerance(context.properties.ChildNodes[3]);
 			tol_profile_node = new DMISTolStraightness(base.document, this, name, pTolProfile.ItemID, pTolProfile.max_value, pTolProfile.is_for_output);
@@ -52,7 +52,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			fitting_node = new DMISFittingAlgorithm(context, dmisMeasurableFeatureType.CPARLN);
 			results_node = new DMISResults(context, label(dmisDefinitionType.ACTUAL), "CPARLN");
 			measure_node = new DMISMeasure(this, context, (string)feature_dmis_name, label(), points_minimum, sensor_recall_node.radius, label_name);
-			output_node = new DMISOutput(new object[] { label_actual, tol_center_pos_node[(int)dmisCoordinateIndex.COORD_FIRST], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_SECOND], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_THIRD], tol_profile_node });
+			output_node = new DMISOutput(new object[] { label_actual, tol_center_pos_node[(int)dmisCoordinateIndex.COORD_FIRST], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_TWO], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_THREE], tol_profile_node });
 		}
 
 		private List<DMISTolPosBilateral> tol_center_pos_node { get; set; }
@@ -70,7 +70,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			{
 				case dmisProgramType.DMIS_IN:
 					List<IDMISExportable> nodes_in = new List<IDMISExportable>();
-					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; ++i)
 						nodes_in.Add(tol_center_pos_node[(int)i]);
 					nodes_in.Add(tol_profile_node);
 					nodes_in.Add(sensor_recall_node);
@@ -81,7 +81,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 					return nodes_in;
 				case dmisProgramType.DMIS_OUT:
 					List<IDMISExportable> nodes_out = new List<IDMISExportable>();
-					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; ++i)
+					for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; ++i)
 						nodes_out.Add(tol_center_pos_node[(int)i]);
 					nodes_out.Add(tol_profile_node);
 					nodes_out.Add(results_node);

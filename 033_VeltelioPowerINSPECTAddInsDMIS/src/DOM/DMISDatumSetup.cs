@@ -85,17 +85,17 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             switch (pwiDir)
             {
-                case global::PowerINSPECT.PWI_MainDirection.DIR_X:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_XPLUS:
                     return "XDIR";
-                case global::PowerINSPECT.PWI_MainDirection.DIR_MINUSX:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_XMINUS:
                     return "-XDIR";
-                case global::PowerINSPECT.PWI_MainDirection.DIR_Y:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_YPLUS:
                     return "YDIR";
-                case global::PowerINSPECT.PWI_MainDirection.DIR_MINUSY:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_YMINUS:
                     return "-YDIR";
-                case global::PowerINSPECT.PWI_MainDirection.DIR_Z:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_ZPLUS:
                     return "ZDIR";
-                case global::PowerINSPECT.PWI_MainDirection.DIR_MINUSZ:
+                case global::PowerINSPECT.PWI_MainDirection.PWI_MAIN_DIRECTION_ZMINUS:
                     return "-ZDIR";
                 // Any other value yields an empty string, leaving an empty field between commas in
                 // the output.

@@ -33,7 +33,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         }
 
         /// <summary>
-        /// Adds the word only for the Andon and OUT program types, with a leading space so it can
+        /// Adds the word for DMIS_IN and DMIS_OUT, with a leading space so it can
         /// be appended straight after the previous field; other types get nothing.
         /// </summary>
         public string to_dms_str(dmisProgramType dsmType)
@@ -43,7 +43,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 return "";
 
             DMISFormatter formatter = parent.document.formatter_neutral;
-            if ((dsmType == dmisProgramType.DMIS_ANDON) || (dsmType == dmisProgramType.DMIS_OUT))
+            if ((dsmType == dmisProgramType.DMIS_IN) || (dsmType == dmisProgramType.DMIS_OUT))
             {
                 string sType = " ";
                 // Any value other than MAJOR is written as MINOR.

@@ -7,9 +7,8 @@ using MSXML2;
 using System.Windows.Forms;
 using Veltelio.PowerINSPECT.AddIns.DMIS.GUI;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
-using Veltelio.PowerINSPECT.Helper;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 using PWIMATHBOXLib;
-using PWICOMGEOMETRYLib;
 using PowerINSPECT;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM

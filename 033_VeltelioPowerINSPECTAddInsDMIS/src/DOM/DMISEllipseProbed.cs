@@ -68,7 +68,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             feat.PropertyMainAxisDirection.CoordinateType.CoordType = geomVector3DCoordinateType.geomCOORDVEC3D_Normalised;
             feat.ParameterMaterialSide.MaterialSide = TypeMapper.dmis2pi_material_side(material_side.side);
 
-            for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; i++)
+            for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; i++)
                 feat.PropertyCentre.set_Nominal(TypeMapper.dmis2pi_coord_index(centre.coordinate_system, i), centre.point[i]);
 
             // Coincident foci describe a circle: length and width both take the one diameter, and

@@ -86,8 +86,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             tol_center_pos_node = new List<DMISTolPosBilateral>();
             // Three position tolerances are added, one per coordinate, in COORD_FIRST to
-            // COORD_THIRD order; children_filtered and the output node index them by coordinate.
-            for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; i++)
+            // COORD_THREE order; children_filtered and the output node index them by coordinate.
+            for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; i++)
                 tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, this, a_label,
                     centre_par.ItemID, centre_par.coordinate_system, i, centre_par.tolerance_lower[i], centre_par.tolerance_upper[i], centre_par.is_for_output[(int)i]));
 
@@ -106,7 +106,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             // Output order: actual label, the three centre tolerances, the diameter tolerance,
             // then ellipticity.
             output_node = new DMISOutput(new object[] { label_actual, tol_center_pos_node[(int)dmisCoordinateIndex.COORD_FIRST],
-                    tol_center_pos_node[(int)dmisCoordinateIndex.COORD_SECOND], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_THIRD], tol_diameter_node, tol_ellipticity_node });
+                    tol_center_pos_node[(int)dmisCoordinateIndex.COORD_TWO], tol_center_pos_node[(int)dmisCoordinateIndex.COORD_THREE], tol_diameter_node, tol_ellipticity_node });
 
             scan_node = new List<DMISScan>();
 
@@ -133,7 +133,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             {
                 case dmisProgramType.DMIS_IN:
                     List<IDMISExportable> ret_in = new List<IDMISExportable>();
-                    for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; i++)
+                    for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; i++)
                         ret_in.Add(tol_center_pos_node[(int)i]);
                     if (scan_node != null)
                         foreach (DMISScan scan in scan_node)
@@ -148,7 +148,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     return ret_in;
                 case dmisProgramType.DMIS_OUT:
                     List<IDMISExportable> ret_out = new List<IDMISExportable>();
-                    for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THIRD; i++)
+                    for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_THREE; i++)
                         ret_out.Add(tol_center_pos_node[(int)i]);
                     if (scan_node != null)
                         foreach (DMISScan scan in scan_node)

@@ -177,7 +177,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             if (probe_path != null)
             {
                 // The touch point type must be set before the path is copied onto the item.
-                probe_path.TouchPointType = PointType.SystemSuggest;
+                probe_path.TouchPointType = PointType.pt_SURFACE_POINT;
                 sequence_item.CopyAndAttachProbePath(probe_path);
                 regenerate_scan_path(sequence_item);
             }

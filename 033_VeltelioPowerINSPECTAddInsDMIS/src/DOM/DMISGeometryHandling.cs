@@ -211,9 +211,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             if (probepath != null)
             {
-                // Touch points are set to the recommended point type before the path is copied
+                // Touch points are set to the surface point type before the path is copied
                 // onto the item. The setting has to come first for the copy to carry it.
-                probepath.TouchPointType = PROBEPATHLIB.PointType.RECOMMENDED_POINT;
+                probepath.TouchPointType = PROBEPATHLIB.PointType.pt_SURFACE_POINT;
 
                 sequence_item.CopyAndAttachProbePath(probepath);
             }
@@ -551,8 +551,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         break;
                     }
 
-                    this.try_restore_ref_feature(a_doc, point_array[0], global::PowerINSPECT.PWI_FeatureType.PWI_FT_POINT, feat_line.ReferencePoint1);
-                    this.try_restore_ref_feature(a_doc, point_array[1], global::PowerINSPECT.PWI_FeatureType.PWI_FT_POINT, feat_line.ReferencePoint2);
+                    this.try_restore_ref_feature(a_doc, point_array[0], global::PowerINSPECT.PWI_FeatureType.ePoint, feat_line.ReferencePoint1);
+                    this.try_restore_ref_feature(a_doc, point_array[1], global::PowerINSPECT.PWI_FeatureType.ePoint, feat_line.ReferencePoint2);
                     // Tolerances are applied only when a best-fit construction with at least two
                     // points exists.
                     this.vivify_tolerances(feat_line);
@@ -875,7 +875,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 sequence_item.CopyAndAttachProbePath(probepath);
 
                 // The scan path is regenerated only for items whose type is not a probed line.
-                if (sequence_item.ItemType != global::PowerINSPECT.PWI_GeometricItemType.PWI_GIT_PROBED_LINE)
+                if (sequence_item.ItemType != global::PowerINSPECT.PWI_EntityItemType.PWI_ENT_ConsLineProbedPnts)
                 {
                     regenerate_scan_path(sequence_item);
                 }

@@ -90,7 +90,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             // A null result from AddItem means the host did not create an intermediate item. The
             // method then returns false and pi_unique_id stays -1.
-            IIntermediateProbePathItem prim = a_sequence_items.AddItem(PWI_EntityItemType.pwiIntermediateProbePathItem) as IIntermediateProbePathItem;
+            IIntermediateProbePathItem prim = a_sequence_items.AddItem(PWI_EntityItemType.PWI_ENT_ProbePath) as IIntermediateProbePathItem;
 
 
             if (prim == null)
@@ -99,7 +99,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             }
             prim.Name = this.m_name + this.m_id;
             IProbePath path = new ProbePathClass();
-            path.PathType = ProbePathType.pwiProbePathTypeIntermediate;
+            path.PathType = ProbePathType.ppt_CADCoordinates;
 
             // Only GOTO children become path items; comments and sensor statements are skipped.
             foreach (IDMISExportable elt in this.children)
@@ -108,8 +108,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 {
                     DMISGotoAbs goto_abs = elt as DMISGotoAbs;
                     path.InsertPositionalItem(goto_abs.point.point.a, goto_abs.point.point.b, goto_abs.point.point.c,
-                        ProbePositionalItemType.pwiProbePositionalItemAbsolute,
-                        ProbePositionalCoordType.pwiProbePositionalCoordTypeCartesian,
+                        ProbePositionalItemType.ppit_SAFE_MOVE_TO,
+                        ProbePositionalCoordType.ppct_ABSOLUTE,
                         -1);
                 }
                 else if (elt is DMISGotoIncr)
@@ -122,8 +122,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         goto_incr.movement_direction.a * goto_incr.distance,
                         goto_incr.movement_direction.b * goto_incr.distance,
                         goto_incr.movement_direction.c * goto_incr.distance,
-                        ProbePositionalItemType.pwiProbePositionalItemAbsolute,
-                        ProbePositionalCoordType.pwiProbePositionalCoordTypeSurface,
+                        ProbePositionalItemType.ppit_SAFE_MOVE_TO,
+                        ProbePositionalCoordType.ppct_INCREMENTAL,
                         -1);
                 }
             }

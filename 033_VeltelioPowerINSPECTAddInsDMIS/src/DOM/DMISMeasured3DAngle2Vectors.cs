@@ -3,7 +3,6 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.PWIExtensions;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 
-using MPL;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
@@ -26,13 +25,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             System.Xml.XmlNode l_xmlLinksNode = a_context.xml_node.SelectSingleNode("Links");
 
-            ParserLink l_Link0 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
+            ParserLinkSimple l_Link0 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
             // The linked feature is reduced to a unit vector whose parent must be a labeled node,
             // because its actual label names it in the output statement.
             DMISUnitVector3D line1 = DOMHelpers.ReduceToDMISUnitVector3D(a_context.get_feature_by_id(l_Link0.LinkedFeatureID,
                                                                                       l_Link0.LinkedFeatureName));
 
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             DMISUnitVector3D line2 = DOMHelpers.ReduceToDMISUnitVector3D(a_context.get_feature_by_id(l_Link1.LinkedFeatureID,
                                                                                      l_Link1.LinkedFeatureName));
 

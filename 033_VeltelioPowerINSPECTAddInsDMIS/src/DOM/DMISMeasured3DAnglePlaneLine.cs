@@ -3,7 +3,6 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.PWIExtensions;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 
-using MPL;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
@@ -22,13 +21,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             System.Xml.XmlNode l_xmlLinksNode = a_context.xml_node.SelectSingleNode("Links");
 
-            ParserLink l_Link0 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
+            ParserLinkSimple l_Link0 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
             // The first link must resolve to a plane; any other feature type gives null here and
             // fails when its label is read below.
             DMISPlane plane = a_context.get_feature_by_id(l_Link0.LinkedFeatureID,
                                                           l_Link0.LinkedFeatureName) as DMISPlane;
 
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             // The second link is reduced to a unit vector and labeled through its parent, as for
             // two-vector angles.
             DMISUnitVector3D line = DOMHelpers.ReduceToDMISUnitVector3D(a_context.get_feature_by_id(l_Link1.LinkedFeatureID,

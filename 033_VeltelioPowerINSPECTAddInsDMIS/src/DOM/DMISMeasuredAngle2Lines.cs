@@ -20,11 +20,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             // Links are read from positions 1 and 2, not 0 and 1, so the Links node needs at least
             // three children.
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             // A non-line feature gives null here and fails when its label is read for the output.
             m_line1 = a_context.get_feature_by_id(l_Link1.LinkedFeatureID, l_Link1.LinkedFeatureName) as DMISLine;
 
-            ParserLink l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[2]);
+            ParserLinkSimple l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[2]);
             m_line2 = a_context.get_feature_by_id(l_Link2.LinkedFeatureID, l_Link2.LinkedFeatureName) as DMISLine;
 
             // Output order is line1, line2, then the tolerance from the base constructor.

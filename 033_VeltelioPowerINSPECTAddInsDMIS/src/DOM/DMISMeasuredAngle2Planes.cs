@@ -20,10 +20,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             System.Xml.XmlNode l_xmlLinksNode = a_context.xml_node.SelectSingleNode("Links");
 
             // Uses links 0 and 1; both must resolve to planes or the output line below fails.
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
             m_plane1 = a_context.get_feature_by_id(l_Link1.LinkedFeatureID, l_Link1.LinkedFeatureName) as DMISPlane;
 
-            ParserLink l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             m_plane2 = a_context.get_feature_by_id(l_Link2.LinkedFeatureID, l_Link2.LinkedFeatureName) as DMISPlane;
 
             // Output lists plane1, plane2, then the angle tolerance.

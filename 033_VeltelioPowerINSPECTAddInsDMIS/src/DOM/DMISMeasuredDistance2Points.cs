@@ -19,13 +19,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             System.Xml.XmlNode l_xmlLinksNode = a_context.xml_node.SelectSingleNode("Links");
 
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
             // Both links must resolve to points whose parents are labeled nodes, since the output
             // uses the parents' labels.
             DMISPoint3D point1 = a_context.get_feature_by_id(l_Link1.LinkedFeatureID,
                                                                             l_Link1.LinkedFeatureName) as DMISPoint3D;
 
-            ParserLink l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             DMISPoint3D point2 = a_context.get_feature_by_id(l_Link2.LinkedFeatureID,
                                                                           l_Link2.LinkedFeatureName) as DMISPoint3D;
 

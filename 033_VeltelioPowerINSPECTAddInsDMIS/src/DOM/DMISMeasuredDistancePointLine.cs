@@ -21,10 +21,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             // The point is read from link 1 and the line from link 0, opposite to the output
             // order.
-            ParserLink l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
+            ParserLinkSimple l_Link1 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[1]);
             DMISPoint3D point = a_context.get_feature_by_id(l_Link1.LinkedFeatureID, l_Link1.LinkedFeatureName) as DMISPoint3D;
 
-            ParserLink l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
+            ParserLinkSimple l_Link2 = new ParserLinkSimple(l_xmlLinksNode.ChildNodes[0]);
             DMISLine line = a_context.get_feature_by_id(l_Link2.LinkedFeatureID,
                                                                                 l_Link2.LinkedFeatureName) as DMISLine;
 

@@ -76,7 +76,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       {
         foreach (Feature feature in (a_doc.FindSequenceItemByUniqueID(point.pi_unique_id) as IGeometricItem).Features)
         {
-          if (feature.FeatureType == PWI_FeatureType.PWI_FEATURE_POINT)
+          if (feature.FeatureType == PWI_FeatureType.ePoint)
           {
             item.ReferencePoint.Feature = feature;
             break;
@@ -87,7 +87,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       {
         foreach (Feature feature in (a_doc.FindSequenceItemByUniqueID(plane.pi_unique_id) as IGeometricItem).Features)
         {
-          if (feature.FeatureType == PWI_FeatureType.PWI_FEATURE_PLANE)
+          if (feature.FeatureType == PWI_FeatureType.ePlane)
           {
             item.ReferencePlane.Feature = feature;
             break;

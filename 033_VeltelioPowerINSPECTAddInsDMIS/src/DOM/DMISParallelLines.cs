@@ -167,7 +167,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			a_context.add_feature_id(attributes_direction_plane.ItemID, direction_vector);
 
 			// Add tolerances (one per axis of the center point).
-			tol_center_pos_node = new List<DMISTolPosBilateral>(DMISPoint.COORDINATES);
+			tol_center_pos_node = new List<DMISTolPosBilateral>((int)dmisCoordinateIndex.COORD_LAST + 1);
 			for (dmisCoordinateIndex axis = dmisCoordinateIndex.COORD_FIRST; axis <= dmisCoordinateIndex.COORD_LAST; ++axis)
 			{
 				tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, a_name, attributes_1.ItemID, attributes_1.coordinate_system, axis, attributes_1.tolerance_lower[axis], attributes_1.tolerance_upper[axis], attributes_1.is_for_output[(int)axis]));
@@ -261,7 +261,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			slot_prb.ParameterMaterialSide.MaterialSide = TypeMapper.dmis2pi_material_side(material_side.side);
 			slot_prb.PropertyCentre.SetNominals(center.point.a, center.point.b, center.point.c);
 			slot_prb.PropertyLength.Nominal = length.val;
-			slot_prb.PropertyRadius.RadialDimensionType = PWI_RadialDimensionType.pwiRDT_Diameter;
+			slot_prb.PropertyRadius.RadialDimensionType = PWI_RadialDimensionType.PWI_RADIAL_DIMENSION_DIAMETER;
 			// PI holds the slot width as a radius: a width of 10 gives a nominal radius of 5.
 			slot_prb.PropertyRadius.Nominal = (width.val / 2.0);
 			slot_prb.PropertyMajorAxis.SetNominals(major_axis.vec.a, major_axis.vec.b, major_axis.vec.c);

@@ -107,21 +107,21 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// Recreates the plane as a parallel-by-distance probed item. It returns false when the
         /// sequence item cannot be created.
         /// </summary>
-        public override bool vivify(PowerINSPECT.IPIDocument a_doc, PowerINSPECT.ISequenceGroup a_sequence_group, PowerINSPECT.ISequenceItems a_sequence_items)
+        public override bool vivify(global::PowerINSPECT.IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
             // Create a PI seq item
-            PowerINSPECT.IPlane_ProbedItem plane_item = vivify_seq_item_common<PowerINSPECT.IPlane_ProbedItem>((PowerINSPECT.PWI_GeometricItemType.PWGIT_Plane_ParallelByDistance_Probed), a_doc, a_sequence_group, a_sequence_items);
+            global::PowerINSPECT.IPlane_ProbedItem plane_item = vivify_seq_item_common<global::PowerINSPECT.IPlane_ProbedItem>((global::PowerINSPECT.PWI_GeometricItemType.PWGIT_Plane_ParallelByDistance_Probed), a_doc, a_sequence_group, a_sequence_items);
 
             if (plane_item == null)
                 return false;
 
             // The plane's origin is written as the parameter point, and the normal is written as
             // the nominal direction.
-            PowerINSPECT.IParameterPoint3D param_origin = plane_item.ParameterPoint as PowerINSPECT.IParameterPoint3D;
+            global::PowerINSPECT.IParameterPoint3D param_origin = plane_item.ParameterPoint as global::PowerINSPECT.IParameterPoint3D;
             param_origin.SetCoordinates(origin.point.a, origin.point.b, origin.point.c);
 
             // Normals
-            PowerINSPECT.IPropertyUnitVector3D property_normal_3d = plane_item.PropertyNormalVector as PowerINSPECT.IPropertyUnitVector3D;
+            global::PowerINSPECT.IPropertyUnitVector3D property_normal_3d = plane_item.PropertyNormalVector as global::PowerINSPECT.IPropertyUnitVector3D;
             property_normal_3d.SetNominals(normal.vec.a, normal.vec.b, normal.vec.c);
 
             // Children tolerances
@@ -131,7 +131,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // there are several, the last one wins.
                 if (nd is DMISTolFlatness)
                 {
-                    PowerINSPECT.IPropertyGeometricTolerance plane_tol = plane_item.PropertyPlanarity as PowerINSPECT.IPropertyGeometricTolerance;
+                    global::PowerINSPECT.IPropertyGeometricTolerance plane_tol = plane_item.PropertyPlanarity as global::PowerINSPECT.IPropertyGeometricTolerance;
                     plane_tol.MaxValue = (nd as DMISTolFlatness).tol_zone.val;
                 }
             }

@@ -74,13 +74,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// Each bilateral child sets the lower and upper limits for only its own axis, and the axis
         /// index selects the coordinate.
         /// </summary>
-        protected void vivify_tolerances(PowerINSPECT.IGeometricPointItem a_point_item)
+        protected void vivify_tolerances(global::PowerINSPECT.IGeometricPointItem a_point_item)
         {
             foreach (DMISNode nd in children)
             {
                 if (nd is DMISTolPosBilateral)
                 {
-                    PowerINSPECT.IPropertyPoint3D pi_point_prop = a_point_item.PropertyPoint as PowerINSPECT.IPropertyPoint3D;
+                    global::PowerINSPECT.IPropertyPoint3D pi_point_prop = a_point_item.PropertyPoint as global::PowerINSPECT.IPropertyPoint3D;
                     pi_point_prop.set_LowerTol((int)(nd as DMISTolPosBilateral).axis.coordinate_index, (nd as DMISTolPosBilateral).lo_tol.val);
                     pi_point_prop.set_UpperTol((int)(nd as DMISTolPosBilateral).axis.coordinate_index, (nd as DMISTolPosBilateral).up_tol.val);
                 }

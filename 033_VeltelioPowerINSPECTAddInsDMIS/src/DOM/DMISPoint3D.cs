@@ -80,8 +80,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 return "";
 
             DMISFormatter formatter = parent.document.formatter_neutral;
-            // Only the DMIS_M and DMIS_OUT types get coordinates. Other types get an empty string.
-            if (dsmType == dmisProgramType.DMIS_M || dsmType == dmisProgramType.DMIS_OUT)
+            // Both program types get coordinates: nominals in DMIS_IN, actuals in DMIS_OUT.
+            if (dsmType == dmisProgramType.DMIS_IN || dsmType == dmisProgramType.DMIS_OUT)
             {
                 string res = " ";
                 string sCoordinateSystem = "";

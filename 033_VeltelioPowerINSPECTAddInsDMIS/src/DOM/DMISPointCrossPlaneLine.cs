@@ -47,14 +47,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// Recreates the point as an intersection of a plane and a line, then points its references
         /// at the restored line and plane.
         /// </summary>
-        public override bool vivify(PowerINSPECT.IPIDocument a_doc, PowerINSPECT.ISequenceGroup a_sequence_group, PowerINSPECT.ISequenceItems a_sequence_items)
+        public override bool vivify(global::PowerINSPECT.IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
-            PowerINSPECT.IPoint_InterPlaneLineItem pi_point = vivify_seq_item_common<PowerINSPECT.IPoint_InterPlaneLineItem>((PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_InterPlaneLine), a_doc, a_sequence_group, a_sequence_items);
+            global::PowerINSPECT.IPoint_InterPlaneLineItem pi_point = vivify_seq_item_common<global::PowerINSPECT.IPoint_InterPlaneLineItem>((global::PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_InterPlaneLine), a_doc, a_sequence_group, a_sequence_items);
 
             if (pi_point == null)
                 return false;
 
-            PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as PowerINSPECT.IPropertyPoint3D;
+            global::PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as global::PowerINSPECT.IPropertyPoint3D;
             pi_point_prop.SetNominals(point.point.a, point.point.b, point.point.c);
 
             // construction
@@ -67,8 +67,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     ILineReducible line = (nd as DMISConstPointPierce).line;
                     IPlaneReducible plane = (nd as DMISConstPointPierce).plane;
 
-                    try_restore_ref_feature(a_doc, line, PowerINSPECT.PWI_FeatureType.PWFT_Line, pi_point.ReferenceLine);
-                    try_restore_ref_feature(a_doc, plane, PowerINSPECT.PWI_FeatureType.PWFT_Plane, pi_point.ReferencePlane);
+                    try_restore_ref_feature(a_doc, line, global::PowerINSPECT.PWI_FeatureType.eLine, pi_point.ReferenceLine);
+                    try_restore_ref_feature(a_doc, plane, global::PowerINSPECT.PWI_FeatureType.ePlane, pi_point.ReferencePlane);
                     vivify_tolerances(pi_point);
                     break;
                 }

@@ -71,8 +71,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 					ILineReducible thisLine1 = (childElement as DMISConstPointIntersection).line1;
 					ILineReducible thisLine2 = (childElement as DMISConstPointIntersection).line2;
 
-					try_restore_ref_feature(a_doc, thisLine1, PWI_FeatureType.pwiFTYP_Line3D, inter_point.ReferenceLine1);
-					try_restore_ref_feature(a_doc, thisLine2, PWI_FeatureType.pwiFTYP_Line3D, inter_point.ReferenceLine2);
+					try_restore_ref_feature(a_doc, thisLine1, PWI_FeatureType.eLine, inter_point.ReferenceLine1);
+					try_restore_ref_feature(a_doc, thisLine2, PWI_FeatureType.eLine, inter_point.ReferenceLine2);
 
 					// Must call AFTER the reference lines have been restored.
 					vivify_tolerances(inter_point);

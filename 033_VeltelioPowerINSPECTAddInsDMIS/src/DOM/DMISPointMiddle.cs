@@ -72,8 +72,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 					IPointReducible thisPoint1 = (childElement as DMISConstPointMiddle).point1;
 					IPointReducible thisPoint2 = (childElement as DMISConstPointMiddle).point2;
 
-					try_restore_ref_feature(a_doc, thisPoint1, PWI_FeatureType.pwiFTYP_Point3D, mid_point.ReferencePoint1);
-					try_restore_ref_feature(a_doc, thisPoint2, PWI_FeatureType.pwiFTYP_Point3D, mid_point.ReferencePoint2);
+					try_restore_ref_feature(a_doc, thisPoint1, PWI_FeatureType.ePoint, mid_point.ReferencePoint1);
+					try_restore_ref_feature(a_doc, thisPoint2, PWI_FeatureType.ePoint, mid_point.ReferencePoint2);
 
 					// Must call AFTER the ReferencePoints have been restored.
 					vivify_tolerances(mid_point);

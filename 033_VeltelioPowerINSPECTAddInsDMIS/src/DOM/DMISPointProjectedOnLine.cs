@@ -52,14 +52,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// Recreates the point as a projection onto a line, then references the restored point and
         /// line.
         /// </summary>
-        public override bool vivify(PowerINSPECT.IPIDocument a_doc, PowerINSPECT.ISequenceGroup a_sequence_group, PowerINSPECT.ISequenceItems a_sequence_items)
+        public override bool vivify(global::PowerINSPECT.IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
-            PowerINSPECT.IPoint_ProjectedOnLineItem pi_point = vivify_seq_item_common<PowerINSPECT.IPoint_ProjectedOnLineItem>((PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_ProjectedOntoLine), a_doc, a_sequence_group, a_sequence_items);
+            global::PowerINSPECT.IPoint_ProjectedOnLineItem pi_point = vivify_seq_item_common<global::PowerINSPECT.IPoint_ProjectedOnLineItem>((global::PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_ProjectedOntoLine), a_doc, a_sequence_group, a_sequence_items);
 
             if (pi_point == null)
                 return false;
 
-            PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as PowerINSPECT.IPropertyPoint3D;
+            global::PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as global::PowerINSPECT.IPropertyPoint3D;
             pi_point_prop.SetNominals(point.point.a, point.point.b, point.point.c);
 
             // construction
@@ -74,8 +74,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     IPointReducible point = (nd as DMISConstPointProjectedOnLine).point_to_project;
                     ILineReducible line = (nd as DMISConstPointProjectedOnLine).line_to_project_on;
 
-                    try_restore_ref_feature(a_doc, point, PowerINSPECT.PWI_FeatureType.PWFT_Point, pi_point.ReferencePoint);
-                    try_restore_ref_feature(a_doc, line, PowerINSPECT.PWI_FeatureType.PWFT_Line, pi_point.ReferenceLine);
+                    try_restore_ref_feature(a_doc, point, global::PowerINSPECT.PWI_FeatureType.ePoint, pi_point.ReferencePoint);
+                    try_restore_ref_feature(a_doc, line, global::PowerINSPECT.PWI_FeatureType.eLine, pi_point.ReferenceLine);
                     vivify_tolerances(pi_point);
                     break;
                 }

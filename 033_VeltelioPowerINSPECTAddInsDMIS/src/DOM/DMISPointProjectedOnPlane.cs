@@ -50,14 +50,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// Recreates the point as a projection onto a plane, then references the restored point and
         /// plane.
         /// </summary>
-        public override bool vivify(PowerINSPECT.IPIDocument a_doc, PowerINSPECT.ISequenceGroup a_sequence_group, PowerINSPECT.ISequenceItems a_sequence_items)
+        public override bool vivify(global::PowerINSPECT.IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
-            PowerINSPECT.IPoint_ProjectedOnPlaneItem pi_point = vivify_seq_item_common<PowerINSPECT.IPoint_ProjectedOnPlaneItem>((PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_ProjectedOntoPlane), a_doc, a_sequence_group, a_sequence_items);
+            global::PowerINSPECT.IPoint_ProjectedOnPlaneItem pi_point = vivify_seq_item_common<global::PowerINSPECT.IPoint_ProjectedOnPlaneItem>((global::PowerINSPECT.PWI_GeometricItemType.PWGIT_Point_ProjectedOntoPlane), a_doc, a_sequence_group, a_sequence_items);
 
             if (pi_point == null)
                 return false;
 
-            PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as PowerINSPECT.IPropertyPoint3D;
+            global::PowerINSPECT.IPropertyPoint3D pi_point_prop = pi_point.PropertyPoint as global::PowerINSPECT.IPropertyPoint3D;
             pi_point_prop.SetNominals(point.point.a, point.point.b, point.point.c);
 
             // construction
@@ -70,8 +70,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     IPointReducible point = (nd as DMISConstPointProjectedOnPlane).point_to_project;
                     IPlaneReducible plane = (nd as DMISConstPointProjectedOnPlane).plane_to_project_on;
 
-                    try_restore_ref_feature(a_doc, point, PowerINSPECT.PWI_FeatureType.PWFT_Point, pi_point.ReferencePoint);
-                    try_restore_ref_feature(a_doc, plane, PowerINSPECT.PWI_FeatureType.PWFT_Plane, pi_point.ReferencePlane);
+                    try_restore_ref_feature(a_doc, point, global::PowerINSPECT.PWI_FeatureType.ePoint, pi_point.ReferencePoint);
+                    try_restore_ref_feature(a_doc, plane, global::PowerINSPECT.PWI_FeatureType.ePlane, pi_point.ReferencePlane);
                     // Tolerances are applied only when a projection construction is found.
                     vivify_tolerances(pi_point);
                     break;

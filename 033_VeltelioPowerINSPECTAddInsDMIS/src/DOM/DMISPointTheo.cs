@@ -18,7 +18,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// There is no sequence item to recreate, so this step reports success without touching the
         /// document.
         /// </summary>
-        public override bool vivify(PowerINSPECT.IPIDocument a_doc, PowerINSPECT.ISequenceGroup a_sequence_group, PowerINSPECT.ISequenceItems a_sequence_items)
+        public override bool vivify(global::PowerINSPECT.IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
             return true;    // do nothing
         }

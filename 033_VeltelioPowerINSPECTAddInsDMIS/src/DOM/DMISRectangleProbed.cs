@@ -205,7 +205,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             plane_item.PropertyMajorAxis.SetNominals(major_axis.vec.a, major_axis.vec.b, major_axis.vec.c);
             
             //links
-            plane_item.ReferencePlane.Feature = TypeMapper.find_compatible_plane_for_planar_feature(a_doc, a_sequence_group, center.point, normal.vec, global::PowerINSPECT.FINDPLANE_METHOD.FIND_BEST_FIT);
+            plane_item.ReferencePlane.Feature = PIGeometryHelper.find_compatible_plane_for_planar_feature(a_doc, a_sequence_group, center.point, normal.vec, global::PowerINSPECT.FINDPLANE_METHOD.FIND_BEST_FIT);
 
             //Probed Offset - links to the plane probed.
             global::PowerINSPECT.IPlane_ProbedItem plane_linked = plane_item.ReferencePlane.Feature.Parent as global::PowerINSPECT.IPlane_ProbedItem;

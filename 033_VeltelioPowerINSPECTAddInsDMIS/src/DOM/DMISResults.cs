@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using Veltelio.PowerINSPECT.AddIns.DMIS.XML;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM

@@ -121,9 +121,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
                     // Reference features are restored before Refresh, so the host recalculates the
                     // line from them.
-                    this.try_restore_ref_feature(a_doc, ref_line, PWI_FeatureType.pwiLineFeaturesAll,
+                    this.try_restore_ref_feature(a_doc, ref_line, PWI_FeatureType.eLine,
                                                  feat_line.ReferenceLine);
-                    this.try_restore_ref_feature(a_doc, ref_plane, PWI_FeatureType.pwiPlaneFeatures, feat_line.ReferencePlane);
+                    this.try_restore_ref_feature(a_doc, ref_plane, PWI_FeatureType.ePlane, feat_line.ReferencePlane);
                     break;
                 }
             }
@@ -225,8 +225,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
                     // The references are restored in plane1 and plane2 order, matching the host
                     // properties ReferencePlane1 and ReferencePlane2.
-                    this.try_restore_ref_feature(a_doc, ref_plane1, PWI_FeatureType.pwiPlaneFeatures, feat_line.ReferencePlane1);
-                    this.try_restore_ref_feature(a_doc, ref_plane2, PWI_FeatureType.pwiPlaneFeatures, feat_line.ReferencePlane2);
+                    this.try_restore_ref_feature(a_doc, ref_plane1, PWI_FeatureType.ePlane, feat_line.ReferencePlane1);
+                    this.try_restore_ref_feature(a_doc, ref_plane2, PWI_FeatureType.ePlane, feat_line.ReferencePlane2);
                     break;
                 }
             }

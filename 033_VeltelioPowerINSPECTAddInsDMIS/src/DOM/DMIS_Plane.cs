@@ -6,7 +6,7 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using System.Windows.Forms;
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 using PowerINSPECT;
-using AddInsUtils;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 using pwiCOMGeometry;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
@@ -417,8 +417,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     IPlaneReducible ref1 = (child as DMISConstPlaneMiddle).ref_plane1;
                     IPlaneReducible ref2 = (child as DMISConstPlaneMiddle).ref_plane2;
 
-                    this.try_restore_ref_feature(a_doc, ref1, PWI_FeatureType.pwiPlaneFeatures, feat_plane.ReferencePlane1);
-                    this.try_restore_ref_feature(a_doc, ref2, PWI_FeatureType.pwiPlaneFeatures, feat_plane.ReferencePlane2);
+                    this.try_restore_ref_feature(a_doc, ref1, PWI_FeatureType.ePlane, feat_plane.ReferencePlane1);
+                    this.try_restore_ref_feature(a_doc, ref2, PWI_FeatureType.ePlane, feat_plane.ReferencePlane2);
                     break;
                 }
             }
@@ -506,8 +506,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     IPlaneReducible ref_plane = (child as DMISConstPlaneParallerThroughRefPoint).ref_plane;
                     IPointReducible ref_point = (child as DMISConstPlaneParallerThroughRefPoint).ref_point;
 
-                    this.try_restore_ref_feature(a_doc, ref_plane, PWI_FeatureType.pwiPlaneFeatures, feat_plane.ReferencePlane);
-                    this.try_restore_ref_feature(a_doc, ref_point, PWI_FeatureType.pwiPointFeaturesAll, feat_plane.ReferencePoint);
+                    this.try_restore_ref_feature(a_doc, ref_plane, PWI_FeatureType.ePlane, feat_plane.ReferencePlane);
+                    this.try_restore_ref_feature(a_doc, ref_point, PWI_FeatureType.ePoint, feat_plane.ReferencePoint);
                     this.vivify_tolerances(ref_plane, ref_point, feat_plane);
                     break;
                 }
@@ -629,8 +629,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     ILineReducible ref_line = (child as DMISConstPlanePointVector).ref_line;
                     IPointReducible ref_point = (child as DMISConstPlanePointVector).ref_point;
 
-                    this.try_restore_ref_feature(a_doc, ref_line, PWI_FeatureType.pwiLineFeaturesAll, feat_plane.ReferenceVector);
-                    this.try_restore_ref_feature(a_doc, ref_point, PWI_FeatureType.pwiPointFeaturesAll, feat_plane.ReferencePoint);
+                    this.try_restore_ref_feature(a_doc, ref_line, PWI_FeatureType.eLine, feat_plane.ReferenceVector);
+                    this.try_restore_ref_feature(a_doc, ref_point, PWI_FeatureType.ePoint, feat_plane.ReferencePoint);
                     break;
                 }
             }

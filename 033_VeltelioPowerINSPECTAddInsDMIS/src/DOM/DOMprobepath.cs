@@ -6,6 +6,7 @@ using System.Xml;
 
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
@@ -178,7 +179,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       // probing parameters.
       if ( meas_node == null ) { return null; }
       PROBEPATHLIB.IProbePath pp = new PROBEPATHLIB.ProbePathClass();
-      pp.PathType = PROBEPATHLIB.ProbePathType.ProbePathTypeStandard;
+      pp.PathType = PROBEPATHLIB.ProbePathType.ppt_CADCoordinates;
 
       // PCDMIS sets the path in special weird units even from alignments, therefore change to active units (the units used in current part)
       pp.units = TypeMapper.pi_units_to_str( dms_units );
@@ -208,14 +209,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
     private static void create_goto_abs( DMISGotoAbs node, ref PROBEPATHLIB.IProbePath pp )
     {
-      pp.InsertPositionalItem( node.point.point.a, node.point.point.b, node.point.point.c, PROBEPATHLIB.ProbePositionalItemType.ProbePositionalAuxiliaryMove, PROBEPATHLIB.ProbePositionalCoordType.ProbePositionalAbsolute, -1 );
+      pp.InsertPositionalItem( node.point.point.a, node.point.point.b, node.point.point.c, PROBEPATHLIB.ProbePositionalItemType.ppit_SAFE_MOVE_TO, PROBEPATHLIB.ProbePositionalCoordType.ppct_ABSOLUTE, -1 );
     }
 
     private static void create_goto_incr( DMISGotoIncr node, ref PROBEPATHLIB.IProbePath pp )
     {
       // A relative move is the direction scaled by the distance, e.g. (0,0,1) with 5 gives
       // (0,0,5).
-      pp.InsertPositionalItem( node.movement_direction.a*node.distance, node.movement_direction.b*node.distance, node.movement_direction.c*node.distance, PROBEPATHLIB.ProbePositionalItemType.ProbePositionalAuxiliaryMove, PROBEPATHLIB.ProbePositionalCoordType.ProbePositionalRelative, -1 );
+      pp.InsertPositionalItem( node.movement_direction.a*node.distance, node.movement_direction.b*node.distance, node.movement_direction.c*node.distance, PROBEPATHLIB.ProbePositionalItemType.ppit_SAFE_MOVE_TO, PROBEPATHLIB.ProbePositionalCoordType.ppct_INCREMENTAL, -1 );
     }
 
     private static void create_point_measure( DMISPointMeasure node, ref PROBEPATHLIB.IProbePath pp )
@@ -259,7 +260,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
           case "ScanOnHelix":
           {
-            scan_type = PROBEPATHLIB.ScanInstructionType.ProbeCircularScanOnHelix;
+            scan_type = PROBEPATHLIB.ScanInstructionType.sit_helix;
             PROBEPATHLIB.IScanOnHelix path_item_scan_helix = (pp.InsertScanCommand( scan_type, -1 ) as PROBEPATHLIB.IProbePathScanItem ).ScanInstruction as PROBEPATHLIB.IScanOnHelix;
             path_item_scan_helix.Centre.SetCoordinates( scan_node.centre_point.point.a, scan_node.centre_point.point.b, scan_node.centre_point.point.c );
             path_item_scan_helix.Normal.SetCoordinates( scan_node.normal_vector.vec.a, scan_node.normal_vector.vec.b, scan_node.normal_vector.vec.c );
@@ -276,7 +277,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           }
           case "ScanOnCircle":
           {
-            scan_type = PROBEPATHLIB.ScanInstructionType.ProbeCircularScanOnCircle;
+            scan_type = PROBEPATHLIB.ScanInstructionType.sit_circle;
             DMISScanOnCircle scan_circle = scan_node as DMISScanOnCircle;
             PROBEPATHLIB.IScanOnCircle path_item_scan_circle = (pp.InsertScanCommand(scan_type, -1) as PROBEPATHLIB.IProbePathScanItem).ScanInstruction as PROBEPATHLIB.IScanOnCircle;
             path_item_scan_circle.Centre.SetCoordinates( scan_node.centre_point.point.a, scan_node.centre_point.point.b, scan_node.centre_point.point.c );
@@ -291,7 +292,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           }
           case "ScanOnLine":
           {
-            scan_type = PROBEPATHLIB.ScanInstructionType.ProbeCircularScanOnLine;
+            scan_type = PROBEPATHLIB.ScanInstructionType.sit_line;
             DMISScanOnLine scan_line = scan_node as DMISScanOnLine;
             PROBEPATHLIB.IScanOnLine path_item_scan_line = (pp.InsertScanCommand(scan_type, -1) as PROBEPATHLIB.IProbePathScanItem).ScanInstruction as PROBEPATHLIB.IScanOnLine;
             path_item_scan_line.StartPoint.SetCoordinates( scan_node.start_point.point.a, scan_node.start_point.point.b, scan_node.start_point.point.c );
@@ -311,7 +312,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
           }
           case "ScanOnCurve":
           {
-            scan_type = PROBEPATHLIB.ScanInstructionType.ProbeCircularScanOnCurve;
+            scan_type = PROBEPATHLIB.ScanInstructionType.sit_curve;
             DMISScanOnCurve scan_curve = scan_node as DMISScanOnCurve;
             PROBEPATHLIB.IScanOnCurve path_item_scan_curve = (pp.InsertScanCommand(scan_type, -1) as PROBEPATHLIB.IProbePathScanItem).ScanInstruction as PROBEPATHLIB.IScanOnCurve;
             pwiCOMGeometry.IPoint3D pnt = new PWIMATHBOXLib.Point3DClass();

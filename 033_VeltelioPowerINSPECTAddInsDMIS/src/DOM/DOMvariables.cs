@@ -2,6 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {

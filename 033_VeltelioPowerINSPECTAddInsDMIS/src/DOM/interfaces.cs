@@ -4,6 +4,15 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.Parser;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
+    /// <summary>
+    /// A labelled feature that is rebuilt in the host and can stand in for a simpler geometry
+    /// (a point, a line or a plane).
+    /// </summary>
+    [ComVisible(false)]
+    public interface IReducible : IDMISNodeLabeled, IPIRecreatable
+    {
+    }
+
     [ComVisible(false)]
     public interface IPointReducible : IReducible, IDMISNodeLabeled, IPIRecreatable
     {

@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling
 {

@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using PowerINSPECT;
-using PowerINSPECT.PIErrors;
-using Veltelio.PowerINSPECT.AddIns.DMIS.Exporter;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Parser;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 {

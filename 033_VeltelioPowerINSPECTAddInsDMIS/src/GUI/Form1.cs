@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
  
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 {
@@ -72,7 +73,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                                     LS.error_c);
                             }
                         }
-                        else if (a_is_show_result)
+                        else
                             System.Windows.Forms.MessageBox.Show(LS.Lc("Done"));
                     }
                     break;
@@ -93,7 +94,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                                     LS.Lc("Cannot run the application ") + a_editor_path + "\n" + ex.Message,
                                     LS.error_c);
                             }
-                        else if (a_is_show_result)
+                        else
                             System.Windows.Forms.MessageBox.Show(LS.Lc("Done"));
                     }
                     break;

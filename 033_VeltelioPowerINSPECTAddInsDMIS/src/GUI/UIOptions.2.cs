@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling;
 using PowerINSPECT;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
-using Veltelio.PowerINSPECT.AddIns.DMIS.PowerINSPECT;
-using Veltelio.PowerINSPECT.Common.Geometry;
 using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 using Microsoft.Win32;
 
@@ -312,7 +310,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
         {
             get 
             {
-                Options.ACTION            current_action = this.current_action;
+                ACTION            current_action = this.current_action;
                 Common.dmisFlavourType  current_flavour = this.current_flavour;
 
                 Options selected_options = new Options( current_action, m_sFilename, current_flavour, m_enable_format_tool_name, m_tool_name);
@@ -324,7 +322,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
         /// The Operation group picks import or export and the Format group picks IN or OUT, giving
         /// four combinations.
         /// </summary>
-        private Options.ACTION current_action
+        private ACTION current_action
         {
             get 
             {
@@ -332,20 +330,20 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 {
                     if (rbtnIN.Checked)
                     {
-                        return Options.ACTION.EXPORT_IN;
+                        return ACTION.EXPORT_IN;
                     }
                     else
                     {
-                        return Options.ACTION.EXPORT_OUT;
+                        return ACTION.EXPORT_OUT;
                     }
                 }
                 else if (rbtnIN.Checked)
                 {
-                    return Options.ACTION.IMPORT_IN;
+                    return ACTION.IMPORT_IN;
                 }
                 else
                 {
-                    return Options.ACTION.IMPORT_OUT;
+                    return ACTION.IMPORT_OUT;
                 }                
             }
         }
@@ -419,7 +417,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 
             switch(current_action)
             {
-            case Options.ACTION.EXPORT_IN:
+            case ACTION.EXPORT_IN:
                 selResult = m_save_file_dialog.ShowDialog();
 
                 if (DialogResult.OK == selResult) {
@@ -427,7 +425,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 }
                 break;
 
-            case Options.ACTION.EXPORT_OUT:
+            case ACTION.EXPORT_OUT:
                 selResult = m_save_file_dialog.ShowDialog();
 
                 if (DialogResult.OK == selResult) {
@@ -435,7 +433,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 }
                 break;
 
-            case Options.ACTION.IMPORT_IN:
+            case ACTION.IMPORT_IN:
                 selResult = m_open_file_dialog.ShowDialog();
 
                 if (DialogResult.OK == selResult) {

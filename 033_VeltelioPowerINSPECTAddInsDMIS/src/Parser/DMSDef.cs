@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 // ReSharper disable InconsistentNaming
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser

@@ -1716,7 +1716,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         }
 
         /// <summary>
-        /// A leading '-' selects the negative enum value, so "-YDIR" gives NYDIR. The minus is
+        /// A leading '-' selects the negative enum value, so "-YDIR" gives MINUS_YDIR. The minus is
         /// consumed even if no axis name follows, but the outer pop_state rewinds it.
         /// </summary>
         private bool parse_axis_direction(out dmisAxisDirection a_axis_direction)
@@ -1733,19 +1733,19 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
 
             if (scanner.match_param_name(dmisAxisDirection.XDIR.ToString()))
             {
-                a_axis_direction = fl_plus ? dmisAxisDirection.XDIR : dmisAxisDirection.NXDIR;
+                a_axis_direction = fl_plus ? dmisAxisDirection.XDIR : dmisAxisDirection.MINUS_XDIR;
                 return scanner.pop_state(true);
             }
 
             if (scanner.match_param_name(dmisAxisDirection.YDIR.ToString()))
             {
-                a_axis_direction = fl_plus ? dmisAxisDirection.YDIR : dmisAxisDirection.NYDIR;
+                a_axis_direction = fl_plus ? dmisAxisDirection.YDIR : dmisAxisDirection.MINUS_YDIR;
                 return scanner.pop_state(true);
             }
 
             if (scanner.match_param_name(dmisAxisDirection.ZDIR.ToString()))
             {
-                a_axis_direction = fl_plus ? dmisAxisDirection.ZDIR : dmisAxisDirection.NZDIR;
+                a_axis_direction = fl_plus ? dmisAxisDirection.ZDIR : dmisAxisDirection.MINUS_ZDIR;
                 return scanner.pop_state(true);
             }
 

@@ -3,8 +3,6 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
 {
-    public delegate ParserResult<TValue> ParserFunc<TValue>(DMSScanner scanner);
-
 
     /// <summary>
     /// Parser error with position. guard means "did not match, an alternative may be tried";
@@ -74,7 +72,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         private TValue m_value;
         private ParserError m_error;
 
-        public ParserResult( TValue value, ParserError error)
+        public ParserResult( TValue value = default(TValue), ParserError error = null)
         {
             m_value = value;
             m_error = error;

@@ -282,7 +282,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.TextProcessingTools
                               else
                                    return;
                               break;
-                         case tptScannerModeRead.IGNORE_WHITE_AND_EOL:
+                         case tptScannerModeRead.IGNORE_WHITESPACE_EOL:
                               {
                                    if(is_space(look_char_ll()) || is_tab(look_char_ll()) || is_eol(look_char_ll()))
                                         get_char_ll();

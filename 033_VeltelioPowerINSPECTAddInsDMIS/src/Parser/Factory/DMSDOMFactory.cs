@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
 using Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling;
+using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser.Factory
 {

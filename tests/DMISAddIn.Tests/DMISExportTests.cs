@@ -1,0 +1,90 @@
+using System.Xml;
+using PowerINSPECT;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
+using Veltelio.PowerINSPECT.AddIns.DMIS.GUI;
+using Xunit;
+
+namespace DMISAddIn.Tests
+{
+    /// <summary>
+    /// The host's program XML (as its XMLOutput writes it) turned into DMIS text by the add-in.
+    /// </summary>
+    public class DMISExportTests
+    {
+        // A geometric group holding one probed point: nominal 10,20,30 with +-0.1 on each axis,
+        // normal 0,0,1, measured once at 10.02,20,31. {0} is the group's item type, {1} the point's.
+        private const string HostProgram =
+            "<Document Name='PART' Units='mm' AnglesWithMinutes='false' NumberOfDigitsNeutral='3' NumberOfDigits='3' NumberOfDigitsAngle='2'>" +
+            " <SequenceItems>" +
+            "  <GeometricGroup Name='Group 1' UniqueID='1' ItemType='{0}'>" +
+            "   <SequenceItems>" +
+            "    <SequenceItem Name='PT1' UniqueID='2' ItemType='{1}'>" +
+            "     <Properties>" +
+            "      <Property Name='Position' UniqueID='3' PropertyType='0' OutputToReport='true'>" +
+            "       <PropertyPoint3D CoordinateTypeId='0'>" +
+            "        <Coordinate/>" +
+            "        <Coordinate Nominal='10' ToleranceLower='-0.1' ToleranceUpper='0.1' OutputToReport='true'/>" +
+            "        <Coordinate Nominal='20' ToleranceLower='-0.1' ToleranceUpper='0.1' OutputToReport='true'/>" +
+            "        <Coordinate Nominal='30' ToleranceLower='-0.1' ToleranceUpper='0.1' OutputToReport='true'/>" +
+            "       </PropertyPoint3D>" +
+            "      </Property>" +
+            "     </Properties>" +
+            "     <Parameters>" +
+            "      <Parameter CompensationMethod='FeatureAxis'><Vector I='0' J='0' K='1'/></Parameter>" +
+            "     </Parameters>" +
+            "     <Results><MeasureResult><ProbedPointsResult>" +
+            "      <Result ProbeDiameter='2'><ProbeCenter X='10.02' Y='20' Z='31'/><TouchVector I='0' J='0' K='1'/></Result>" +
+            "     </ProbedPointsResult></MeasureResult></Results>" +
+            "    </SequenceItem>" +
+            "   </SequenceItems>" +
+            "  </GeometricGroup>" +
+            " </SequenceItems>" +
+            "</Document>";
+
+        private static string Export(PWI_EntityItemType a_point_item_type, dmisProgramType a_type, out dmisConversionResultIN a_result)
+        {
+            XmlDocument xml = new XmlDocument();
+            xml.LoadXml(string.Format(HostProgram, (int)PWI_EntityItemType.PWI_ENT_GeomGroup, (int)a_point_item_type));
+            DMISDocument document = new DMISDocument(xml, new Options(ACTION.EXPORT_IN, "out.dms", dmisFlavourType.STANDARD, false, "{0}A{1}B{2}"));
+            a_result = document.to_dmis(new XMLCreationContext(document), a_type);
+            return document.to_dms_str(a_type);
+        }
+
+        [Fact]
+        public void Dmis_in_holds_nominals_tolerances_and_the_measure_block_but_no_actuals()
+        {
+            string text = Export(PWI_EntityItemType.PWI_ENT_ConsPointProbed, dmisProgramType.DMIS_IN, out dmisConversionResultIN result);
+
+            Assert.Equal(dmisConversionResultIN.OK, result);
+            Assert.StartsWith("DMISMN/'PART',04.0\r\nUNITS/MM,ANGDEC\r\n", text);
+            Assert.Contains("\r\nF(PT1-2)=FEAT/POINT, CART,10,20,30, 0,0,1\r\n", text);
+            Assert.Contains("=TOL/CORTOL,XAXIS, -0.1, 0.1\r\n", text);
+            Assert.Contains("\r\nMEAS/POINT,F(PT1-2),1\r\nENDMES\r\n", text);
+            Assert.DoesNotContain("PTDATA", text);
+            Assert.EndsWith("ENDFIL\r\n", text);
+        }
+
+        [Fact]
+        public void Dmis_out_holds_the_measured_points_instead_of_the_measure_block()
+        {
+            string text = Export(PWI_EntityItemType.PWI_ENT_ConsPointProbed, dmisProgramType.DMIS_OUT, out dmisConversionResultIN result);
+
+            Assert.Equal(dmisConversionResultIN.OK, result);
+            Assert.Contains("\r\nF(PT1-2)=FEAT/POINT, CART,10,20,30, 0,0,1\r\n", text);
+            Assert.Contains("\r\nFA(PT1-2)[0] = FEAT/POINT,PTDATA, CART,10.02,20,31, 2, 0,0,1\r\n", text);
+            Assert.DoesNotContain("MEAS/", text);
+        }
+
+        [Fact]
+        public void Unsupported_item_is_left_as_a_comment_and_reported_as_skipped()
+        {
+            string text = Export(PWI_EntityItemType.PWI_RapidPlaneFeatureItem, dmisProgramType.DMIS_IN, out dmisConversionResultIN result);
+
+            Assert.Equal(dmisConversionResultIN.SOME_ELEMENTS_SKIPPED, result);
+            Assert.Contains("$$ Cannot convert to DMIS the item PT1, UniqueID - 2", text);
+            Assert.DoesNotContain("FEAT/", text);
+            Assert.EndsWith("ENDFIL\r\n", text);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.Linq;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
+using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
+using Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Parser;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Parser.Factory;
+using Xunit;
+
+namespace DMISAddIn.Tests
+{
+    /// <summary>
+    /// DMIS-IN text read by the add-in's parser into the document it will rebuild in the host.
+    /// </summary>
+    public class DMSParserTests
+    {
+        private static bool Parse(string a_program, out DMSDOMFactory a_factory, out ErrorHandlerReportList a_errors)
+        {
+            DMSScanner scanner = new DMSScanner(DMSScannerStringInput.STRING_INPUT, a_program);
+            a_factory = new DMSDOMFactory();
+            DMSParser parser = new DMSParser(scanner, a_factory);
+            a_errors = new ErrorHandlerReportList();
+            scanner.attach_error_handler(a_errors);
+            a_factory.attach_error_handler(a_errors);
+            parser.attach_error_handler(a_errors);
+            return parser.run();
+        }
+
+        [Fact]
+        public void Program_builds_feature_with_its_measure_block_and_tolerance()
+        {
+            string program =
+                "DMISMN/'TEST',04.0\r\n" +
+                "UNITS/MM,ANGDEC\r\n" +
+                "F(PT1)=FEAT/POINT,CART,10,20,30,0,0,1\r\n" +
+                "T(TPX)=TOL/CORTOL,XAXIS,-0.1,0.1\r\n" +
+                "MEAS/POINT,F(PT1),1\r\n" +
+                "PTMEAS/CART,10,20,30,0,0,1\r\n" +
+                "ENDMES\r\n" +
+                "OUTPUT/FA(PT1),TA(TPX)\r\n" +
+                "ENDFIL\r\n";
+
+            Assert.True(Parse(program, out DMSDOMFactory factory, out ErrorHandlerReportList errors));
+            Assert.Empty(errors.messages);
+
+            DMISPointTheo point = Assert.IsType<DMISPointTheo>(Assert.Single(factory.document.children));
+            Assert.Same(point, factory.document.features["PT1"]);
+            Assert.Equal(new[] { 10.0, 20.0, 30.0 }, new[] { point.point.point.a, point.point.point.b, point.point.point.c });
+
+            DMISMeasure measure = Assert.Single(point.children.OfType<DMISMeasure>());
+            DMISPointMeasure touch = Assert.IsType<DMISPointMeasure>(Assert.Single(measure.children));
+            Assert.Equal(new[] { 10.0, 20.0, 30.0 }, new[] { touch.point.point.a, touch.point.point.b, touch.point.point.c });
+
+            DMISTolPosBilateral tolerance = Assert.Single(point.children.OfType<DMISTolPosBilateral>());
+            Assert.Equal(dmisCoordinateIndex.COORD_FIRST, tolerance.axis.coordinate_index);
+            Assert.Equal(-0.1, tolerance.lo_tol.val);
+            Assert.Equal(0.1, tolerance.up_tol.val);
+        }
+
+        [Fact]
+        public void Syntax_error_reaches_the_error_handler_with_its_position()
+        {
+            string program =
+                "DMISMN/'TEST',04.0\r\n" +
+                "UNITS/MM,ANGDEC\r\n" +
+                "F(PT1)=FEAT/POINT,CART,10,20\r\n" +
+                "ENDFIL\r\n";
+
+            Assert.False(Parse(program, out DMSDOMFactory factory, out ErrorHandlerReportList errors));
+
+            string message = Assert.Single(errors.messages);
+            Assert.StartsWith("(Line: 3;", message);
+            Assert.Contains("EXPECTED", message);
+            Assert.Empty(factory.document.features);
+        }
+    }
+}
