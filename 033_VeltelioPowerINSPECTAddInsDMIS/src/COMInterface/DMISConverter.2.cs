@@ -203,7 +203,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
                 {
                     MessageBox.Show(string.Format(LS.Lc("File \"{0}\" does not exist"), a_in_file_name));
                 }
-                // Return - user was shown the error notification
+                else
+                    m_last_error = string.Format(LS.Lc("File \"{0}\" does not exist"), a_in_file_name);
+                // Return - the error was shown, or kept for LastError
                 return result;
             }
 
