@@ -16,14 +16,18 @@ namespace DMISAddIn.Tests
         public static List<Form> Drive(Action a_job, Action<Form> a_on_form, int a_timeout_ms = 60000)
         {
             List<Form> seen = new List<Form>();
+            HashSet<Form> showing = new HashSet<Form>();
             Exception error = null;
             Thread thread = new Thread(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !showing.Contains(f)).ToList())
                     {
+                        // A dialog shown again (the same form) is handed over again.
+                        showing.Add(form);
+                        form.VisibleChanged += (vs, ve) => { if (!form.Visible) showing.Remove(form); };
                         seen.Add(form);
                         form.BeginInvoke((Action)(() =>
                         {

@@ -112,6 +112,39 @@ namespace DMISAddIn.Tests
         }
 
         [Fact]
+        public void Options_dialog_import_prompt_lists_DMIS_programs_after_an_editor_was_picked()
+        {
+            HostApplication host = Start(Bracket);
+            host.RegistryPath = @"Software\HostStandInTests\" + Guid.NewGuid().ToString("N");
+            Form options = null;
+            List<string> filters = new List<string>();
+
+            HostDialogs.Drive(() => host.Run(host.Commands[0]), form =>
+            {
+                if (form is UIOptions)
+                {
+                    options = form;
+                    HostDialogs.Find<CheckBox>(form, "btnShowResult").Checked = true;
+                    HostDialogs.Find<Button>(form, "btnSelectExternalEditor").PerformClick();
+                    HostDialogs.Find<RadioButton>(form, "rbtnImport").Checked = true;
+                    HostDialogs.Find<RadioButton>(form, "rbtnIN").Checked = true;
+                    HostDialogs.Find<Button>(form, "btnOK").PerformClick();
+                }
+                else
+                {
+                    FileDialog dialog = (FileDialog)typeof(UIOptions).GetField("m_open_file_dialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(options);
+                    filters.Add(dialog.Filter);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            });
+
+            Assert.Equal(2, filters.Count);
+            Assert.Contains("*.exe", filters[0]);
+            Assert.Contains("*.dms", filters[1]);
+            Registry.CurrentUser.DeleteSubKeyTree(host.RegistryPath);
+        }
+
+        [Fact]
         public void Export_DMIS_IN_of_the_sample_writes_features_tolerances_and_measurements()
         {
             HostApplication host = Start(Bracket);

@@ -434,6 +434,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 break;
 
             case ACTION.IMPORT_IN:
+                // The editor picker shares this dialog and leaves its own filter on it.
+                m_open_file_dialog.Filter = m_save_file_dialog.Filter;
                 selResult = m_open_file_dialog.ShowDialog();
 
                 if (DialogResult.OK == selResult) {
@@ -447,8 +449,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 
         private void btnSelectExternalEditor_Click(object sender, EventArgs e)
         {
-            // This dialog is shared with the program import prompt, so the filter set here is
-            // still in place when that prompt is shown later.
+            // This dialog is shared with the program import prompt, which sets its own filter again.
             m_open_file_dialog.Filter = @"Executable files (*.exe; *.bat; *.com)|*.exe;*.bat;*.com";
 
             // FilterIndex is 1-based; 1 selects the only entry in the filter.
