@@ -1,4 +1,4 @@
-// Stand-in for the host's MSXML2 type library, which is not in this tree: declarations with only what the parts use,
+// Stand-in for the MSXML2 type library (Microsoft's XML DOM), which is not on this machine: declarations with only what the parts use,
 // and a managed DOMDocument over System.Xml in place of the MSXML2.DOMDocument object.
 namespace MSXML2
 {
