@@ -3,6 +3,8 @@ using PowerINSPECT;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
 using Veltelio.PowerINSPECT.AddIns.DMIS.GUI;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Parser;
+using Veltelio.PowerINSPECT.AddIns.DMIS.Parser.Factory;
 using Xunit;
 
 namespace DMISAddIn.Tests
@@ -42,10 +44,10 @@ namespace DMISAddIn.Tests
             " </SequenceItems>" +
             "</Document>";
 
-        private static string Export(PWI_EntityItemType a_point_item_type, dmisProgramType a_type, out dmisConversionResultIN a_result)
+        private static string Export(PWI_EntityItemType a_point_item_type, dmisProgramType a_type, out dmisConversionResultIN a_result, string a_name = "PT1")
         {
             XmlDocument xml = new XmlDocument();
-            xml.LoadXml(string.Format(HostProgram, (int)PWI_EntityItemType.PWI_ENT_GeomGroup, (int)a_point_item_type));
+            xml.LoadXml(string.Format(HostProgram, (int)PWI_EntityItemType.PWI_ENT_GeomGroup, (int)a_point_item_type).Replace("'PT1'", "'" + a_name + "'"));
             DMISDocument document = new DMISDocument(xml, new Options(ACTION.EXPORT_IN, "out.dms", dmisFlavourType.STANDARD, false, "{0}A{1}B{2}"));
             a_result = document.to_dmis(new XMLCreationContext(document), a_type);
             return document.to_dms_str(a_type);
@@ -74,6 +76,21 @@ namespace DMISAddIn.Tests
             Assert.Contains("\r\nF(PT1-2)=FEAT/POINT, CART,10,20,30, 0,0,1\r\n", text);
             Assert.Contains("\r\nFA(PT1-2)[0] = FEAT/POINT,PTDATA, CART,10.02,20,31, 2, 0,0,1\r\n", text);
             Assert.DoesNotContain("MEAS/", text);
+        }
+
+        [Fact]
+        public void Long_statements_are_continued_with_a_dollar_and_read_back_whole()
+        {
+            string name = "BORE_ON_THE_LEFT_SIDE_OF_THE_UPPER_FLANGE_NO1";
+            string text = Export(PWI_EntityItemType.PWI_ENT_ConsPointProbed, dmisProgramType.DMIS_IN, out dmisConversionResultIN result, name);
+
+            string[] lines = text.Split(new[] { "\r\n" }, System.StringSplitOptions.None);
+            Assert.All(lines, line => Assert.True(line.Length <= 78, line));
+            Assert.Contains(lines, line => line.StartsWith("F(" + name) && line.EndsWith("$"));
+
+            DMSDOMFactory factory = new DMSDOMFactory();
+            Assert.True(new DMSParser(new DMSScanner(DMSScannerStringInput.STRING_INPUT, text), factory).run());
+            Assert.True(factory.document.features.ContainsKey(name + "-2"));
         }
 
         [Fact]
