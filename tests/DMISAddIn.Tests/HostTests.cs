@@ -169,6 +169,21 @@ namespace DMISAddIn.Tests
         }
 
         [Fact]
+        public void Export_with_tool_name_formatting_names_the_sensor_from_the_format()
+        {
+            HostApplication host = Start(Bracket);
+            string file = TempFile(".dms");
+            Options options = new Options(ACTION.EXPORT_IN, file, dmisFlavourType.STANDARD, true, "{0}_A{1}B{2}");
+
+            Assert.True(new Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface.DMISConverter().ExportDMIS((PowerINSPECT.IPIDocument)host.ActiveDocument.Proxy, ref file, false, options, dmisProgramType.DMIS_IN));
+
+            string dms = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains("SNSLCT/SA(T1_50x2_A0B0)", dms);
+            Assert.DoesNotContain("SA(T1_50x2)", dms);
+        }
+
+        [Fact]
         public void Export_DMIS_OUT_of_the_sample_writes_actuals_and_results()
         {
             HostApplication host = Start(Bracket);
