@@ -232,6 +232,9 @@ namespace DMISAddIn.Tests
             string[] circle_path = Assert.Single(circle.ProbePaths).Describe().ToArray();
             Assert.Contains("ProbingParameters.AddFloatParameter(SNSET/APPRCH, , mm, 0.01, 20, 2, 0, True, Distance, , False)", circle_path);
             Assert.Equal(4, circle_path.Count(l => l.Contains("InsertCompositeMeasureMove")));
+            HostItem line = group.SequenceItems.Items.Single(i => i.Name == "LIN1");
+            Assert.Equal("GeometricItem(PWI_GIT_PROBED_LINE)", line.CreatedAs);
+            Assert.Contains("PropertyDirection.SetNominals(1, 0, 0)", line.Object.Describe());
         }
 
         [Fact]

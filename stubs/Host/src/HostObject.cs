@@ -138,6 +138,13 @@ namespace HostStandIn
             // host has nothing in enumerates empty.
             if (returns == typeof(IEnumerator))
                 return new object[0].GetEnumerator();
+            // The host keeps a property's nominal coordinates: read back as Nominal and Nominal[i].
+            if (a_name == "SetNominals")
+            {
+                m_values["Nominal"] = a_args.Select(a => System.Convert.ToDouble(a, CultureInfo.InvariantCulture)).ToArray();
+                for (int i = 0; i < a_args.Length; i++)
+                    m_values[Key("Nominal", new object[] { i }, 1)] = a_args[i];
+            }
             if (returns == typeof(void))
                 Log(a_name, a_args.ToArray());
             return returns.IsInterface ? NewChild(a_name + "()").Proxy : null;
