@@ -22,6 +22,7 @@ namespace DMISAddIn.Tests
             "  <GeometricGroup Name='Group 1' UniqueID='1' ItemType='{0}'>" +
             "   <SequenceItems>" +
             "    <SequenceItem Name='PT1' UniqueID='2' ItemType='{1}'>" +
+            "     <Features><Feature Name='PT1' UniqueID='4' FeatureType='0'/></Features>" +
             "     <Properties>" +
             "      <Property Name='Position' UniqueID='3' PropertyType='0' OutputToReport='true'>" +
             "       <PropertyPoint3D CoordinateTypeId='0'>" +

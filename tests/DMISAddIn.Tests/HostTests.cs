@@ -164,8 +164,12 @@ namespace DMISAddIn.Tests
             Assert.Contains("RECALL/SA(T1_50x2)", dms);
             Assert.Contains("T(DIST1-ID43)=TOL/DISTB,NOMINL, 30, -0.1, 0.1,PT2PT", dms);
             Assert.Contains("OUTPUT/FA(CIR1-ID10),FA(CIR2-ID20),TA(DIST1-ID43)", dms);
-            Assert.Equal(11, dms.Count(l => l.StartsWith("PTMEAS/")));
-            Assert.Equal(4, dms.Count(l => l == "ENDMES"));
+            Assert.Contains("OUTPUT/FA(CIR1-ID10),FA(PNT1-ID30),TA(DIST2-ID47)", dms);
+            Assert.Contains("MEAS/CPARLN,F(SLT1-ID60),5", dms);
+            Assert.DoesNotContain(dms, l => l.StartsWith("T(CON1-"));
+            Assert.Contains("T(PERP1-ID90)=TOL/PERP, 0.02,MMC,MAX,0.05,FA(PLN1-ID2)", dms);
+            Assert.Equal(16, dms.Count(l => l.StartsWith("PTMEAS/")));
+            Assert.Equal(6, dms.Count(l => l == "ENDMES"));
         }
 
         [Fact]
@@ -197,6 +201,7 @@ namespace DMISAddIn.Tests
             Assert.Contains("F(CIR1-ID10)=FEAT/CIRCLE,INNER, CART,-15,0,10, 0,0,1, 8", dms);
             Assert.Contains("FA(PLN1-ID2)[0] = FEAT/PLANE,PTDATA, CART,-20,-20,11.002, 2, 0,0,1", dms);
             Assert.Contains("FA(PNT1-ID30)[0] = FEAT/POINT,PTDATA, CART,0,-25,11.03, 2, 0,0,1", dms);
+            Assert.Contains("FA(SLT1-ID60)[0] = FEAT/CPARLN,PTDATA, CART,0,16.49,8, 3, 0,-1,0", dms);
             Assert.Contains("GOTO/ 0,0,50", dms);
             Assert.DoesNotContain(dms, l => l.StartsWith("MEAS/"));
         }
@@ -235,6 +240,13 @@ namespace DMISAddIn.Tests
             HostItem line = group.SequenceItems.Items.Single(i => i.Name == "LIN1");
             Assert.Equal("GeometricItem(PWI_GIT_PROBED_LINE)", line.CreatedAs);
             Assert.Contains("PropertyDirection.SetNominals(1, 0, 0)", line.Object.Describe());
+            Assert.Contains("PropertyOffset.Value = 0", circle_values);
+            HostItem arc = group.SequenceItems.Items.Single(i => i.Name == "ARC1");
+            Assert.Equal("GeometricItem(PWI_GI_FEAT_ProbedCIRCLE)", arc.CreatedAs);
+            string[] distance = group.SequenceItems.Items.Single(i => i.CreatedAs == "GeometricItem(PWI_GI_MEAS_DDPT)").Object.Describe().ToArray();
+            Assert.Contains("ReferencePoint.Feature = #" + arc.UniqueID + ".FeaturePoint", distance);
+            Assert.Contains("PropertyDistance.Nominal = -10", distance);
+            Assert.Contains("Refresh()", group.SequenceItems.Items.Single(i => i.Name == "PLN2").Object.Describe());
         }
 
         [Fact]

@@ -64,7 +64,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // The point datum refers to the feature that owns the point, so the point's parent
                 // must be a DMISFeature. If the lookup finds no DMISPoint3D, pt is null and
                 // reading its parent throws.
-                DMISPoint3D pt = a_context.get_feature_by_id(link_d3.LinkedFeatureID, link_d2.LinkedFeatureName) as DMISPoint3D;
+                DMISPoint3D pt = a_context.get_feature_by_id(link_d3.LinkedFeatureID, link_d3.LinkedFeatureName) as DMISPoint3D;
                 m_dat_def3 = new DMISDatumDefinition(DMISDocument.datum_name(), (DMISFeature)pt.parent);
                 add_child(m_dat_def3);
             }

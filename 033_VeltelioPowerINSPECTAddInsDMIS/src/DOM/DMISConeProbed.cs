@@ -67,7 +67,7 @@ public class DMISConeProbed : DMISCone
       param_props.ItemID,
       Angle.create_deg(param_props.tolerance_lower),
       Angle.create_deg(param_props.tolerance_upper),
-      is_to_output);
+      param_props.is_for_output);
 
     sensor_recall_node = new DMISSensorDefinitionRecall(a_context);
     sensor_select_node = new DMISSensorDefinitionSelect(a_context);

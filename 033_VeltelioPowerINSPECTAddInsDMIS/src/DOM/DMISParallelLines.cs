@@ -176,7 +176,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			sensor_select_node = (new DMISSensorDefinitionSelect(a_context));
 			fitting_node = new DMISFittingAlgorithm(a_context, dmisMeasurableFeatureType.CPARLN);
 			results_node = new DMISResults(a_context, label(dmisDefinitionType.ACTUAL), "CPARLN");
-			measure_node = new DMISMeasure(this, a_context, feature_dmis_name.ToString(), label(), points_minimum, sensor_recall_node.radius);
+			measure_node = new DMISMeasure(this, a_context, feature_dmis_name, label(), points_minimum, sensor_recall_node.radius);
 			output_node = new DMISOutput(label_actual, tol_center_pos_node[0], tol_center_pos_node[1], tol_center_pos_node[2]);
 		}
 

@@ -19,6 +19,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             // This point is created without a coordinate system, unlike the constructed points.
             point = new DMISPoint3D(this, point_info.value);
+            // Registered under the ID of its feature node, so other items can link to it.
+            a_context.add_feature_id(new ParserElementWithID(a_context.features.ChildNodes[0]).ItemID, point);
             tol_center_pos_node = new List<DMISTolPosBilateral>();
             for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_LAST; ++i)
                 tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, this, label(), point_info.ItemID, point_info.coordinate_system, i, point_info.tolerance_lower[i], point_info.tolerance_upper[i], point_info.is_for_output[(int)i]));

@@ -61,8 +61,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         public void get_probe_diameter(XmlNode results)
         {
             string test = results.OuterXml;
-            // This searches results itself, so "//Result" can match anywhere in the node's owner
-            // document.
+            // This searches from results itself, so the path is relative to the Result node.
             XmlNode PD = results.SelectSingleNode(probe_diameter_path + "/@ProbeDiameter");
             m_probe_diameter = " " + PD.Value;
         }
@@ -93,7 +92,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
         virtual protected string point_path { get { return "//ProbeCenter";} }
         virtual protected string vector_path { get { return "//TouchVector"; } }
-        virtual protected string probe_diameter_path { get { return "//Result"; } }
+        virtual protected string probe_diameter_path { get { return "."; } }
 
     }
 }

@@ -635,7 +635,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 }
             }
 
-            // Unlike the other planes, no unique ID is recorded and no Refresh is called here.
+            m_pi_unique_id = feat_plane.UniqueID;
+            feat_plane.Refresh();
             return true;
         }
     }

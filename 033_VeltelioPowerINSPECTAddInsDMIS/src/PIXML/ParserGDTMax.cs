@@ -16,10 +16,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
         /// <param name="a_node"></param>
         public ParserGDTMax(System.Xml.XmlNode a_node)
         {
-            // "@m_tolMax" selects an attribute, so this checks whether the node has an m_tolMax
-            // attribute, not a child element.
-            System.Xml.XmlNodeList tol_max_node = a_node.SelectNodes("@m_tolMax");
-            // Only existence is checked; the attribute's value is never read.
+            // Looks for m_tolMax child elements of the node.
+            System.Xml.XmlNodeList tol_max_node = a_node.SelectNodes("m_tolMax");
+            // Only existence is checked; the node's value is never read.
             if (tol_max_node.Count > 0)
             {
                 m_tolerance_max_nodes = true;

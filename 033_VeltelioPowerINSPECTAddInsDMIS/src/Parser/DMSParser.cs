@@ -1166,6 +1166,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             Coord3D l_p1, l_p2, l_p3, l_center;
 
             if (!scanner.match_param_name("4POINTS") 
+                || !expect(sep(), ',') 
                 || !expect(parse_side(out l_side), "<material measuring_side>")
                 || !expect(sep(), ',') 
                 || !expect(parse_vec3(out l_p1), "<base_point> - first end base_point of the arc") 

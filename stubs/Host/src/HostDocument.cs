@@ -98,7 +98,7 @@ namespace HostStandIn
             m_document = a_document;
             m_items = a_items
                 .On("AddGroup", a => Add("Group", a, GroupItemType((PWI_GroupType)a[0]), true))
-                .On("AddGeometricItem", a => Add("GeometricItem", a, null, false))
+                .On("AddGeometricItem", a => Add("GeometricItem", a, null, false, FeatureTypes((PWI_GeometricItemType)a[0])))
                 .On("AddAlignment", a => Add("Alignment", a, PWI_EntityItemType.PWI_ENT_Alignment, false))
                 .On("AddItem", a => Add("Item", a, (PWI_EntityItemType)a[0], false));
         }
@@ -112,11 +112,48 @@ namespace HostStandIn
             get { return m_list.SelectMany(i => new[] { i }.Concat(i.SequenceItems == null ? Enumerable.Empty<HostItem>() : i.SequenceItems.All)); }
         }
 
-        object Add(string a_kind, object[] a_args, PWI_EntityItemType? a_item_type, bool a_group)
+        object Add(string a_kind, object[] a_args, PWI_EntityItemType? a_item_type, bool a_group, PWI_FeatureType[] a_features = null)
         {
-            HostItem item = new HostItem(m_document, a_kind + HostObject.Text(a_args), m_document.NewUniqueID(), a_item_type, a_group);
+            HostItem item = new HostItem(m_document, a_kind + HostObject.Text(a_args), m_document.NewUniqueID(), a_item_type, a_group, a_features);
             m_list.Add(item);
             return item.Proxy;
+        }
+
+        /// <summary>The features (points, lines, planes) a geometric item of the given kind offers to link to.</summary>
+        static PWI_FeatureType[] FeatureTypes(PWI_GeometricItemType a_type)
+        {
+            switch (a_type)
+            {
+                case PWI_GeometricItemType.pwiPlane_Probed:
+                case PWI_GeometricItemType.pwiPlane_Bisector:
+                case PWI_GeometricItemType.PWGIT_Plane_ParallelByDistance_Probed:
+                case PWI_GeometricItemType.pwiPlane_ParallelThroughRefPoint:
+                case PWI_GeometricItemType.pwiPlane_PointVector:
+                    return new[] { PWI_FeatureType.ePlane };
+                case PWI_GeometricItemType.PWI_GIT_PROBED_LINE:
+                case PWI_GeometricItemType.PWI_GIT_CONSTR_LINE_THROUGH_POINTS:
+                case PWI_GeometricItemType.pwiLine_ProjectedOnPlane:
+                case PWI_GeometricItemType.pwiLine_2PlaneIntersection:
+                case PWI_GeometricItemType.PWI_GEOMETRY_ITEM_CYLINDER_FEATURE:
+                    return new[] { PWI_FeatureType.eLine };
+                case PWI_GeometricItemType.pwiGIT_Point_Middle:
+                case PWI_GeometricItemType.pwiGIT_Point_Inter2Lines3D:
+                case PWI_GeometricItemType.PWGIT_Point_ProjectedOntoLine:
+                case PWI_GeometricItemType.PWGIT_Point_ProjectedOntoPlane:
+                case PWI_GeometricItemType.PWGIT_Point_InterPlaneLine:
+                case PWI_GeometricItemType.PWI_GI_FEAT_ProbedCIRCLE:
+                case PWI_GeometricItemType.geomFeatProbedEllipse:
+                case PWI_GeometricItemType.PWI_FEAT_SPHERE:
+                    return new[] { PWI_FeatureType.ePoint };
+                case PWI_GeometricItemType.pwiGIT_Feat_Slot:
+                case PWI_GeometricItemType.PWI_FEAT_RECTANGLE:
+                case PWI_GeometricItemType.PWI_GEOMETRY_ITEM_CONE_FEATURE:
+                    return new[] { PWI_FeatureType.ePoint, PWI_FeatureType.eLine };
+                case PWI_GeometricItemType.PWI_GeometricItemTypeFeat_Torus:
+                    return new[] { PWI_FeatureType.ePoint, PWI_FeatureType.eLine, PWI_FeatureType.ePlane };
+                default: // measurements
+                    return new PWI_FeatureType[0];
+            }
         }
 
         /// <summary>The item type a group of the given kind reports.</summary>
@@ -146,7 +183,7 @@ namespace HostStandIn
         readonly HostObject m_item;
         readonly List<ProbePath> m_probe_paths = new List<ProbePath>();
 
-        internal HostItem(HostDocument a_document, string a_created_as, int a_unique_id, PWI_EntityItemType? a_item_type, bool a_group)
+        internal HostItem(HostDocument a_document, string a_created_as, int a_unique_id, PWI_EntityItemType? a_item_type, bool a_group, PWI_FeatureType[] a_features = null)
         {
             CreatedAs = a_created_as;
             UniqueID = a_unique_id;
@@ -156,6 +193,16 @@ namespace HostStandIn
                 .On("CopyAndAttachProbePath", a => { m_probe_paths.Add(ProbePath.Of(a[0])); return a[0]; });
             if (a_item_type.HasValue)
                 m_item.On("get_ItemType", a => a_item_type.Value);
+            if (a_features != null)
+            {
+                // Each feature is reached as Feature<kind> (FeaturePlane ...) and through Features; its parent is the item.
+                List<object> features = a_features.Select(t => m_item.NewChild("Feature" + t.ToString().Substring(1))
+                    .On("get_FeatureType", a => t).On("get_Parent", a => m_item.Proxy).Proxy).ToList();
+                foreach (object feature in features)
+                    m_item.On("get_" + HostObject.Of(feature).Name, a => feature);
+                object list = m_item.NewChild("Features").On("GetEnumerator", a => features.GetEnumerator()).Proxy;
+                m_item.On("get_Features", a => list);
+            }
             if (a_group)
             {
                 SequenceItems = new HostItems(a_document, m_item.NewChild("SequenceItems"));

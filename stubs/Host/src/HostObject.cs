@@ -145,6 +145,16 @@ namespace HostStandIn
                 for (int i = 0; i < a_args.Length; i++)
                     m_values[Key("Nominal", new object[] { i }, 1)] = a_args[i];
             }
+            // The host keeps coordinates set with SetCoordinates: read back as X, Y, Z, of the
+            // object's Point where it has one (a parameter).
+            if (a_name == "SetCoordinates")
+            {
+                PropertyInfo point = a_method.DeclaringType.GetProperty("Point");
+                HostObject target = point == null ? this : Of(Dispatch("get_Point", point.GetGetMethod(), new object[0]));
+                target["X"] = a_args[0];
+                target["Y"] = a_args[1];
+                target["Z"] = a_args[2];
+            }
             if (returns == typeof(void))
                 Log(a_name, a_args.ToArray());
             return returns.IsInterface ? NewChild(a_name + "()").Proxy : null;
