@@ -275,6 +275,7 @@ namespace DMISAddIn.Tests
             HostApplication host = Start(Bracket, second);
             string file = TempFile(".dms");
             string[] listed = null;
+            bool done_shown = false;
 
             HostDialogs.Drive(() => new Starter().ProcessUserChoice(new Options(ACTION.EXPORT_IN, file, dmisFlavourType.STANDARD, false, ""), false, ""), form =>
             {
@@ -286,10 +287,14 @@ namespace DMISAddIn.Tests
                     HostDialogs.Find<Button>(form, "buttonOK").PerformClick();
                 }
                 else if (!(form is wndProgress))
+                {
+                    done_shown |= form.GetType().Name == "MessageBoxForm";
                     form.Close(); // the add-in's "Done"
+                }
             });
 
             Assert.Equal(new[] { "bracket", Path.GetFileNameWithoutExtension(second) }, listed);
+            Assert.True(done_shown);
             Assert.Equal("DMISMN/'Bracket',04.0", File.ReadLines(file).First().Trim('\uFEFF'));
             File.Delete(file);
             File.Delete(second);
