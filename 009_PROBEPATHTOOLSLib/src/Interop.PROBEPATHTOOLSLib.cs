@@ -500,7 +500,7 @@ namespace PROBEPATHTOOLSLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.CoClass(typeof(CMMParameterCtrlClass))]
-    [global::System.Runtime.InteropServices.Guid("183DA190-8D55-11D4-9135-5404DF000000")]
+    [global::System.Runtime.InteropServices.Guid("4995A432-4761-474F-8FBF-5B196BDB7100")]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface CMMParameterCtrl : ICMMParameterCtrl
     {
@@ -618,7 +618,7 @@ namespace PROBEPATHTOOLSLib
     /// `new ReplayButtons()` creates a ReplayButtonsClass instance through the CoClass attribute.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.Guid("78632D54-F3BE-4F71-B6A9-BE06AC6FD725")]
+    [global::System.Runtime.InteropServices.Guid("E0724BA9-6682-4E20-8766-869165EBDE34")]
     [global::System.Runtime.InteropServices.CoClass(typeof(ReplayButtonsClass))]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ReplayButtons : IReplayButtons
