@@ -373,7 +373,7 @@ namespace CMMDRIVER3Lib
         /// lSize is passed in, and plCount comes back as an out uint.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetPoints([In] uint lSize, [Out, MarshalAs(UnmanagedType.Interface)] ICMMTrackingFrame pdblArray, out uint plCount);
+        void GetPoints([In] uint lSize, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] double[] pdblArray, out uint plCount);
         [DispId(0x60010002)]
         int ProximityValue
         {
