@@ -228,12 +228,12 @@ namespace CMMDRIVER3Lib
         }
 
         /// <summary>
-        /// The buffer parameter is declared as an interface out-parameter, not as an array, so any
+        /// The buffer parameter is a caller-allocated array of doubles that the driver fills, so any
         /// caller must match this exact marshalling; changing the signature changes the vtable slot
         /// contract.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool GetPoints([In] uint lSize, [Out, MarshalAs(UnmanagedType.Interface)] ICMMContactPointsStream pdblArray, out uint plCount, out double pdblI, out double pdblJ, out double pdblK, out bool pbFrameStart);
+        bool GetPoints([In] uint lSize, [Out, MarshalAs(UnmanagedType.LPArray)] double[] pdblArray, out uint plCount, out double pdblI, out double pdblJ, out double pdblK, out bool pbFrameStart);
         [DispId(1610678282)]
         IPointTransform PointTransform
         {
