@@ -591,11 +591,34 @@ namespace OMVLINKLIBLib
         }
 
         /// <summary>
-        /// This only suppresses finalization. Advised sinks stay connected until they are taken out
-        /// through the remove methods.
+        /// Unadvises every sink still listed, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (
+                    ; (i < tmpCount); 
+                    i = (i + 1))
+                    {
+                        _IOMVImporterEvents_SinkHelper tmpSinkHelper = ((_IOMVImporterEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -828,6 +851,29 @@ namespace OMVLINKLIBLib
 
         public void Dispose()
         {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (
+                    ; (i < tmpCount); 
+                    i = (i + 1))
+                    {
+                        _IOMVImportCtrlEvents_SinkHelper tmpSinkHelper = ((_IOMVImportCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
