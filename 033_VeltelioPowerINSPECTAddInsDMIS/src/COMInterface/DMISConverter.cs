@@ -34,12 +34,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
             catch (Exception e)
             {
                 // Exceptions are written to the trace with message, type and stack, and are not
-                // rethrown; true is returned on both paths.
+                // rethrown; false is returned when one occurs.
                 TraceProgress.write("*************************************************************************************************");
                 TraceProgress.write(string.Format("Message: {0}", e.Message));
                 TraceProgress.write(string.Format("Exception type : {0}", e.GetType()));
                 TraceProgress.write(string.Format("Stack trace: {0}", e.StackTrace));
                 TraceProgress.write("*************************************************************************************************");
+                return false;
             }
             return true;
         }
