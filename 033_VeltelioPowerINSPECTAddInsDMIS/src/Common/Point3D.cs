@@ -173,7 +173,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
 
     public Point3D clone()
     {
-      return (new Point3D(this));
+      return (new Point3D(this, m_coord_sys));
     }
 
     /// <summary>
@@ -263,8 +263,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
       }
       set
       {
+        Point3D point = new Point3D(this, value);
         m_coord_sys = value;
-        Point3D point = new Point3D(this, m_coord_sys);
         this.a = point.a;
         this.b = point.b;
         this.c = point.c;
