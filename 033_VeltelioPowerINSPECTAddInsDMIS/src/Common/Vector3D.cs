@@ -62,11 +62,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
         /// </returns>
         public Angle angle_with(Vector3D a_vec)
         {
-			// A zero-length vector gives NaN. Rounding can push the cosine a little past ±1, and
-			// Math.Acos then also returns NaN.
+			// A zero-length vector gives NaN. Rounding can push the cosine a little past ±1, so it is
+			// clamped to that range before Math.Acos.
 			double length_this = this.length;
 			double length_a_vec = a_vec.length;
-			return Angle.create_rad(Math.Acos(scalar_product(this, a_vec) / (length_this * length_a_vec)));
+			double cos_angle = scalar_product(this, a_vec) / (length_this * length_a_vec);
+			return Angle.create_rad(Math.Acos(Math.Max(-1.0, Math.Min(1.0, cos_angle))));
         }
         /// <summary>
         /// Projects whichever of X or Y is less aligned with this vector onto the plane
