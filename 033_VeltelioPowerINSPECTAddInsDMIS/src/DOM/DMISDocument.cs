@@ -307,8 +307,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         int index_next = line.LastIndexOf(delimiter, index_pom + pos) + 1;
                         // LastIndexOf returns -1 when no delimiter is found, and the +1 turns that
                         // into 0.
-                        if (index_next == 0)//the mark/comma was not fount -> force the line to split
-                            index_next = pos - 5;
+                        if (index_next <= index_pom)//the mark/comma was not fount -> force the line to split
+                            index_next = index_pom + pos - 5;
                         string item = line.Substring(index_pom, index_next - index_pom);
                         item += postfix + "\r\n";
                         if (firstip)
