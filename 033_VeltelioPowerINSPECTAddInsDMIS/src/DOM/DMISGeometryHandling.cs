@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.AddIns.DMIS.PIXML;
 using System.Xml;
+using System.Globalization;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
@@ -66,8 +67,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 xmlDocument.LoadXml(strXML);
 
                 // Access specific nodes and attributes
-                tolerance_lower = Convert.ToDouble(xmlDocument.SelectSingleNode("//InspectionGroup/@ToleranceLower").Value);
-                tolerance_upper = Convert.ToDouble(xmlDocument.SelectSingleNode("//InspectionGroup/@ToleranceUpper").Value);
+                tolerance_lower = Convert.ToDouble(xmlDocument.SelectSingleNode("//InspectionGroup/@ToleranceLower").Value, CultureInfo.InvariantCulture);
+                tolerance_upper = Convert.ToDouble(xmlDocument.SelectSingleNode("//InspectionGroup/@ToleranceUpper").Value, CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -733,12 +734,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             if (pointMeas != null)
             {
-				// The sign is flipped only on the local tempVec. probe_compensation_vector was
-				// built earlier from its own vector, so this flip does not reach the stored
-				// vector.
+				// When the measured normal opposes tempVec, the sign is flipped and
+				// probe_compensation_vector is rebuilt from the flipped vector.
 				if (Vector3D.dot_product(pointMeas.surface_normal.vec, tempVec) < 0.0)
 				{
                     tempVec.invert();
+                    probe_compensation_vector = new DMISUnitVector3D(this, tempVec);
 				}
 			}
             
