@@ -59,9 +59,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 res.Add(new DMISStringSimple("0.5"));
                 res.Add(new DMISStringSimple("SCNVEL"));
                 res.Add(new DMISStringSimple("MMPS"));
-                // ToString uses the current culture, so the decimal separator may be a comma on
-                // some systems.
-                res.Add(new DMISStringSimple(m_scan_speed.ToString()));
+                // ToString uses the invariant culture, so the decimal separator is always a
+                // point.
+                res.Add(new DMISStringSimple(m_scan_speed.ToString(System.Globalization.CultureInfo.InvariantCulture)));
                 res.Add(new DMISStringSimple(m_label));
                 if(approach_vector!=null)
                     res.Add(approach_vector);
