@@ -1,5 +1,6 @@
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
@@ -31,17 +32,17 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         }
 
         /// <summary>
-        /// Numeric origin; values are turned into text with the current culture, so a comma decimal
-        /// separator would change the output.
+        /// Numeric origin; values are turned into text with the invariant culture, so the decimal
+        /// separator is always a point.
         /// </summary>
         public DMISTranslation(string a_label, double a_x, double a_y, double a_z):base(a_label)
         {
             m_x = a_x;
             m_y = a_y;
             m_z = a_z;
-            m_sOriginX = m_x.ToString();
-            m_sOriginY = m_y.ToString();
-            m_sOriginZ = m_z.ToString();
+            m_sOriginX = m_x.ToString(CultureInfo.InvariantCulture);
+            m_sOriginY = m_y.ToString(CultureInfo.InvariantCulture);
+            m_sOriginZ = m_z.ToString(CultureInfo.InvariantCulture);
         }
 
         public override string to_dms_str(dmisProgramType dmsType)
