@@ -105,7 +105,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling
 
     // Outputs messages to a text file that needs to be closed as final action
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class tptReportListenerFileWriter : ErrorHandler
+    public class tptReportListenerFileWriter : ErrorHandler, IDisposable
     {
         /// <summary>
         /// When a_append is false, an existing file is overwritten. Encoding.Default is the system
@@ -117,11 +117,23 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling
         }
         /// <summary>
         /// StreamWriter buffers its output, so text reaches the file only when the writer is
-        /// closed, which here happens in the finalizer.
+        /// closed, which here happens in Dispose or, failing that, in the finalizer.
         /// </summary>
         ~tptReportListenerFileWriter()
         {
+            try
+            {
+                m_stream_writer.Close();
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
             m_stream_writer.Close();
+            GC.SuppressFinalize(this);
         }
 
         public override void report(string a_message)
