@@ -69,6 +69,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 			
 			//set Values from Reg
 			RegistryKey reg_key = Registry.LocalMachine.OpenSubKey(reg_key_location);
+			if (reg_key == null)
+			{
+				rbtnFlavorGeneric.Checked = true;
+				rbtnDMISExport.Checked = true;
+				IgnoreWarning = false;
+				return;
+			}
 			// Values are stored as strings and compared case-sensitively; a missing or unknown
 			// flavour falls back to Generic.
 			string reg_flavour = (string)reg_key.GetValue("DMIS_Flavour");
@@ -130,6 +137,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 				 chkInteger2bit.Checked = true;
 			else
 				chkInteger2bit.Checked = false;
+
+			// Off unless the value is exactly "true".
+			string optimize_movement_string = (string)reg_key.GetValue("DMIS_OPTIMIZE_MOVEMENT");
+			chkEnableMovementOptimization.Checked = (optimize_movement_string == "true");
 
 			reg_key.Close();
 		}
