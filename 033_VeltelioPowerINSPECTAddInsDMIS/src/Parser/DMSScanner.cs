@@ -210,9 +210,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             skip_whites();
             push_read_mode(tptScannerModeRead.IGNORE_NONE);
              
-            // '.' is also a valid name character, so scan_name may take in the closing dot, as in
-            // ".TRUE." read as "TRUE."; the match then fails here.
-            if (!(match_char('.')&&scan_name( out l_str)&& match_char('.')))
+            // '.' is also a valid name character, so the word is read with variable characters
+            // only, leaving the closing dot for the match below.
+            if (!(match_char('.')&&scan_name_common( out l_str, 16, is_alpha, is_var_char)&& match_char('.')))
             {
                 pop_read_mode();
                 return pop_state(false);
@@ -501,7 +501,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             skip_whites();
             push_read_mode(tptScannerModeRead.IGNORE_NONE);
             if (!(match_char('.') &&
-                  scan_name(out l_op_str) &&
+                  scan_name_common(out l_op_str, 16, is_alpha, is_var_char) &&
                   match_char('.')))
             {
                 pop_read_mode();
