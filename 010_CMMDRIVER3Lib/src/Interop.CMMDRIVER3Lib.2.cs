@@ -248,7 +248,7 @@ namespace CMMDRIVER3Lib
         /// pbFrameStart flags the first point of a new frame.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool GetPointsXYZIJK([In] uint lSize, [Out, MarshalAs(UnmanagedType.Interface)] ICMMContactPointsStream pdblArray, out uint plCount, out bool pbFrameStart);
+        bool GetPointsXYZIJK([In] uint lSize, [Out, MarshalAs(UnmanagedType.LPArray)] double[] pdblArray, out uint plCount, out bool pbFrameStart);
     }
 
     /// <summary>

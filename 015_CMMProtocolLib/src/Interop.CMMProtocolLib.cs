@@ -101,11 +101,11 @@ namespace CMMProtocolLib
         uint FirstFrameCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610678280)]get; }
         /// <summary>
         /// lSize is the capacity the caller offers and plCount the number actually written, so
-        /// plCount is at most lSize. The array parameter is declared as an out interface of this
-        /// same stream type, and callers must marshal it exactly as declared.
+        /// plCount is at most lSize. The array parameter is a caller-allocated array of doubles that
+        /// the driver fills.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetPoints([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CMMProtocolLib.ICMMContactPointsStream pdblArray, out uint plCount, out double pdblI, out double pdblJ, out double pdblK, out bool pbFrameStart);
+        bool GetPoints([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] double[] pdblArray, out uint plCount, out double pdblI, out double pdblJ, out double pdblK, out bool pbFrameStart);
         /// <summary>
         /// Write-only: the setter is the only accessor, so a transform once set cannot be read back
         /// through this interface.
@@ -118,7 +118,7 @@ namespace CMMProtocolLib
         /// this interface.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetPointsXYZIJK([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CMMProtocolLib.ICMMContactPointsStream pdblArray, out uint plCount, out bool pbFrameStart);
+        bool GetPointsXYZIJK([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] double[] pdblArray, out uint plCount, out bool pbFrameStart);
     }
 
     /// <summary>
@@ -364,7 +364,7 @@ namespace CMMProtocolLib
         [System.Runtime.InteropServices.DispId(1610678272)]
         CMMProtocolLib.CMMProtocol_dummy CMMProtocol { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610678272)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]get; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetPoints([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CMMProtocolLib.ICMMTrackingFrame pdblArray, out uint plCount);
+        void GetPoints([System.Runtime.InteropServices.In] uint lSize, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] double[] pdblArray, out uint plCount);
         /// <summary>
         /// Read-only signed value reported alongside each frame.
         /// </summary>
