@@ -367,6 +367,31 @@ namespace PROBEPATHTOOLSLib
             this.m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer, false);
         }
 
+        ~_ICMMParameterCtrlEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                    {
+                        do
+                        {
+                            _ICMMParameterCtrlEvents_SinkHelper eventSinkHelper = (_ICMMParameterCtrlEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            ++index;
+                        }
+                        while (index < count);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
