@@ -222,6 +222,26 @@ namespace DalteRix
         {
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container);
         }
+        ~_ICommandBarButtonEvents_EventProvider()
+        {
+            try
+            {
+                Monitor.Enter(this);
+                if (m_ConnectionPoint != null)
+                {
+                    int lCount = m_aEventSinkHelpers.Count;
+                    for (int lIndex = 0; lIndex < lCount; lIndex++)
+                    {
+                        _ICommandBarButtonEvents_SinkHelper lEventSinkHelper = (_ICommandBarButtonEvents_SinkHelper)m_aEventSinkHelpers[lIndex];
+                        m_ConnectionPoint.Unadvise(lEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally { Monitor.Exit(this); }
+        }
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -311,6 +331,26 @@ namespace DalteRix
         public _ICommandBarComboBoxEvents_EventProvider(Object container)
         {
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container);
+        }
+        ~_ICommandBarComboBoxEvents_EventProvider()
+        {
+            try
+            {
+                Monitor.Enter(this);
+                if (m_ConnectionPoint != null)
+                {
+                    int lCount = m_aEventSinkHelpers.Count;
+                    for (int lIndex = 0; lIndex < lCount; lIndex++)
+                    {
+                        _ICommandBarComboBoxEvents_SinkHelper lEventSinkHelper = (_ICommandBarComboBoxEvents_SinkHelper)m_aEventSinkHelpers[lIndex];
+                        m_ConnectionPoint.Unadvise(lEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally { Monitor.Exit(this); }
         }
         public void Dispose()
         {
