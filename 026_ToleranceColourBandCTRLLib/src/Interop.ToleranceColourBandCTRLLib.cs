@@ -107,6 +107,30 @@ namespace ToleranceColourBandCTRLLib {
             this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
         }
 
+        ~_IToleranceColourBandEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ( !(this.m_ConnectionPoint == null) ) {
+                    int n = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if (0 < n) {
+                        do {
+                            ToleranceColourBandCTRLLib._IToleranceColourBandEvents_SinkHelper sinkHelp = (ToleranceColourBandCTRLLib._IToleranceColourBandEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
+                            this.m_ConnectionPoint.Unadvise(sinkHelp.m_dwCookie);
+                            i = i + 1;
+                        } while (i < n);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
