@@ -1848,6 +1848,36 @@ namespace PowerINSPECT
          this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
       }
       
+      ~_IDocumentEvents_EventProvider()
+      {
+         System.Threading.Monitor.Enter(this);
+         try
+         {
+            if ((this.m_ConnectionPoint != null))
+            {
+               int count = this.m_aEventSinkHelpers.Count;
+               int i = 0;
+               if ((0 < count))
+               {
+                  do
+                  {
+                     _IDocumentEvents_SinkHelper sinkHelper = ((_IDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                     i = (i + 1);
+                  }
+                  while ((i < count));
+               }
+               System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+               this.m_ConnectionPoint = null;
+               this.m_aEventSinkHelpers = null;
+            }
+         }
+         finally
+         {
+            System.Threading.Monitor.Exit(this);
+         }
+      }
+      
       /// <summary>
       /// Runs this type's non-public Finalize through reflection, so the finalization cleanup
       /// happens now rather than when the collector gets to it.

@@ -992,6 +992,25 @@ namespace PowerINSPECT
             m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)container, false);
         }
 
+        ~_IApplicationEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the same cleanup as the finalizer now, instead of waiting for collection.
         /// </summary>

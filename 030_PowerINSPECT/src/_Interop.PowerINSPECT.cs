@@ -119,6 +119,27 @@ namespace PowerINSPECT
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) q, false);
 		}
 
+		~_ISelectionManagerEvents_EventProvider()
+		{
+			lock (this) 
+			{
+				if (this.m_ConnectionPoint != null) {
+					int capacity = this.m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < capacity) {
+						do {
+							_ISelectionManagerEvents_SinkHelper helper = (_ISelectionManagerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							index++;
+						} while (index < capacity);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -384,6 +405,27 @@ namespace PowerINSPECT
 		public _IDynamicPointsEvents_EventProvider(object q)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) q, false);
+		}
+
+		~_IDynamicPointsEvents_EventProvider()
+		{
+			lock (this) 
+			{
+				if (this.m_ConnectionPoint != null) {
+					int capacity = this.m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < capacity) {
+						do {
+							_IDynamicPointsEvents_SinkHelper helper = (_IDynamicPointsEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							index++;
+						} while (index < capacity);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 		}
 
 		public void Dispose()
