@@ -488,6 +488,31 @@ namespace PROBEDATABASELib
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
         }
         
+        ~_IToolChangerEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int tmp_count = this.m_aEventSinkHelpers.Count;
+                    int tmp_index = 0;
+                    if ((0 < tmp_count))
+                    {
+                        do
+                        {
+                            _IToolChangerEvents_SinkHelper tmp_SinkHelper = ((_IToolChangerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_index]));
+                            this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                            tmp_index = (tmp_index + 1);
+                        } 
+                        while ((tmp_index < tmp_count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         /// <summary>
         /// Finalize is called through reflection, then suppressed so the garbage collector does not run it a
         /// second time.

@@ -241,6 +241,27 @@ namespace PROBEDATABASELib
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
 
+        ~_IProbeToolEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int cEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (
+                    ; (i < cEventSinkHelpers); i = (i + 1))
+                    {
+                        _IProbeToolEvents_SinkHelper eventSinkHelper = ((_IProbeToolEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Runs this type's finalizer through reflection, then suppresses finalization so the
@@ -630,6 +651,27 @@ namespace PROBEDATABASELib
         {
             // Throws at construction if the object is not a connection point container.
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
+        }
+
+        ~_ISimpleProbeDatabaseEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int cEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (
+                    ; (i < cEventSinkHelpers); i = (i + 1))
+                    {
+                        _ISimpleProbeDatabaseEvents_SinkHelper eventSinkHelper = ((_ISimpleProbeDatabaseEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         public void Dispose()

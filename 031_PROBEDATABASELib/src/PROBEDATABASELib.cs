@@ -361,6 +361,24 @@ namespace PROBEDATABASELib {
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pICPC)));
         }
         
+        ~_ICollectionEvents_EventProvider() {
+            lock(this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1))
+                    {
+                        _ICollectionEvents_SinkHelper eventSinkHelper = ((_ICollectionEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         /// <summary>
         /// Standard Dispose method for cleanup.
         /// </summary>
@@ -975,6 +993,24 @@ namespace PROBEDATABASELib {
             // The cast fails here with InvalidCastException if the object is not a connection
             // point container. No connection is made until the first add.
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pICPC)));
+        }
+        
+        ~_IIndexableProbeHeadEvents_EventProvider() {
+            lock(this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1))
+                    {
+                        _IIndexableProbeHeadEvents_SinkHelper eventSinkHelper = ((_IIndexableProbeHeadEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         /// <summary>

@@ -1311,6 +1311,28 @@ namespace PROBEDATABASELib {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
 
+        ~_ICarriageEvents_EventProvider() {
+            bool lockTaken=false;
+            try{
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint!=null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        _ICarriageEvents_SinkHelper sinkHelper = ((_ICarriageEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                };
+            }
+        }
+
         /// <summary>
         /// Calls Finalize through reflection, then tells the GC not to call it again, so that work runs once.
         /// </summary>
