@@ -118,8 +118,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 if (DMISDocument.m_enable_tool_name_formatting)
                 {
                     string format = DMISDocument.m_tool_name_format;
-                    string vA = pdef.GetPropertyDouble("angleA").ToString();
-                    string vB = pdef.GetPropertyDouble("angleB").ToString();
+                    string vA = pdef.GetPropertyDouble("angleA").ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    string vB = pdef.GetPropertyDouble("angleB").ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                     // Format placeholders: {0} is the smart name, {1} is angle A, {2} is angle B.
                     tool_name = String.Format(format, tool_name, vA, vB);
