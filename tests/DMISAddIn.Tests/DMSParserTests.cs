@@ -72,5 +72,22 @@ namespace DMISAddIn.Tests
             Assert.Contains("EXPECTED", message);
             Assert.Empty(factory.document.features);
         }
+
+        [Fact]
+        public void Dotted_truth_values_and_operators_choose_the_IF_branch()
+        {
+            string program =
+                "DMISMN/'TEST',04.0\r\n" +
+                "IF/(.FALSE. .OR. .true.)\r\n" +
+                "F(PT1)=FEAT/POINT,CART,1,2,3,0,0,1\r\n" +
+                "ELSE\r\n" +
+                "F(PT2)=FEAT/POINT,CART,4,5,6,0,0,1\r\n" +
+                "ENDIF\r\n" +
+                "ENDFIL\r\n";
+
+            Assert.True(Parse(program, out DMSDOMFactory factory, out ErrorHandlerReportList errors));
+            Assert.Empty(errors.messages);
+            Assert.Equal(new[] { "PT1" }, factory.document.features.Keys);
+        }
     }
 }
