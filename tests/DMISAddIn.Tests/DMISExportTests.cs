@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Xml;
 using PowerINSPECT;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
@@ -92,6 +93,14 @@ namespace DMISAddIn.Tests
             DMSDOMFactory factory = new DMSDOMFactory();
             Assert.True(new DMSParser(new DMSScanner(DMSScannerStringInput.STRING_INPUT, text), factory).run());
             Assert.True(factory.document.features.ContainsKey(name + "-2"));
+
+            // A comment whose tail has no space within a line's reach is cut by force, piece after piece.
+            string long_name = new string('X', 100);
+            System.Threading.Tasks.Task<string> export = System.Threading.Tasks.Task.Run(() => Export(PWI_EntityItemType.PWI_RapidPlaneFeatureItem, dmisProgramType.DMIS_IN, out result, long_name));
+            Assert.True(export.Wait(System.TimeSpan.FromSeconds(30)), "the comment line was never cut");
+            string[] comment = export.Result.Split(new[] { "\r\n" }, System.StringSplitOptions.None).Where(line => line.StartsWith("$$")).ToArray();
+            Assert.All(comment, line => Assert.True(line.Length <= 78, line));
+            Assert.Contains(long_name, string.Concat(comment.Select(line => line.Substring(2))));
         }
 
         [Fact]
