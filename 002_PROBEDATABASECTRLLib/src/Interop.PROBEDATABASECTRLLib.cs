@@ -361,6 +361,21 @@ namespace PROBEDATABASECTRLLib {
             m_wkConnectionPointContainer = new System.WeakReference(((IConnectionPointContainer)(pContainer)), false);
         }
         
+        ~_IIProbeDatabaseTreeEvents_EventProvider() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    int len = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < len; i++) {
+                        _IIProbeDatabaseTreeEvents_SinkHelper aEventSinkHelper = (_IIProbeDatabaseTreeEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         /// <summary>
         /// Runs the same teardown as finalization, then suppresses the finalizer so the teardown
         /// does not run a second time.
@@ -538,6 +553,21 @@ namespace PROBEDATABASECTRLLib {
             m_wkConnectionPointContainer = new System.WeakReference(((IConnectionPointContainer)(pContainer)), false);
         }
         
+        ~_IMachineCtrlEvents_EventProvider() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    int len = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < len; i++) {
+                        _IMachineCtrlEvents_SinkHelper aEventSinkHelper = (_IMachineCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
@@ -708,6 +738,21 @@ namespace PROBEDATABASECTRLLib {
         
         public _IProbeSelectorBarEvents_EventProvider(object pContainer) {
             m_wkConnectionPointContainer = new System.WeakReference(((IConnectionPointContainer)(pContainer)), false);
+        }
+        
+        ~_IProbeSelectorBarEvents_EventProvider() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    int len = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < len; i++) {
+                        _IProbeSelectorBarEvents_SinkHelper aEventSinkHelper = (_IProbeSelectorBarEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose() {

@@ -32,6 +32,25 @@ namespace PROBEDATABASECTRLLib
 		}
 		
 		#region "IDisposable Support"
+		~_IpdcTipCalibEvents_EventProvider()
+		{
+			lock(this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int cnt = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < cnt; index++)
+					{
+						_IpdcTipCalibEvents_SinkHelper item = (_IpdcTipCalibEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+		}
+		
 		/// <summary>
 		/// Runs the finalizer's cleanup now, then stops the collector from running it a second
 		/// time.
@@ -265,6 +284,25 @@ namespace PROBEDATABASECTRLLib
 		}
 		
 		#region "IDisposable Support"
+		~_IProbeHeadCtrlEvents_EventProvider()
+		{
+			lock(this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int cnt = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < cnt; index++)
+					{
+						_IProbeHeadCtrlEvents_SinkHelper item = (_IProbeHeadCtrlEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+		}
+		
 		public void Dispose()
 		{
 			// finalize the object
