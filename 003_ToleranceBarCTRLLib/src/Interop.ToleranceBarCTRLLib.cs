@@ -74,6 +74,29 @@ namespace ToleranceBarCTRLLib
             }
         }
         public _IToleranceBarEvents_EventProvider(object objectWithConnectionPoints) { m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, false); }
+        ~_IToleranceBarEvents_EventProvider()
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null)
+                {
+                    int n = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < n; i ++)
+                    {
+                        global::ToleranceBarCTRLLib._IToleranceBarEvents_SinkHelper sh = (global::ToleranceBarCTRLLib._IToleranceBarEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sh.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         public void Dispose() { typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); System.GC.SuppressFinalize(this); }
     }
     [System.Runtime.InteropServices.ComImport]
