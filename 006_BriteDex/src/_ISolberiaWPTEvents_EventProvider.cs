@@ -84,6 +84,24 @@ namespace BriteDex
         {
             this.m_wkConnectionPointContainer = new WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC, false);
         }
+        ~_ISolberiaWPTEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        _ISolberiaWPTEvents_SinkHelper eventSinkHelper = (_ISolberiaWPTEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
         public void Dispose()
         {
             // Finalize cannot be called directly in C#. Invoking it through reflection dispatches
