@@ -155,6 +155,28 @@ namespace CMMDRIVER3Lib {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objCP)), false);
         }
         
+        ~_ICMMTrackingBoxEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null) {
+                    int spCount = this.m_aEventSinkHelpers.Count;
+                    for (int spIndex = 0; spIndex < spCount; spIndex++) {
+                        _ICMMTrackingBoxEvents_SinkHelper tmpSinkHelper = (_ICMMTrackingBoxEvents_SinkHelper)this.m_aEventSinkHelpers[spIndex];
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         public void Dispose() {
             // Object.Finalize can't be called directly from C#, so it is invoked through
             // reflection. Invoke on a virtual method runs this type's override, so the finalizer
@@ -564,6 +586,28 @@ namespace CMMDRIVER3Lib {
         
         public _ICMMDriverEvents_EventProvider(object objCP) {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objCP)), false);
+        }
+        
+        ~_ICMMDriverEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null) {
+                    int spCount = this.m_aEventSinkHelpers.Count;
+                    for (int spIndex = 0; spIndex < spCount; spIndex++) {
+                        _ICMMDriverEvents_SinkHelper tmpSinkHelper = (_ICMMDriverEvents_SinkHelper)this.m_aEventSinkHelpers[spIndex];
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
         
         public void Dispose() {
