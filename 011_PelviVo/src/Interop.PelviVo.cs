@@ -157,6 +157,25 @@ namespace PelviVo
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, trackResurrection: false);
 		}
 
+		~_IFileWatchEvents_EventProvider()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_IFileWatchEvents_SinkHelper iFileWatchEvents_SinkHelper = (_IFileWatchEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(iFileWatchEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalization cleanup now, then suppresses the finalizer so that cleanup does
 		/// not run a second time.
@@ -352,6 +371,25 @@ namespace PelviVo
 		public _ICommDeviceEvents_EventProvider(object objectWithConnectionPoints)
 		{
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, trackResurrection: false);
+		}
+
+		~_ICommDeviceEvents_EventProvider()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_ICommDeviceEvents_SinkHelper iCommDeviceEvents_SinkHelper = (_ICommDeviceEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(iCommDeviceEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 
 		public void Dispose()
@@ -606,6 +644,25 @@ namespace PelviVo
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, trackResurrection: false);
 		}
 
+		~_ITCPIPSocketEvents_EventProvider()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_ITCPIPSocketEvents_SinkHelper iTCPIPSocketEvents_SinkHelper = (_ITCPIPSocketEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(iTCPIPSocketEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -721,6 +778,25 @@ namespace PelviVo
 		public _IIntrusiveTimerEvents_EventProvider(object objectWithConnectionPoints)
 		{
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints, trackResurrection: false);
+		}
+
+		~_IIntrusiveTimerEvents_EventProvider()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_IIntrusiveTimerEvents_SinkHelper iIntrusiveTimerEvents_SinkHelper = (_IIntrusiveTimerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(iIntrusiveTimerEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 
 		public void Dispose()
