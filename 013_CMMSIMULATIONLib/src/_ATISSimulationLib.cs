@@ -295,6 +295,35 @@ namespace CMMSIMULATIONLib
                     trackResurrection: false);
         }
 
+        ~_ICMMSimulatorEvents_EventProvider()
+        {
+            bool lockTaken = false;
+            try
+            {
+                global::System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        global::CMMSIMULATIONLib._ICMMSimulatorEvents_SinkHelper sinkHelper = (global::CMMSIMULATIONLib._ICMMSimulatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    global::System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);

@@ -1397,6 +1397,24 @@ namespace CMMSIMULATIONLib
             // becomes unreachable, before any finalizer on it runs.
             m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
         }
+        ~_ICMMProtocolEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; ++i)
+                    {
+                        CMMSIMULATIONLib._ICMMProtocolEvents_SinkHelper h = (CMMSIMULATIONLib._ICMMProtocolEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
         /// <summary>
         /// Tears down through Finalize and then takes the object off the finalization queue.
         /// </summary>
