@@ -234,6 +234,25 @@ namespace CMMProtocolLib
 			this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
 		}
 
+		~_IMeasureSinkEvents_EventProvider()
+		{
+			lock(this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_IMeasureSinkEvents_SinkHelper helper = (_IMeasureSinkEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalizer's cleanup now. SuppressFinalize then stops the GC from running it
 		/// again.

@@ -419,6 +419,34 @@ namespace CMMProtocolLib
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject, false);
 		}
 
+		~_ISimpleProbeDatabaseEvents_EventProvider()
+		{
+			bool flag = false;
+			try
+			{
+				Monitor.Enter(this, ref flag);
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_ISimpleProbeDatabaseEvents_SinkHelper sinkHelper = (_ISimpleProbeDatabaseEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does not
 		/// run twice.

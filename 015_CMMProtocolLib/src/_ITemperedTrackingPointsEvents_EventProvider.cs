@@ -126,6 +126,34 @@ namespace CMMProtocolLib
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject, false);
 		}
 
+		~_ITemperedTrackingPointsEvents_EventProvider()
+		{
+			bool flag = false;
+			try
+			{
+				Monitor.Enter(this, ref flag);
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_ITemperedTrackingPointsEvents_SinkHelper sinkHelper = (_ITemperedTrackingPointsEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalizer's cleanup immediately, then suppresses finalization.
 		/// </summary>
