@@ -606,6 +606,34 @@ namespace SEQUENCEREPLAYENGINECTRLLIBLib
             m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)container, false);
         }
 
+        ~_ISequenceReplayEngineCtrlEvents_EventProvider()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _ISequenceReplayEngineCtrlEvents_SinkHelper sinkHelper = (_ISequenceReplayEngineCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
         /// <summary>
         /// SuppressFinalize runs after the cleanup, so the finalizer does not run it a second time
         /// for this object.
