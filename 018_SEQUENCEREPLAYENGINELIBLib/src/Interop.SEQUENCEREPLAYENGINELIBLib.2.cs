@@ -1485,6 +1485,28 @@ namespace SEQUENCEREPLAYENGINELIBLib {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
         
+        ~_ISequenceReplayEngineEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        _ISequenceReplayEngineEvents_SinkHelper helper = (_ISequenceReplayEngineEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         public void Dispose() {
             // Finalization is run through reflection here. SuppressFinalize afterwards keeps the runtime
             // from running it a second time for this object.
