@@ -177,6 +177,41 @@ namespace PROBEASSEMBLYBUILDERLib
       m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pContainer)), false);
     }
 
+    ~_IProbeAssemblyBuilderCtrlEvents_EventProvider()
+    {
+      var lockTaken = default(bool);
+
+      try
+      {
+        System.Threading.Monitor.Enter(this, ref lockTaken);
+
+        if (m_ConnectionPoint != null)
+        {
+          var tmpCount = m_aEventSinkHelpers.Count;
+
+          for (var tmpIndex = 0; tmpIndex < tmpCount; tmpIndex++)
+          {
+            var tmpSinkHelper = ((_IProbeAssemblyBuilderCtrlEvents_SinkHelper)(m_aEventSinkHelpers[tmpIndex]));
+
+            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+          }
+
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+
+          m_ConnectionPoint = null;
+
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        if (lockTaken)
+        {
+          System.Threading.Monitor.Exit(this);
+        }
+      }
+    }
+
     #region IDisposable Member
 
     public void Dispose()
