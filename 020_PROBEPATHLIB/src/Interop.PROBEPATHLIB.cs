@@ -723,6 +723,30 @@ namespace PROBEPATHLIB
             }
         }
         
+        ~_IProbePathEvents_EventProvider()
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int len = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < len); i = (i + 1))
+                    {
+                        _IProbePathEvents_SinkHelper sinkhelper = ((_IProbePathEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(sinkhelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         // Dispose
         public void Dispose()
         {
