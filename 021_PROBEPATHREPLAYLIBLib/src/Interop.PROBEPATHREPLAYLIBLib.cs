@@ -460,6 +460,29 @@ namespace PROBEPATHREPLAYLIBLib
             // Passing false means the reference is not kept once the container has been finalized.
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
+        ~_IProbePathReplayEvents_EventProvider()
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    {
+                        _IProbePathReplayEvents_SinkHelper tmpSinkHelper = ((_IProbePathReplayEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         /// <summary>
         /// SuppressFinalize after the explicit Finalize call keeps the collector from running that
         /// cleanup a second time.
@@ -744,6 +767,29 @@ namespace PROBEPATHREPLAYLIBLib
         public _IProbePathTeachEvents_EventProvider(object container)
         {
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
+        }
+        ~_IProbePathTeachEvents_EventProvider()
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    {
+                        _IProbePathTeachEvents_SinkHelper tmpSinkHelper = ((_IProbePathTeachEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         public void Dispose()
         {
