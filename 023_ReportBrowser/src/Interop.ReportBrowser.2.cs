@@ -1038,6 +1038,34 @@ namespace ReportBrowser
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) RCWContainer, false);
         }
         
+        ~_IWebScreenEvents_EventProvider()
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IWebScreenEvents_SinkHelper helper = (_IWebScreenEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         /// <summary>
         /// Runs the finalizer's cleanup now. SuppressFinalize then stops the garbage collector from
         /// running it a second time.
