@@ -174,11 +174,35 @@ namespace PSAddinManager
         }
 
         /// <summary>
-        /// Only suppresses finalization. Connections made by add_OnResetUserInterface are left as
-        /// they are.
+        /// Unadvises every sink still listed, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            bool acquiredLock = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref acquiredLock);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int helperCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < helperCount; index++)
+                    {
+                        PSAddinManager._IAddInManagerEvents_SinkHelper sinkHelper = ((PSAddinManager._IAddInManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (acquiredLock)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
             System.GC.SuppressFinalize(this);
             return;
         }
