@@ -1962,6 +1962,25 @@ namespace HostProtocolLib
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container);
 		}
 
+		~_IHostedProtocolEvents_EventProvider()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_IHostedProtocolEvents_SinkHelper sinkHelper = (_IHostedProtocolEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			// Calls Finalize through reflection. GC.SuppressFinalize then keeps the runtime from
