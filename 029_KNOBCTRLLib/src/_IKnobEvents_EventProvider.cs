@@ -36,6 +36,23 @@ namespace KNOBCTRLLib
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) container, false);
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        ~_IKnobEvents_EventProvider()
+        {
+            if (this.m_ConnectionPoint != null)
+            {
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    _IKnobEvents_SinkHelper helper = (_IKnobEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
