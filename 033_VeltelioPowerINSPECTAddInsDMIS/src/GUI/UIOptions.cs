@@ -1,712 +1,544 @@
 using System;
-using System.Drawing;
-using System.ComponentModel;
+using System.Windows;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
-using Microsoft.Win32;
-
+using Veltelio.PowerINSPECT.AddIns.DMIS.ErrorHandling;
 using PowerINSPECT;
 using Veltelio.PowerINSPECT.AddIns.DMIS.Common;
 using Veltelio.PowerINSPECT.Libraries.AddInsUtils;
+using Microsoft.Win32;
 
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 {
-	/// <summary>
-	/// Options dialog; settings are read from the registry when it is built and written back on OK
-	/// or Apply.
-	/// </summary>
-	[ComVisible(false)]
-	public class UIOptions : System.Windows.Forms.Form
-	{
+    /// <summary>
+    /// Interface that allows the user to specify some operating options for the add-in
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public class UIOptions : Form
+    {
+        // Storage to determine whether the user wants to see the export results
 
-		private System.Windows.Forms.GroupBox grbOperation;
-		private System.Windows.Forms.RadioButton rbtnDMISExport;
-		private System.Windows.Forms.RadioButton rbtnDMISIN;
-		private System.Windows.Forms.Button btnOK;
-		private System.Windows.Forms.Button btnCancel;
-		private System.Windows.Forms.GroupBox grbDirection;
-		private System.Windows.Forms.GroupBox grbOptions;
-		private System.Windows.Forms.CheckBox chkResultView;
-		private System.Windows.Forms.Button btnApply;
-		private System.Windows.Forms.Label lblEditor;
-		private System.Windows.Forms.TextBox txtEditor;
-		private System.Windows.Forms.Button btnChangeEditor;
-		private System.Windows.Forms.OpenFileDialog dlgChangeEditor;
-		private System.Windows.Forms.ImageList imgButtonView;
-		private System.Windows.Forms.GroupBox grbDMISFlavor;
-		private System.Windows.Forms.RadioButton rbtnFlavorITAC;
-		private System.Windows.Forms.RadioButton rbtnFlavorEmpac;
-		private System.Windows.Forms.RadioButton rbtnFlavorAberlink;
-		private System.Windows.Forms.RadioButton rbtnFlavorGeneric;
-		private System.Windows.Forms.GroupBox grbWarning;
-		private System.Windows.Forms.Label lblIgnoreWarning;
-		private System.Windows.Forms.RadioButton rbtnDMISOUT;
-		private System.Windows.Forms.RadioButton rbtnIgnoreWarnings;
-		private System.Windows.Forms.RadioButton rbtnShowWarnings;
-		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.CheckBox chkEnableMovementOptimization;
-        private CheckBox chkInteger2bit;
-		private System.Windows.Forms.CheckBox chkNotShowOptions;
-		private System.Windows.Forms.ToolTip ttDMISOptions;
-		private System.Windows.Forms.ToolTip ttpNotShowOptions;
+        private string m_csUIOptionsRegKey;
+        /// <summary>
+        /// Value names under the per-user UIOptions key. Renaming one makes earlier saved settings
+        /// invisible, and the field default is used instead.
+        /// </summary>
+        private const string m_csEditorPathRegValName = "EditorPath";
+        private const string m_cbIsShowRegValName = "ShowInEditor";
+        private const string m_cb_enable_format_tool_name = "EnableToolName";
+        private const string m_cs_tool_name_string = "ToolNameString";
+        /// <summary>
+        /// Used as the editor when no EditorPath value is stored yet.
+        /// </summary>
+        private string m_sEditorPath = "Notepad";
 
-		private PIConnector pi_app = null;
+        private string m_sFilename;
+        private bool m_bIsShowResult;
+        private bool m_enable_format_tool_name;
 
-		/// <summary>
-		/// Key under LocalMachine; writing there usually needs elevated rights, and without them
-		/// the registry calls in Save throw rather than return null.
-		/// </summary>
-		private const string reg_key_location = @"Software\Veltelio\PowerINSPECT\10\External";
-
-		public UIOptions(PIConnector a_pi_con)
-		{
-			//
-			// Required for Windows Form Designer support
-			//
-			InitializeComponent();
-			pi_app = a_pi_con;
-			localize();
-			
-			//set Values from Reg
-			RegistryKey reg_key = Registry.LocalMachine.OpenSubKey(reg_key_location);
-			if (reg_key == null)
-			{
-				rbtnFlavorGeneric.Checked = true;
-				rbtnDMISExport.Checked = true;
-				IgnoreWarning = false;
-				return;
-			}
-			// Values are stored as strings and compared case-sensitively; a missing or unknown
-			// flavour falls back to Generic.
-			string reg_flavour = (string)reg_key.GetValue("DMIS_Flavour");
-			if (reg_flavour == "ITAC")
-				rbtnFlavorITAC.Checked = true;
-			else if (reg_flavour == "EMPAC")
-				rbtnFlavorEmpac.Checked = true;
-			else if (reg_flavour == "ABERLINK")
-				rbtnFlavorAberlink.Checked = true;
-			else if (reg_flavour == "GENERIC")
-				rbtnFlavorGeneric.Checked = true;
-			else
-				rbtnFlavorGeneric.Checked = true;
-			
-			// A missing or unknown action falls back to exporting an input program.
-			string reg_action = (string)reg_key.GetValue("DMIS_Action");
-			if (reg_action == "EXPORT_IN")
-				rbtnDMISExport.Checked = true;
-			else if (reg_action == "EXPORT_OUT")
-				rbtnDMISOUT.Checked = true;
-			else if (reg_action == "IMPORT_IN")
-				rbtnDMISIN.Checked = true;
-			else
-				rbtnDMISExport.Checked = true;
-
-			// When absent, the editor box keeps its resource default.
-			string reg_str=(string)reg_key.GetValue("Editor");
-			if (reg_str!=null)
-				txtEditor.Text = reg_str;
-
-			// When absent the checkbox keeps its default; any value but "true" clears it.
-			string reg_result_view=(string)reg_key.GetValue("DMIS_ResultView");
-			if (reg_result_view != null)
-				if (reg_result_view=="true") chkResultView.Checked = true;
-				else chkResultView.Checked = false;
-
-			// When absent the options dialog is shown; only the exact string "true" counts as yes,
-			// so "True" hides it.
-			string reg_show_option_string =(string)reg_key.GetValue("DMIS_ShowOptDialog");
-			if (reg_show_option_string == null)
-				ShowOptions = true;
-			else if (reg_show_option_string == "true") ShowOptions = true;
-			else  ShowOptions = false;
-
-			// Warnings are shown unless the value is exactly "true".
-			string ignore_warning_option_string = (string)reg_key.GetValue("DMIS_IGNORE_WARNINGS");
-			if (ignore_warning_option_string == null)
-				IgnoreWarning = false;
-			else if (ignore_warning_option_string == "true")
-				IgnoreWarning = true;
-			else
-				IgnoreWarning = false;
-
-			// Off unless the value is exactly "true".
-			string int2bit_option_string = (string)reg_key.GetValue("DMIS_INTEGER_2_BIT");
-			if(int2bit_option_string == null)
-				chkInteger2bit.Checked = false;
-			else if (int2bit_option_string == "true")
-				 chkInteger2bit.Checked = true;
-			else
-				chkInteger2bit.Checked = false;
-
-			// Off unless the value is exactly "true".
-			string optimize_movement_string = (string)reg_key.GetValue("DMIS_OPTIMIZE_MOVEMENT");
-			chkEnableMovementOptimization.Checked = (optimize_movement_string == "true");
-
-			reg_key.Close();
-		}
-
-        protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
-
-        private void localize()
-		{
-			this.Text = LS.Lc("DMIS Options");
-			grbOperation.Text = LS.Lc("Operations");
-			rbtnDMISExport.Text = LS.Lc("Export PowerINSPECT program to DMIS");
-			rbtnDMISOUT.Text = LS.Lc("Export PowerINSPECT to DMIS_OUT");
-			rbtnDMISIN.Text = LS.Lc("Import DMIS to PowerINSPECT Program");
-
-			grbDirection.Text = LS.Lc("Direction");
-
-			grbDMISFlavor.Text = LS.Lc("Select flavor of DMIS ");
-			rbtnFlavorITAC.Text = LS.Lc("ITAC");
-			rbtnFlavorEmpac.Text = LS.Lc("Empac");
-            rbtnFlavorAberlink.Text = LS.Lc("Aberlink scanner (DMIS 5.0)");
-			rbtnFlavorGeneric.Text = LS.Lc("Generic (DMIS 5.0)");
-
-			grbOptions.Text = LS.Lc("Options");
-
-			chkResultView.Text = LS.Lc("Show result in Editor");
-			lblEditor.Text = LS.Lc("Editor :");
-			lblIgnoreWarning.Text = LS.Lc("Ignore warnings (some error and command strings might be skipped) D");
-
-			grbWarning.Text = LS.Lc("Warning Settings");
-			rbtnIgnoreWarnings.Text = LS.Lc("Ignore warnings");
-			rbtnShowWarnings.Text = LS.Lc("Show warnings");
-
-			btnApply.Text = LS.Lc("Apply");
-			btnCancel.Text = LS.Lc("Cancel");
-			btnOK.Text = LS.Lc("OK");
-			dlgChangeEditor.Title = LS.Lc("Select Editor");
-
-            string lc_chk_no_opt_menu = LS.Lc("Don't show this window next time");
-            chkNotShowOptions.Text = LS.Lc("Don't show this window next time");
-            ttpNotShowOptions.SetToolTip(chkNotShowOptions, lc_chk_no_opt_menu);
-			ttpNotShowOptions.IsBalloon = true;
-
-			//tool tips
-			string lc_chk_mvmnt_opt = LS.Lc("Movement Optimization (54 command will be used)");
-			this.ttDMISOptions.SetToolTip(chkEnableMovementOptimization, lc_chk_mvmnt_opt);
-			this.ttDMISOptions.IsBalloon = true;
-		}
+        Common.Point3D    m_alignment_point = new Common.Point3D();
+        /// <summary>
+        /// Composite format string with three numbered slots. It stays in use until a stored
+        /// ToolNameString replaces it.
+        /// </summary>
+        string            m_tool_name = "{0}A{1}B{2}";
 
         /// <summary>
-        /// Builds the options from the radio buttons, with the same fallbacks as the registry
-        /// loading; the file name comes from the connector.
+        /// Initializes dialog with home iron framework to alow options to be saved correctly
         /// </summary>
-        internal Options selected_options
+        /// <param name="connector">connector to home iron framework</param>
+        public UIOptions(PIConnector connector)
         {
-            get {
-                ACTION action;
-                if (this.rbtnDMISExport.Checked)
-                    action = ACTION.EXPORT_IN;
-                else if (this.rbtnDMISOUT.Checked)
-                    action = ACTION.EXPORT_OUT;
-                else if (this.rbtnDMISIN.Checked)
-                    action = ACTION.IMPORT_IN;
-                else
-                    action = ACTION.EXPORT_IN;
+            InitializeComponent();
 
-                dmisFlavourType flavour;
-                if (this.rbtnFlavorITAC.Checked)
-                    flavour = dmisFlavourType.ITAC;
-                else if (this.rbtnFlavorEmpac.Checked)
-                    flavour = dmisFlavourType.EMPAC;
-                else if (this.rbtnFlavorAberlink.Checked)
-                    flavour = dmisFlavourType.ABERLINK;
-                else if (this.rbtnFlavorGeneric.Checked)
-                    flavour = dmisFlavourType.GENERIC;
-                else
-                    flavour = dmisFlavourType.GENERIC;
-                // Tool-name formatting is always passed as off with an empty format string here.
-                return new Options(action, pi_app.get_file_name(), flavour, false, ""); 
+            // The key sits under the host's own registry path, so each user keeps separate
+            // settings.
+            m_csUIOptionsRegKey = connector.power_inspect.RegistryPath + @"\DMIS\UIOptions";
+
+            rbtnImport.Text = LS.Lc("Import");
+            rbtnExport.Text = LS.Lc("Export");
+
+            rbtnStandard.Text = LS.Lc("Standard");
+            rbtnPCDMIS.Text = LS.Lc("PC-DMIS");
+            // Flavour is never read from or written to the registry, so every dialog opens on
+            // Standard.
+            rbtnStandard.Checked = true;        // always default to Standard DMIS check
+
+            grpFormatType.Text = LS.Lc("Format");
+            grpFlavourType.Text = LS.Lc("Flavour");
+            rbtnOUT.Text = LS.Lc("DMIS-Out");
+            rbtnIN.Text = LS.Lc("DMIS-In");
+            grpOperationType.Text = LS.Lc("Operation");
+            btnCancel.Text = LS.Lc("Cancel");
+            btnOK.Text = LS.Lc("OK");
+            btnOptions.Text = LS.Lc("Options");
+            btnShowResult.Text = LS.Lc("Open result file in:");
+
+            this.Text = LS.Lc("DMIS Add-In");
+
+            m_open_file_dialog.Title = LS.Lc("Open DMIS program");
+
+            m_save_file_dialog.Title = LS.Lc("Save DMIS program");
+            m_save_file_dialog.Filter = LS.Lc("DMIS files (*.dms)|*.dms|All files (*.*)|*.*");
+
+            // CreateSubKey opens the key or creates it. On a first run the reads below therefore
+            // return the field defaults instead of failing.
+            RegistryKey subKey = Registry.CurrentUser.CreateSubKey(m_csUIOptionsRegKey);
+
+            // GetValue falls back to the current field value when the name is absent. Booleans
+            // saved by SetValue are stored as the text "True" or "False", which Convert.ToBoolean
+            // parses back.
+            m_bIsShowResult = Convert.ToBoolean(subKey.GetValue(m_cbIsShowRegValName, m_bIsShowResult));
+            m_sEditorPath = Convert.ToString(subKey.GetValue(m_csEditorPathRegValName, m_sEditorPath));
+
+            // Needed so that unselecting export options can be saved
+            m_enable_format_tool_name = Convert.ToBoolean(subKey.GetValue(m_cb_enable_format_tool_name, m_enable_format_tool_name));
+            // Read even when formatting is disabled, so the last string survives being switched
+            // off and on again.
+            m_tool_name = Convert.ToString(subKey.GetValue(m_cs_tool_name_string, m_tool_name));
+
+            // Replaces the designer's checked default with the stored choice. That choice is false
+            // when nothing is stored.
+            btnShowResult.Checked = m_bIsShowResult;
+            txtExternalEditorPath.Text = m_sEditorPath;
+
+            // Set default as cancel
+            DialogResult = DialogResult.Cancel;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private GroupBox grpFormatType;
+        private GroupBox grpOperationType;
+        private GroupBox grpFlavourType;
+        private Button btnCancel;
+        private Button btnOK;
+        private RadioButton rbtnOUT;
+        private RadioButton rbtnIN;
+        private RadioButton rbtnImport;
+        private RadioButton rbtnExport;
+        private CheckBox btnShowResult;
+        private TextBox txtExternalEditorPath;
+        private Button btnSelectExternalEditor;
+        private OpenFileDialog m_open_file_dialog;
+        private SaveFileDialog m_save_file_dialog;
+        private RadioButton rbtnStandard;
+        private Button btnOptions;
+        private RadioButton rbtnPCDMIS;
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.Container components = null;
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UIOptions));
+            this.grpFormatType = new System.Windows.Forms.GroupBox();
+            this.rbtnOUT = new System.Windows.Forms.RadioButton();
+            this.rbtnIN = new System.Windows.Forms.RadioButton();
+            this.grpOperationType = new System.Windows.Forms.GroupBox();
+            this.rbtnExport = new System.Windows.Forms.RadioButton();
+            this.rbtnImport = new System.Windows.Forms.RadioButton();
+            this.grpFlavourType = new System.Windows.Forms.GroupBox();
+            this.rbtnStandard = new System.Windows.Forms.RadioButton();
+            this.rbtnPCDMIS = new System.Windows.Forms.RadioButton();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.btnOK = new System.Windows.Forms.Button();
+            this.btnShowResult = new System.Windows.Forms.CheckBox();
+            this.txtExternalEditorPath = new System.Windows.Forms.TextBox();
+            this.btnSelectExternalEditor = new System.Windows.Forms.Button();
+            this.m_open_file_dialog = new System.Windows.Forms.OpenFileDialog();
+            this.m_save_file_dialog = new System.Windows.Forms.SaveFileDialog();
+            this.btnOptions = new System.Windows.Forms.Button();
+            this.grpFormatType.SuspendLayout();
+            this.grpOperationType.SuspendLayout();
+            this.grpFlavourType.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // grpFormatType
+            // 
+            this.grpFormatType.Controls.Add(this.rbtnOUT);
+            this.grpFormatType.Controls.Add(this.rbtnIN);
+            resources.ApplyResources(this.grpFormatType, "grpFormatType");
+            this.grpFormatType.Name = "grpFormatType";
+            this.grpFormatType.TabStop = false;
+            // 
+            // rbtnOUT
+            // 
+            resources.ApplyResources(this.rbtnOUT, "rbtnOUT");
+            this.rbtnOUT.Name = "rbtnOUT";
+            // 
+            // rbtnIN
+            // 
+            this.rbtnIN.Checked = true;
+            resources.ApplyResources(this.rbtnIN, "rbtnIN");
+            this.rbtnIN.Name = "rbtnIN";
+            this.rbtnIN.TabStop = true;
+            // 
+            // grpOperationType
+            // 
+            this.grpOperationType.Controls.Add(this.rbtnExport);
+            this.grpOperationType.Controls.Add(this.rbtnImport);
+            resources.ApplyResources(this.grpOperationType, "grpOperationType");
+            this.grpOperationType.Name = "grpOperationType";
+            this.grpOperationType.TabStop = false;
+            // 
+            // rbtnExport
+            // 
+            this.rbtnExport.Checked = true;
+            resources.ApplyResources(this.rbtnExport, "rbtnExport");
+            this.rbtnExport.Name = "rbtnExport";
+            this.rbtnExport.TabStop = true;
+            // 
+            // rbtnImport
+            // 
+            resources.ApplyResources(this.rbtnImport, "rbtnImport");
+            this.rbtnImport.Name = "rbtnImport";
+            this.rbtnImport.CheckedChanged += new System.EventHandler(this.rbtnImport_CheckedChanged);
+            // 
+            // grpFlavourType
+            // 
+            this.grpFlavourType.Controls.Add(this.rbtnStandard);
+            this.grpFlavourType.Controls.Add(this.rbtnPCDMIS);
+            resources.ApplyResources(this.grpFlavourType, "grpFlavourType");
+            this.grpFlavourType.Name = "grpFlavourType";
+            this.grpFlavourType.TabStop = false;
+            // 
+            // rbtnStandard
+            // 
+            this.rbtnStandard.Checked = true;
+            resources.ApplyResources(this.rbtnStandard, "rbtnStandard");
+            this.rbtnStandard.Name = "rbtnStandard";
+            this.rbtnStandard.TabStop = true;
+            // 
+            // rbtnPCDMIS
+            // 
+            resources.ApplyResources(this.rbtnPCDMIS, "rbtnPCDMIS");
+            this.rbtnPCDMIS.Name = "rbtnPCDMIS";
+            this.rbtnPCDMIS.TabStop = true;
+            this.rbtnPCDMIS.UseVisualStyleBackColor = true;
+            // 
+            // btnCancel
+            // 
+            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnOK
+            // 
+            resources.ApplyResources(this.btnOK, "btnOK");
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnShowResult
+            // 
+            this.btnShowResult.Checked = true;
+            this.btnShowResult.CheckState = System.Windows.Forms.CheckState.Checked;
+            resources.ApplyResources(this.btnShowResult, "btnShowResult");
+            this.btnShowResult.Name = "btnShowResult";
+            this.btnShowResult.CheckedChanged += new System.EventHandler(this.btnShowResult_CheckedChanged);
+            // 
+            // txtExternalEditorPath
+            // 
+            resources.ApplyResources(this.txtExternalEditorPath, "txtExternalEditorPath");
+            this.txtExternalEditorPath.Name = "txtExternalEditorPath";
+            // 
+            // btnSelectExternalEditor
+            // 
+            resources.ApplyResources(this.btnSelectExternalEditor, "btnSelectExternalEditor");
+            this.btnSelectExternalEditor.Name = "btnSelectExternalEditor";
+            this.btnSelectExternalEditor.Click += new System.EventHandler(this.btnSelectExternalEditor_Click);
+            // 
+            // m_open_file_dialog
+            // 
+            this.m_open_file_dialog.DefaultExt = "dms";
+            resources.ApplyResources(this.m_open_file_dialog, "m_open_file_dialog");
+            // 
+            // m_save_file_dialog
+            // 
+            this.m_save_file_dialog.DefaultExt = "dms";
+            resources.ApplyResources(this.m_save_file_dialog, "m_save_file_dialog");
+            // 
+            // btnOptions
+            // 
+            resources.ApplyResources(this.btnOptions, "btnOptions");
+            this.btnOptions.Name = "btnOptions";
+            this.btnOptions.Click += new System.EventHandler(this.btnOptions_Click);
+            // 
+            // UIOptions
+            // 
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.btnOptions);
+            this.Controls.Add(this.btnSelectExternalEditor);
+            this.Controls.Add(this.txtExternalEditorPath);
+            this.Controls.Add(this.btnShowResult);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.grpOperationType);
+            this.Controls.Add(this.grpFormatType);
+            this.Controls.Add(this.grpFlavourType);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Name = "UIOptions";
+            this.grpFormatType.ResumeLayout(false);
+            this.grpOperationType.ResumeLayout(false);
+            this.grpFlavourType.ResumeLayout(false);
+            this.grpFlavourType.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Builds a new Options from the current radio buttons on each read. The file name is null
+        /// unless OK was pressed and a file was chosen.
+        /// </summary>
+        public Options selected_options
+        {
+            get 
+            {
+                ACTION            current_action = this.current_action;
+                Common.dmisFlavourType  current_flavour = this.current_flavour;
+
+                Options selected_options = new Options( current_action, m_sFilename, current_flavour, m_enable_format_tool_name, m_tool_name);
+                return selected_options;
             }
         }
 
-        internal string EditorPath
+        /// <summary>
+        /// The Operation group picks import or export and the Format group picks IN or OUT, giving
+        /// four combinations.
+        /// </summary>
+        private ACTION current_action
         {
-            get { return txtEditor.Text; }
+            get 
+            {
+                if (rbtnExport.Checked)
+                {
+                    if (rbtnIN.Checked)
+                    {
+                        return ACTION.EXPORT_IN;
+                    }
+                    else
+                    {
+                        return ACTION.EXPORT_OUT;
+                    }
+                }
+                else if (rbtnIN.Checked)
+                {
+                    return ACTION.IMPORT_IN;
+                }
+                else
+                {
+                    return ACTION.IMPORT_OUT;
+                }                
+            }
         }
 
+        /// <summary>
+        /// Falls back to STANDARD when neither flavour button is checked.
+        /// </summary>
+        private Common.dmisFlavourType current_flavour
+        {
+            get
+            {
+                if (rbtnPCDMIS.Checked)
+                {
+                    return Common.dmisFlavourType.PCDMIS;
+                }
+                else if (rbtnStandard.Checked)
+                {
+                    return Common.dmisFlavourType.STANDARD;
+                }
+                else // we should never get to this point so just revert to standard
+                {
+
+                    return Common.dmisFlavourType.STANDARD;
+                }
+            }
+        }
+
+        private Common.Point3D alignment_point
+        {
+            get { return m_alignment_point; }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        /// <summary>
+        /// The viewer settings are saved before the file prompt, so they persist even if that
+        /// prompt is cancelled.
+        /// </summary>
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            m_bIsShowResult = btnShowResult.Checked;
+            m_sEditorPath = txtExternalEditorPath.Text;
+
+            RegistryKey subKey = Registry.CurrentUser.CreateSubKey(m_csUIOptionsRegKey);
+            
+            subKey.SetValue(m_cbIsShowRegValName, m_bIsShowResult);
+            subKey.SetValue(m_csEditorPathRegValName, m_sEditorPath);
+
+            string fileName;
+
+            // DialogResult becomes OK only when a file was picked. Otherwise it stays Cancel from
+            // the constructor, and callers see a cancelled dialog.
+            if( DialogResult.OK == SelectFile(out fileName) ) {
+                m_sFilename = fileName;
+                DialogResult = DialogResult.OK;
+            }
+
+            Close();
+        }
+
+        /// <summary>
+        /// Both export actions use the save dialog and IMPORT_IN uses the open dialog. IMPORT_OUT
+        /// matches no case, so it returns None with an empty name.
+        /// </summary>
+        private DialogResult SelectFile(out string file_name)
+        {
+            file_name = string.Empty;
+            DialogResult selResult = DialogResult.None;
+
+            switch(current_action)
+            {
+            case ACTION.EXPORT_IN:
+                selResult = m_save_file_dialog.ShowDialog();
+
+                if (DialogResult.OK == selResult) {
+                    file_name = m_save_file_dialog.FileName;
+                }
+                break;
+
+            case ACTION.EXPORT_OUT:
+                selResult = m_save_file_dialog.ShowDialog();
+
+                if (DialogResult.OK == selResult) {
+                    file_name = m_save_file_dialog.FileName;
+                }
+                break;
+
+            case ACTION.IMPORT_IN:
+                // The editor picker shares this dialog and leaves its own filter on it.
+                m_open_file_dialog.Filter = m_save_file_dialog.Filter;
+                selResult = m_open_file_dialog.ShowDialog();
+
+                if (DialogResult.OK == selResult) {
+                    file_name = m_open_file_dialog.FileName;
+                }
+                break;
+            }
+
+            return selResult;
+        }
+
+        private void btnSelectExternalEditor_Click(object sender, EventArgs e)
+        {
+            // This dialog is shared with the program import prompt, which sets its own filter again.
+            m_open_file_dialog.Filter = @"Executable files (*.exe; *.bat; *.com)|*.exe;*.bat;*.com";
+
+            // FilterIndex is 1-based; 1 selects the only entry in the filter.
+            m_open_file_dialog.FilterIndex = 1;
+            DialogResult selResult = m_open_file_dialog.ShowDialog();
+
+            if (DialogResult.OK == selResult)
+            {
+                m_sEditorPath = m_open_file_dialog.FileName;
+                txtExternalEditorPath.Text = m_sEditorPath;
+            } 
+        }
+
+        /// <summary>
+        /// Cancel leaves both settings and the registry untouched. When formatting is disabled, the
+        /// old tool name is kept and saved again, so re-enabling offers it back. Failures are shown
+        /// to the user instead of propagating out of the click handler.
+        /// </summary>
+        private void btnOptions_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AdditionalOptions options_dialog = new AdditionalOptions( m_enable_format_tool_name, m_tool_name );
+
+                if (options_dialog.ShowDialog() != DialogResult.OK) return;
+
+                m_enable_format_tool_name = options_dialog.EnableFormatToolName;
+                string new_name = options_dialog.ToolName;
+
+                if (m_enable_format_tool_name)
+                    m_tool_name = new_name;
+
+                RegistryKey subKey = Registry.CurrentUser.CreateSubKey(m_csUIOptionsRegKey);
+                subKey.SetValue(m_cb_enable_format_tool_name, m_enable_format_tool_name);
+                subKey.SetValue(m_cs_tool_name_string, m_tool_name);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(LS.Lc("Error occurred while running DMIS addin: ") + ex.Message, LS.error_c, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Reflects the values stored at construction, updated only by OK or by choosing an editor.
+        /// </summary>
         internal bool IsShowResult
         {
-            get { return chkResultView.Checked; }
+            get { return m_bIsShowResult; }
+        }
+        internal string EditorPath
+        {
+            get { return m_sEditorPath; }
+        }
+
+        private void btnShowResult_CheckedChanged(object sender, EventArgs e)
+        {
+            update_file_select_box();
         }
 
         /// <summary>
-        /// Inverse of the "Don't show this window next time" checkbox.
+        /// Import disables the show-result check box and the PC-DMIS flavour. The selection moves
+        /// back to Standard so a disabled option cannot stay selected.
         /// </summary>
-        public bool ShowOptions 
+        private void rbtnImport_CheckedChanged(object sender, EventArgs e)
         {
-            get { return !chkNotShowOptions.Checked; }
-            set { chkNotShowOptions.Checked = !value; }
-        }
+            btnShowResult.Enabled = !rbtnImport.Checked;
+            rbtnPCDMIS.Enabled = !rbtnImport.Checked;
 
-        /// <summary>
-        /// Both radios sit in grbWarning, so checking one clears the other.
-        /// </summary>
-        public bool IgnoreWarning 
-        {
-            get { return this .rbtnIgnoreWarnings.Checked; }
-            set 
-            { 
-                 if(value)
-                     rbtnIgnoreWarnings.Checked = true;
-                 else
-                     rbtnShowWarnings.Checked = true;
+            if ((!rbtnPCDMIS.Enabled) && (rbtnPCDMIS.Checked))
+            {
+                rbtnStandard.Checked = true;
             }
+
+            update_file_select_box();
+        }
+        private void wrong_input(object sender)
+        {
+            MessageBox.Show("Alignment point is not valid", "Incorrect Input");
         }
 
-		#region Windows Form Designer generated code
-		/// <summary>
-		/// Required method for Designer support - do not modify
-		/// the contents of this method with the code editor.
-		/// </summary>
-		private void InitializeComponent()
-		{
-			this.components = new System.ComponentModel.Container();
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(UIOptions));
-			System.ComponentModel.ComponentResourceManager resources_load = new System.ComponentModel.ComponentResourceManager(typeof(UIOptions));
-			this.grbOperation = new System.Windows.Forms.GroupBox();
-			this.rbtnDMISOUT = new System.Windows.Forms.RadioButton();
-			this.rbtnDMISExport = new System.Windows.Forms.RadioButton();
-			this.rbtnDMISIN = new System.Windows.Forms.RadioButton();
-			this.btnOK = new System.Windows.Forms.Button();
-			this.btnCancel = new System.Windows.Forms.Button();
-			this.grbDirection = new System.Windows.Forms.GroupBox();
-			this.grbOptions = new System.Windows.Forms.GroupBox();
-            this.chkInteger2bit = new System.Windows.Forms.CheckBox();
-			this.chkEnableMovementOptimization = new System.Windows.Forms.CheckBox();
-			this.chkResultView = new System.Windows.Forms.CheckBox();
-			this.btnChangeEditor = new System.Windows.Forms.Button();
-			this.txtEditor = new System.Windows.Forms.TextBox();
-			this.lblEditor = new System.Windows.Forms.Label();
-			this.btnApply = new System.Windows.Forms.Button();
-			this.dlgChangeEditor = new System.Windows.Forms.OpenFileDialog();
-			this.imgButtonView = new System.Windows.Forms.ImageList(this.components);
-			this.grbDMISFlavor = new System.Windows.Forms.GroupBox();
-			this.rbtnFlavorGeneric = new System.Windows.Forms.RadioButton();
-			this.rbtnFlavorAberlink = new System.Windows.Forms.RadioButton();
-			this.rbtnFlavorEmpac = new System.Windows.Forms.RadioButton();
-			this.rbtnFlavorITAC = new System.Windows.Forms.RadioButton();
-			this.grbWarning = new System.Windows.Forms.GroupBox();
-			this.rbtnIgnoreWarnings = new System.Windows.Forms.RadioButton();
-			this.rbtnShowWarnings = new System.Windows.Forms.RadioButton();
-			this.lblIgnoreWarning = new System.Windows.Forms.Label();
-			this.chkNotShowOptions = new System.Windows.Forms.CheckBox();
-			this.ttDMISOptions = new System.Windows.Forms.ToolTip(this.components);
-			this.ttpNotShowOptions = new System.Windows.Forms.ToolTip(this.components);
-			this.grbOperation.SuspendLayout();
-			this.grbOptions.SuspendLayout();
-			this.grbDMISFlavor.SuspendLayout();
-			this.grbWarning.SuspendLayout();
-			this.SuspendLayout();
-			resources_load.ApplyResources(this.grbOperation, "grbOperation");
-			this.grbOperation.Controls.Add(this.rbtnDMISOUT);
-			this.grbOperation.Controls.Add(this.rbtnDMISExport);
-			this.grbOperation.Controls.Add(this.rbtnDMISIN);
-			this.grbOperation.Controls.Add(this.grbDirection);
-			this.grbOperation.Name = "grbOperation";
-			this.grbOperation.TabStop = false;
-			// 
-			// rbtnDMISOUT
-			// 
-			resources_load.ApplyResources(this.rbtnDMISOUT, "rbtnDMISOUT");
-			this.rbtnDMISOUT.Name = "rbtnDMISOUT";
-			this.rbtnDMISOUT.Tag = resources.GetString("rbtnDMISOUT.Tag");
-			this.rbtnDMISOUT.Click += new System.EventHandler(this.rbtnDMISOUT_CheckedChanged);
-			// 
-			// rbtnDMISExport
-			// 
-			resources_load.ApplyResources(this.rbtnDMISExport, "rbtnDMISExport");
-			this.rbtnDMISExport.Checked = true;
-			this.rbtnDMISExport.Name = "rbtnDMISExport";
-			this.rbtnDMISExport.TabStop = true;
-			this.rbtnDMISExport.Tag = resources.GetString("rbtnDMISExport.Tag");
-			this.rbtnDMISExport.Click += new System.EventHandler(this.rbtnDMISExport_CheckedChanged);
-			// 
-			// rbtnDMISIN
-			// 
-			resources_load.ApplyResources(this.rbtnDMISIN, "rbtnDMISIN");
-			this.rbtnDMISIN.Name = "rbtnDMISIN";
-			this.rbtnDMISIN.Tag = resources.GetString("rbtnDMISIN.Tag");
-			this.rbtnDMISIN.Click += new System.EventHandler(this.rbtnDMISIN_CheckedChanged);
-			// 
-			// btnOK
-			// 
-			resources_load.ApplyResources(this.btnOK, "btnOK");
-			this.btnOK.Name = "btnOK";
-			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-			// 
-			// btnCancel
-			// 
-			resources_load.ApplyResources(this.btnCancel, "btnCancel");
-			this.btnCancel.Name = "btnCancel";
-			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-			// 
-			// grbDirection
-			// 
-			resources_load.ApplyResources(this.grbDirection, "grbDirection");
-			this.grbDirection.Controls.Add(this.grbDMISFlavor);
-			this.grbDirection.Name = "grbDirection";
-			this.grbDirection.TabStop = false;
-			// 
-			// grbOptions
-			// 
-			resources_load.ApplyResources(this.grbOptions, "grbOptions");
-			this.grbOptions.Controls.Add(this.chkInteger2bit);
-			this.grbOptions.Controls.Add(this.chkEnableMovementOptimization);
-			this.grbOptions.Controls.Add(this.chkResultView);
-			this.grbOptions.Controls.Add(this.btnChangeEditor);
-			this.grbOptions.Controls.Add(this.txtEditor);
-			this.grbOptions.Controls.Add(this.lblEditor);
-			this.grbOptions.Controls.Add(this.grbWarning);
-			this.grbOptions.Name = "grbOptions";
-			this.grbOptions.TabStop = false;
-			// 
-			// chkInteger2bit
-			// 
-			resources_load.ApplyResources(this.chkInteger2bit, "chkInteger2bit");
-			this.chkInteger2bit.Name = "chkInteger2bit";
-			this.chkInteger2bit.UseVisualStyleBackColor = true;
-			// 
-			// chkEnableMovementOptimization
-			// 
-			resources_load.ApplyResources(this.chkEnableMovementOptimization, "chkEnableMovementOptimization");
-			this.chkEnableMovementOptimization.Name = "chkEnableMovementOptimization";
-			this.chkEnableMovementOptimization.Click += new System.EventHandler(this.chkEnableMovementOptimization_Click);
-			// 
-			// chkResultView
-			// 
-			resources_load.ApplyResources(this.chkResultView, "chkResultView");
-			this.chkResultView.ImageList = this.imgButtonView;
-			this.chkResultView.Name = "chkResultView";
-			this.chkResultView.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			// 
-			// btnChangeEditor
-			// 
-			resources_load.ApplyResources(this.btnChangeEditor, "btnChangeEditor");
-			this.btnChangeEditor.ImageList = this.imgButtonView;
-			this.btnChangeEditor.Name = "btnChangeEditor";
-			this.btnChangeEditor.Tag = "...";
-			this.btnChangeEditor.Click += new System.EventHandler(this.btnChangeEditor_Click);
-			// 
-			// txtEditor
-			// 
-			resources_load.ApplyResources(this.txtEditor, "txtEditor");
-			this.txtEditor.Name = "txtEditor";
-			// 
-			// lblEditor
-			// 
-			resources_load.ApplyResources(this.lblEditor, "lblEditor");
-			this.lblEditor.Name = "lblEditor";
-			// 
-			// btnApply
-			// 
-			resources_load.ApplyResources(this.btnApply, "btnApply");
-			this.btnApply.Name = "btnApply";
-			this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
-			// 
-			// imgButtonView
-			// 
-			this.imgButtonView.ImageSize = new System.Drawing.Size(16, 16);
-			this.imgButtonView.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgButtonView.ImageStream")));
-			this.imgButtonView.TransparentColor = System.Drawing.Color.Transparent;
-			// 
-			// grbDMISFlavor
-			// 
-			this.grbDMISFlavor.Controls.Add(this.rbtnFlavorGeneric);
-			this.grbDMISFlavor.Controls.Add(this.rbtnFlavorAberlink);
-			this.grbDMISFlavor.Controls.Add(this.rbtnFlavorEmpac);
-			this.grbDMISFlavor.Controls.Add(this.rbtnFlavorITAC);
-			resources_load.ApplyResources(this.grbDMISFlavor, "grbDMISFlavor");
-			this.grbDMISFlavor.Name = "grbDMISFlavor";
-			this.grbDMISFlavor.TabStop = false;
-			// 
-			// rbtnFlavorGeneric
-			// 
-			resources_load.ApplyResources(this.rbtnFlavorGeneric, "rbtnFlavorGeneric");
-			this.rbtnFlavorGeneric.Name = "rbtnFlavorGeneric";
-			this.rbtnFlavorGeneric.TabStop = true;
-			// 
-			// rbtnFlavorAberlink
-			// 
-			resources_load.ApplyResources(this.rbtnFlavorAberlink, "rbtnFlavorAberlink");
-			this.rbtnFlavorAberlink.Name = "rbtnFlavorAberlink";
-			this.rbtnFlavorAberlink.TabStop = true;
-			// 
-			// rbtnFlavorEmpac
-			// 
-			resources_load.ApplyResources(this.rbtnFlavorEmpac, "rbtnFlavorEmpac");
-			this.rbtnFlavorEmpac.Name = "rbtnFlavorEmpac";
-			this.rbtnFlavorEmpac.TabStop = true;
-			// 
-			// rbtnFlavorITAC
-			// 
-			resources_load.ApplyResources(this.rbtnFlavorITAC, "rbtnFlavorITAC");
-			this.rbtnFlavorITAC.Name = "rbtnFlavorITAC";
-			this.rbtnFlavorITAC.TabStop = true;
-			// 
-			// grbWarning
-			// 
-			this.grbWarning.Controls.Add(this.rbtnIgnoreWarnings);
-			this.grbWarning.Controls.Add(this.rbtnShowWarnings);
-			this.grbWarning.Controls.Add(this.lblIgnoreWarning);
-			resources_load.ApplyResources(this.grbWarning, "grbWarning");
-			this.grbWarning.Name = "grbWarning";
-			this.grbWarning.TabStop = false;
-			// 
-			// rbtnIgnoreWarnings
-			// 
-			resources_load.ApplyResources(this.rbtnIgnoreWarnings, "rbtnIgnoreWarnings");
-			this.rbtnIgnoreWarnings.Name = "rbtnIgnoreWarnings";
-			this.rbtnIgnoreWarnings.TabStop = true;
-			// 
-			// rbtnShowWarnings
-			// 
-			resources_load.ApplyResources(this.rbtnShowWarnings, "rbtnShowWarnings");
-			this.rbtnShowWarnings.Name = "rbtnShowWarnings";
-			this.rbtnShowWarnings.TabStop = true;
-			// 
-			// lblIgnoreWarning
-			// 
-			resources_load.ApplyResources(this.lblIgnoreWarning, "lblIgnoreWarning");
-			this.lblIgnoreWarning.Name = "lblIgnoreWarning";
-			// 
-			// chkNotShowOptions
-			// 
-			resources_load.ApplyResources(this.chkNotShowOptions, "chkNotShowOptions");
-			this.chkNotShowOptions.Name = "chkNotShowOptions";
-			// 
-			// UIOptions
-			// 
-			resources_load.ApplyResources(this, "$this");
-            this.Controls.Add(this.grbDMISFlavor);
-			this.Controls.Add(this.chkNotShowOptions);
-			this.Controls.Add(this.btnApply);
-			this.Controls.Add(this.grbOptions);
-			this.Controls.Add(this.btnCancel);
-			this.Controls.Add(this.btnOK);
-            this.Controls.Add(this.grbOperation);
-			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-			this.Name = "UIOptions";
-			this.grbOperation.ResumeLayout(false);
-			this.grbOptions.ResumeLayout(false);
-			this.grbOptions.PerformLayout();
-			this.grbDMISFlavor.ResumeLayout(false);
-			this.grbWarning.ResumeLayout(false);
-			this.ResumeLayout(false);
-		}
-		#endregion
+        /// <summary>
+        /// The editor path controls are usable only while show-result is both checked and enabled,
+        /// so they are always greyed out for import.
+        /// </summary>
+        private void update_file_select_box()
+        {
+            txtExternalEditorPath.Enabled = (btnShowResult.Checked && btnShowResult.Enabled);
 
-		private void btnChangeEditor_Click(object sender, System.EventArgs e)
-		{
-			if (dlgChangeEditor.ShowDialog()==DialogResult.OK)
-				txtEditor.Text = dlgChangeEditor.FileName;
-		}
-
-		/// <summary>
-		/// Setting DialogResult on a modal form also closes it, so Abort ends the dialog as well
-		/// and Starter returns without processing.
-		/// </summary>
-		private void btnOK_Click(object sender, System.EventArgs e)
-		{
-			bool save_result = Save();
-			if (save_result)
-			{
-				this.DialogResult = DialogResult.OK;
-				Close();
-			}
-			else
-				this.DialogResult = DialogResult.Abort;
-		}
-
-		private void btnCancel_Click(object sender, System.EventArgs e)
-		{
-			this.DialogResult = DialogResult.Cancel;
-			Close();
-		}
-
-		/// <summary>
-		/// Saves without closing; the result of Save is not checked.
-		/// </summary>
-		private void btnApply_Click(object sender, System.EventArgs e)
-		{
-			Save();
-		}
-
-		/// <summary>
-		/// Opens the key for writing, creating it when missing; returns false only when creation
-		/// gives null.
-		/// </summary>
-		private bool Save()
-		{
-			RegistryKey reg_key;
-			reg_key = Registry.LocalMachine.OpenSubKey(reg_key_location, true);
-			if (reg_key == null)
-			{
-				reg_key = Registry.LocalMachine.CreateSubKey(reg_key_location);
-				if (reg_key == null)
-					return false;
-			}
-			// The flavour radios share one group, so at most one is checked and the order of the
-			// tests does not change the result.
-			dmisFlavourType fl_type = dmisFlavourType.GENERIC;
-			if (this.rbtnFlavorITAC.Checked)
-				fl_type = dmisFlavourType.ITAC;
-			else if (this.rbtnFlavorEmpac.Checked)
-				fl_type = dmisFlavourType.EMPAC;
-			else if (this.rbtnFlavorGeneric.Checked)
-				fl_type = dmisFlavourType.GENERIC;
-			else if (this.rbtnFlavorAberlink.Checked)
-				fl_type = dmisFlavourType.ABERLINK;
-
-            ACTION action;
-            if (this.rbtnDMISExport.Checked)
-                action = ACTION.EXPORT_IN;
-            else if (this.rbtnDMISOUT.Checked)
-                action = ACTION.EXPORT_OUT;
-            else if (this.rbtnDMISIN.Checked)
-                action = ACTION.IMPORT_IN;
-            else
-                action = ACTION.EXPORT_IN;
-
-            // Stored as the enum member name, which must match the strings the constructor
-            // compares; renaming a member resets that setting to its fallback on the next load.
-            reg_key.SetValue("DMIS_Flavour", Enum.GetName(typeof(dmisFlavourType), fl_type));
-            reg_key.SetValue("DMIS_INTEGER_2_BIT", chkInteger2bit.Checked ? "true" : "false");
-            reg_key.SetValue("DMIS_Action", Enum.GetName(typeof(ACTION), action));
-            reg_key.SetValue("Editor", txtEditor.Text);
-            reg_key.SetValue("DMIS_ResultView", chkResultView.Checked ? "true" : "false");
-            reg_key.SetValue("DMIS_IGNORE_WARNINGS", rbtnIgnoreWarnings.Checked ? "true" : "false");
-            reg_key.SetValue("DMIS_OPTIMIZE_MOVEMENT", chkEnableMovementOptimization.Checked ? "true" : "false");
-
-            //save the dmis directory to the dictionary if it doesn't exist
-            DmisDictionary dmisDict = new DmisDictionary();
-
-            // The export directory is written only when the dictionary has none:
-            // Documents\PowerINSPECT\EXPORT, otherwise Documents\My DMIS_OUT Programs, otherwise
-            // the temp folder.
-            string exportDir;
-			if (dmisDict.readDirString("dmisExport", out exportDir) != FileReturnCode.SUCCEED)
-			{
-				
-                // Check the private Documents folder.
-				exportDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\PowerINSPECT\\EXPORT";
-				
-
-				// Did not work, so check 'My Documents' folder of current user (supplied in English).
-				if (!System.IO.Directory.Exists(exportDir))
-					exportDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My DMIS_OUT Programs";
-
-				// Did not work, so check the local user's temporary directory.
-				if (!System.IO.Directory.Exists(exportDir))
-				{
-					// GetTempFileName creates an empty file in the temp folder; only its directory
-					// is used.
-					System.IO.FileInfo fi = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
-					exportDir = fi.DirectoryName;
-				}
-
-				dmisDict.writeDirString("dmisExport", exportDir);
-			}
-
-			dmisDict.read();
-
-            // The dictionary's export flag follows the result-view checkbox.
-            dmisDict.setExportDMISIN(chkResultView.Checked);
-
-			dmisDict.write();
-
-			return true;
-		}
-
-		/// <summary>
-		/// Wired to Click, so it runs only when the user clicks, not when Checked is set in code
-		/// such as the constructor.
-		/// </summary>
-		private void rbtnDMISExport_CheckedChanged(object sender, System.EventArgs e)
-		{
-			dmisFlavourType fl_type = dmisFlavourType.GENERIC;
-			if (this.rbtnFlavorITAC.Checked)
-				fl_type = dmisFlavourType.ITAC;
-			else if (this.rbtnFlavorEmpac.Checked)
-				fl_type = dmisFlavourType.EMPAC;
-			else if (this.rbtnFlavorGeneric.Checked)
-				fl_type = dmisFlavourType.GENERIC;
-			else if (this.rbtnFlavorAberlink.Checked)
-				fl_type = dmisFlavourType.ABERLINK;
-
-            grbDMISFlavor.Enabled = true;
-            grbDirection.Text = LS.Lc("From PowerINSPECT To DMIS Format");
-            // Any flavour other than Empac is reset to Generic; for example a saved Aberlink
-            // becomes Generic after this click.
-            if (fl_type == dmisFlavourType.EMPAC)
-                this.rbtnFlavorEmpac.Checked = true;
-            else
-                this.rbtnFlavorGeneric.Checked = true;
-            grbOptions.Enabled = true;
-			this.rbtnFlavorEmpac.Enabled = true;
-            // ITAC cannot be picked for exporting.
-            this.rbtnFlavorITAC.Enabled = false;
-            this.rbtnFlavorGeneric.Enabled = true;
-			this.rbtnFlavorAberlink.Enabled = true;
-			this.chkResultView.Enabled = true;
-
-		}
-
-		/// <summary>
-		/// Output export: a flavour other than Empac is reset to Generic, and Empac and ITAC cannot
-		/// be picked.
-		/// </summary>
-		private void rbtnDMISOUT_CheckedChanged(object sender, EventArgs e)
-		{
-			dmisFlavourType fl_type = dmisFlavourType.GENERIC;
-			if (this.rbtnFlavorITAC.Checked)
-				fl_type = dmisFlavourType.ITAC;
-			else if (this.rbtnFlavorEmpac.Checked)
-				fl_type = dmisFlavourType.EMPAC;
-			else if (this.rbtnFlavorGeneric.Checked)
-				fl_type = dmisFlavourType.GENERIC;
-			else if (this.rbtnFlavorAberlink.Checked)
-				fl_type = dmisFlavourType.ABERLINK;
-
-			grbDMISFlavor.Enabled = true;
-			grbDirection.Text = LS.Lc("From PowerINSPECT To Native Format");
-			if (fl_type == dmisFlavourType.EMPAC)
-				this.rbtnFlavorEmpac.Checked = true;
-			else
-				this.rbtnFlavorGeneric.Checked = true;
-			grbOptions.Enabled = true;
-			this.rbtnFlavorEmpac.Enabled = false;
-            this.rbtnFlavorITAC.Enabled = false;
-			this.rbtnFlavorGeneric.Enabled = true;
-			this.rbtnFlavorAberlink.Enabled = true;
-			this.chkResultView.Enabled = true;
-		}
-
-		/// <summary>
-		/// Import: the flavour and option groups are disabled, but their current values are still
-		/// written by Save.
-		/// </summary>
-		private void rbtnDMISIN_CheckedChanged(object sender, System.EventArgs e)
-		{
-			grbDMISFlavor.Enabled = false;
-            grbDirection.Text = LS.Lc("From DMIS To PowerINSPECT Format");
-            grbOptions.Enabled = false;
-		}
-
-		private void chkEnableMovementOptimization_Click(object sender, System.EventArgs e)
-		{
-		}
+            btnSelectExternalEditor.Enabled = (btnShowResult.Checked && btnShowResult.Enabled);
+        }
     }
 }
