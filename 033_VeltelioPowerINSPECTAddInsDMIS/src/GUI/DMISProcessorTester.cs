@@ -15,14 +15,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 	/// and processing that Starter drives.
 	/// </summary>
 	[ComVisible(false)]
-	public class Form1 : System.Windows.Forms.Form
+	public class DMISProcessorTester : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Button m_btnDMISProcessor;
 
 
 		private System.ComponentModel.Container components;
 
-		public Form1()
+		public DMISProcessorTester()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -66,14 +66,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 			this.m_btnDMISProcessor.Text = "DMIS Processor";
 			this.m_btnDMISProcessor.Click += new System.EventHandler(this.m_btnDMISProcessor_Click);
 			// 
-			// Form1
+			// DMISProcessorTester
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(240, 125);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		 this.m_btnDMISProcessor});
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.Name = "Form1";
+			this.Name = "DMISProcessorTester";
 			this.Text = "DMIS Processor Tester";
 			this.ResumeLayout(false);
 
@@ -86,7 +86,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 		[STAThread]
 		static void Main() 
 		{
-			System.Windows.Forms.Application.Run(new Form1());
+			System.Windows.Forms.Application.Run(new DMISProcessorTester());
 		}
 
 
