@@ -115,10 +115,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
 
                 dmisConversionResultIN conv_result = dmisConversionResultIN.OK;
 
-                string out_file_name_temp = out_file_name;
-                out_file_name = out_file_name_temp;
-                int index = out_file_name_temp.LastIndexOf('.');
-                string out_file_name_no_ext = index >= 0 ? out_file_name_temp.Substring(0, index) : out_file_name_temp;
+                int index = out_file_name.LastIndexOf('.');
+                string out_file_name_no_ext = index >= 0 ? out_file_name.Substring(0, index) : out_file_name;
                 // The output path gets a trailing underscore after the extension is removed; for
                 // example "C:\a\prog.dmi" gives "C:\a\prog_".
                 dms_doc.path = out_file_name_no_ext + "_";
@@ -136,7 +134,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
                     switch (conv_result)
                     {
                         case dmisConversionResultIN.OK:
-                            dms_doc.save(out_file_name_temp, dms_type);
+                            dms_doc.save(out_file_name, dms_type);
                             break;
 
                         // Saving is left to the user, and declining makes the method return false
@@ -162,7 +160,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
                 }
                 else
                 {
-                    dms_doc.save(out_file_name_temp, dms_type);
+                    dms_doc.save(out_file_name, dms_type);
                 }
                 pi_xml_root = null;
                 dms_doc = null;
