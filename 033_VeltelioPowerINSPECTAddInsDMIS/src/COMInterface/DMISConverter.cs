@@ -122,12 +122,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
                 dms_doc.path = out_file_name_no_ext + "_";
                 dms_doc_out.path = out_file_name_no_ext;
                 
-                XMLCreationContext c = new XMLCreationContext(dms_doc);
+                XMLCreationContext creation_context = new XMLCreationContext(dms_doc);
 
                 // The conversion result controls saving only when the GUI is shown. Without the
                 // GUI the file is always saved, even on ERROR, and the method's result is not
                 // changed.
-                conv_result = dms_doc.to_dmis(c, dms_type);
+                conv_result = dms_doc.to_dmis(creation_context, dms_type);
 
                 if (show_gui)
                 {

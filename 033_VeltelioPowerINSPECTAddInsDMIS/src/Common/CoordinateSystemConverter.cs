@@ -62,13 +62,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
     public static void apparent_angle_to_cart(double a1, double a2, double a3,
       out double x, out double y, out double z)
     {
-      double l1 = System.Math.PI / 180.0 * a1;
-      double l2 = System.Math.PI / 180.0 * a2;
-      double l3 = System.Math.PI / 180.0 * a3;
+      double a1_rad = System.Math.PI / 180.0 * a1;
+      double a2_rad = System.Math.PI / 180.0 * a2;
+      double a3_rad = System.Math.PI / 180.0 * a3;
 
-      double c1 = System.Math.Cos(l1);
-      double c2 = System.Math.Cos(l2);
-      double c3 = System.Math.Cos(l3);
+      double c1 = System.Math.Cos(a1_rad);
+      double c2 = System.Math.Cos(a2_rad);
+      double c3 = System.Math.Cos(a3_rad);
 
       double c1_sq = c1 * c1;
       double c2_sq = c2 * c2;

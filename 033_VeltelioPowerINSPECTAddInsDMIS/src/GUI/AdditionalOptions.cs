@@ -45,12 +45,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
 
 			txtFormatToolName.Text = m_tool_name;
 
-			string lc_teech_tip_title_1 = LS.Lc("Tool name");
-			string lc_teech_tip_title_2 = LS.Lc("Probe Angle A");
-			string lc_teech_tip_title_3 = LS.Lc("Probe Angle B");
+			string lc_tool_tip_title_1 = LS.Lc("Tool name");
+			string lc_tool_tip_title_2 = LS.Lc("Probe Angle A");
+			string lc_tool_tip_title_3 = LS.Lc("Probe Angle B");
 			// The tooltip lists the placeholders a format string may use: {0} tool name, {1} probe
 			// angle A, {2} probe angle B.
-			string fmt = "{0} - " + lc_teech_tip_title_1 + "\n{1} - " + lc_teech_tip_title_2 + "\n{2} - " + lc_teech_tip_title_3;
+			string fmt = "{0} - " + lc_tool_tip_title_1 + "\n{1} - " + lc_tool_tip_title_2 + "\n{2} - " + lc_tool_tip_title_3;
 			tltFormatOptions.SetToolTip(txtFormatToolName, fmt);
 			tltFormatOptions.ToolTipTitle = LS.Lc("Formatting Options");
 			tltFormatOptions.InitialDelay = 0;

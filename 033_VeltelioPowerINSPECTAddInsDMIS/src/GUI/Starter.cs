@@ -31,9 +31,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 if (DialogResult.OK != dlg.ShowDialog())
                     return;
                 Options options = dlg.selected_options;
-                bool a_is_show_result = dlg.IsShowResult;
-                string a_editor_path = dlg.EditorPath;
-                ProcessUserChoice(options, a_is_show_result, a_editor_path);
+                bool is_show_result = dlg.IsShowResult;
+                string editor_path = dlg.EditorPath;
+                ProcessUserChoice(options, is_show_result, editor_path);
             }
             catch (Exception ex)
             {

@@ -24,8 +24,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
         /// </summary>
         private const string m_csEditorPathRegValName = "EditorPath";
         private const string m_cbIsShowRegValName = "ShowInEditor";
-        private const string m_cb_enable_format_tool_name = "EnableToolName";
-        private const string m_cs_tool_name_string = "ToolNameString";
+        private const string m_csEnableFormatToolNameRegValName = "EnableToolName";
+        private const string m_csToolNameStringRegValName = "ToolNameString";
         /// <summary>
         /// Used as the editor when no EditorPath value is stored yet.
         /// </summary>
@@ -91,10 +91,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
             m_sEditorPath = Convert.ToString(subKey.GetValue(m_csEditorPathRegValName, m_sEditorPath));
 
             // Needed so that unselecting export options can be saved
-            m_enable_format_tool_name = Convert.ToBoolean(subKey.GetValue(m_cb_enable_format_tool_name, m_enable_format_tool_name));
+            m_enable_format_tool_name = Convert.ToBoolean(subKey.GetValue(m_csEnableFormatToolNameRegValName, m_enable_format_tool_name));
             // Read even when formatting is disabled, so the last string survives being switched
             // off and on again.
-            m_tool_name = Convert.ToString(subKey.GetValue(m_cs_tool_name_string, m_tool_name));
+            m_tool_name = Convert.ToString(subKey.GetValue(m_csToolNameStringRegValName, m_tool_name));
 
             // Replaces the designer's checked default with the stored choice. That choice is false
             // when nothing is stored.
@@ -483,8 +483,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                     m_tool_name = new_name;
 
                 RegistryKey subKey = Registry.CurrentUser.CreateSubKey(m_csUIOptionsRegKey);
-                subKey.SetValue(m_cb_enable_format_tool_name, m_enable_format_tool_name);
-                subKey.SetValue(m_cs_tool_name_string, m_tool_name);
+                subKey.SetValue(m_csEnableFormatToolNameRegValName, m_enable_format_tool_name);
+                subKey.SetValue(m_csToolNameStringRegValName, m_tool_name);
             }
             catch (Exception ex)
             {

@@ -8,7 +8,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
     [System.Runtime.InteropServices.ComVisible(false)]
     public class ParserGDTMax
     {
-        private bool m_tolerance_max_nodes;
+        private bool m_tolerance_max_exists;
 
         /// <summary>
         /// create from the node passed
@@ -17,15 +17,15 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
         public ParserGDTMax(System.Xml.XmlNode a_node)
         {
             // Looks for m_tolMax child elements of the node.
-            System.Xml.XmlNodeList tol_max_node = a_node.SelectNodes("m_tolMax");
+            System.Xml.XmlNodeList tol_max_nodes = a_node.SelectNodes("m_tolMax");
             // Only existence is checked; the node's value is never read.
-            if (tol_max_node.Count > 0)
+            if (tol_max_nodes.Count > 0)
             {
-                m_tolerance_max_nodes = true;
+                m_tolerance_max_exists = true;
             }
             else
             {
-                m_tolerance_max_nodes = false;
+                m_tolerance_max_exists = false;
             }
         }
         /// <summary>
@@ -33,7 +33,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
         /// </summary>
         public bool tolerance_max_exists
         {
-            get { return m_tolerance_max_nodes; }
+            get { return m_tolerance_max_exists; }
         }
     }
 }

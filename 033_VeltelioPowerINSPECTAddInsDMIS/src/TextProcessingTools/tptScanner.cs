@@ -106,9 +106,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.TextProcessingTools
           {
                if(m_state_stack.Count == 0)
                     return false;
-               ScannerState a_state = m_state_stack.Pop();
+               ScannerState saved_state = m_state_stack.Pop();
                if(!a_keep_existing_state)
-                    m_state = a_state;
+                    m_state = saved_state;
                return a_keep_existing_state;
           }
 
