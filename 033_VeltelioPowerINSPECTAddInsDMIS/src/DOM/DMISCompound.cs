@@ -49,11 +49,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
     {
       // Feature 0 maps to this node and feature 1 to the normal. Subclasses register the later
       // features after calling this.
-      ParserElementWithID parsedNormalID = new ParserElementWithID(context.features.ChildNodes[0]);
-      context.add_feature_id(parsedNormalID.ItemID, this);
+      ParserElementWithID parsedCompoundID = new ParserElementWithID(context.features.ChildNodes[0]);
+      context.add_feature_id(parsedCompoundID.ItemID, this);
 
-      ParserElementWithID parsedCentreID = new ParserElementWithID(context.features.ChildNodes[1]);
-      context.add_feature_id(parsedCentreID.ItemID, normal);
+      ParserElementWithID parsedNormalID = new ParserElementWithID(context.features.ChildNodes[1]);
+      context.add_feature_id(parsedNormalID.ItemID, normal);
     }
 
     protected DMISPoint3D centre

@@ -29,11 +29,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       
       // Feature 2 maps to the circle and feature 3 to the centre point, after the two common
       // features.
-      ParserElementWithID parsedCTR = new ParserElementWithID(context.features.ChildNodes[2]);
-      context.add_feature_id(parsedCTR.ItemID, this);
+      ParserElementWithID parsedCircle = new ParserElementWithID(context.features.ChildNodes[2]);
+      context.add_feature_id(parsedCircle.ItemID, this);
 
-      ParserElementWithID parsedCircle = new ParserElementWithID(context.features.ChildNodes[3]);
-      context.add_feature_id(parsedCircle.ItemID, centre);
+      ParserElementWithID parsedCTR = new ParserElementWithID(context.features.ChildNodes[3]);
+      context.add_feature_id(parsedCTR.ItemID, centre);
 
       //create tolerancies
       tol_center_pos_node = new List<DMISTolPosBilateral>();
