@@ -30,9 +30,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 				attrs.Add(new DMISStringSimple(const_feat.label_nominal));
 				attrs.Add(new DMISStringSimple("BF"));
 				// With no source features, only the type, label and BF are written.
-				foreach (IReducible i in features)
+				foreach (IReducible feature in features)
 				{
-					attrs.Add(new DMISStringSimple(i.label_actual));
+					attrs.Add(new DMISStringSimple(feature.label_actual));
 				}
 				return attrs;
 			}

@@ -41,7 +41,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         public string to_dms_str(dmisProgramType dmsType)
         {
-            string m_axis = string.Empty;
+            string axis = string.Empty;
 
             switch (m_enCoordSystem)
             {
@@ -49,13 +49,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     switch (m_enCoordIndex)
                     {
                         case dmisCoordinateIndex.COORD_FIRST:
-                            m_axis = "XAXIS";
+                            axis = "XAXIS";
                             break;
                         case dmisCoordinateIndex.COORD_TWO:
-                            m_axis = "YAXIS";
+                            axis = "YAXIS";
                             break;
                         case dmisCoordinateIndex.COORD_THREE:
-                            m_axis = "ZAXIS";
+                            axis = "ZAXIS";
                             break;
                     }
                     break;
@@ -63,18 +63,18 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     switch (m_enCoordIndex)
                     {
                         case dmisCoordinateIndex.COORD_FIRST:
-                            m_axis = "RADIAL";
+                            axis = "RADIAL";
                             break;
                         case dmisCoordinateIndex.COORD_TWO:
-                            m_axis = "ANGLE";
+                            axis = "ANGLE";
                             break;
                         case dmisCoordinateIndex.COORD_THREE:
-                            m_axis = "ZAXIS";
+                            axis = "ZAXIS";
                             break;
                     }
                     break;
             }
-            return m_axis;
+            return axis;
         }
 
     }

@@ -27,7 +27,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         static public DMISCMMParameter create_from_xml(XMLCreationContext context)
         {
-            DMISCMMParameter obj = null;
+            DMISCMMParameter parameter = null;
             String xml_str = context.xml_node.OuterXml;
 
             // The regex takes the name attribute and a numeric-looking element text. If nothing
@@ -43,82 +43,82 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             switch (name)
             {
                 case "FINEPOS/ENABLE":
-                    obj = new DMISCMMParameterFinePositioning(XmlConvert.ToBoolean(value));
+                    parameter = new DMISCMMParameterFinePositioning(XmlConvert.ToBoolean(value));
                     break;
 
                 case "ProbingDepth":
                     Double dval = XmlConvert.ToDouble(value);
                     convert_distance(ref dval, context);
-                    obj = new DMISCMMParameterProbingDepth(dval, context.document.formatter_length);
+                    parameter = new DMISCMMParameterProbingDepth(dval, context.document.formatter_length);
                     break;
 
                 case "UseProbingDepth":
-                    obj = new DMISCMMParameterUseProbingDepth(XmlConvert.ToBoolean(value));
+                    parameter = new DMISCMMParameterUseProbingDepth(XmlConvert.ToBoolean(value));
                     break;
 
                 // Scan speed is passed on without unit conversion, unlike the distance cases.
                 case "ScanPar.Speed":
-                    obj = new DMISCMMParameterScanSpeed(XmlConvert.ToDouble(value), context.document.formatter_length);
+                    parameter = new DMISCMMParameterScanSpeed(XmlConvert.ToDouble(value), context.document.formatter_length);
                     break;
 
                 case "FEDRAT/MESVEL":
                     dmisVelocityUnits uv;
                     if (parse_dmis_units(xml_str, out uv))
-                        obj = new DMISCMMParameterMeasureVelocity(XmlConvert.ToDouble(value), uv, context.document.formatter_length);
+                        parameter = new DMISCMMParameterMeasureVelocity(XmlConvert.ToDouble(value), uv, context.document.formatter_length);
                     else
                     {
-                        obj = new DMISCMMParameter();
-                        obj.m_comment = new DMISComment(new String[] { LS.Lc("Cannot safely convert specified units to DMIS 4.0"), xml_str });
-                        obj.m_supported = false;
+                        parameter = new DMISCMMParameter();
+                        parameter.m_comment = new DMISComment(new String[] { LS.Lc("Cannot safely convert specified units to DMIS 4.0"), xml_str });
+                        parameter.m_supported = false;
                     }
                     break;
 
                 case "FEDRAT/POSVEL":
                     dmisVelocityUnits pv;
                     if (parse_dmis_units(xml_str, out pv))
-                        obj = new DMISCMMParameterPositioningVelocity(XmlConvert.ToDouble(value), pv, context.document.formatter_length);
+                        parameter = new DMISCMMParameterPositioningVelocity(XmlConvert.ToDouble(value), pv, context.document.formatter_length);
                     else
                     {
-                        obj = new DMISCMMParameter();
-                        obj.m_comment = new DMISComment(new String[] { LS.Lc("Cannot safely convert specified units to DMIS 4.0"), xml_str });
-                        obj.m_supported = false;
+                        parameter = new DMISCMMParameter();
+                        parameter.m_comment = new DMISComment(new String[] { LS.Lc("Cannot safely convert specified units to DMIS 4.0"), xml_str });
+                        parameter.m_supported = false;
                     }
                     break;
 
                 case "SNSET/APPRCH":
                     Double appr = XmlConvert.ToDouble(value);
                     convert_distance(ref appr, context);
-                    obj = new DMISCMMParameterApproachDistance(appr, context.document.formatter_length);
+                    parameter = new DMISCMMParameterApproachDistance(appr, context.document.formatter_length);
                     break;
 
                 case "SNSET/SEARCH":
                     Double search = XmlConvert.ToDouble(value);
                     convert_distance(ref search, context);
-                    obj = new DMISCMMParameterSearchDistance(search, context.document.formatter_length);
+                    parameter = new DMISCMMParameterSearchDistance(search, context.document.formatter_length);
                     break;
 
                 case "SNSET/RETRCT":
                     Double retract = XmlConvert.ToDouble(value);
                     convert_distance(ref retract, context);
-                    obj = new DMISCMMParameterRetractDistance(retract, context.document.formatter_length);
+                    parameter = new DMISCMMParameterRetractDistance(retract, context.document.formatter_length);
                     break;
 
                 case "FLY/RADIUS":
                     Double radius = XmlConvert.ToDouble(value);
                     convert_distance(ref radius, context);
-                    obj = new DMISCMMParameterFly(radius, context.document.formatter_length);
+                    parameter = new DMISCMMParameterFly(radius, context.document.formatter_length);
                     break;
 
                 default:
-                    obj = new DMISCMMParameter();
-                    obj.m_comment = new DMISComment(
+                    parameter = new DMISCMMParameter();
+                    parameter.m_comment = new DMISComment(
                         new String[] { LS.Lc("Parameter is not supported by DMIS 4.0"), xml_str }
                     );
-                    obj.m_supported = false;
+                    parameter.m_supported = false;
                     break;
             }
 
-            return obj;
+            return parameter;
         }
 
         /// <summary>

@@ -54,10 +54,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       diameter = new DMISDouble(parsedDiameter.value, a_context.document.formatter_length);
 
       ParserLinkSimple pnLink = new ParserLinkSimple(a_context.xml_node.SelectSingleNode("Links").ChildNodes[0]);
-      DMISPlane pnPst = a_context.get_feature_by_id(pnLink.LinkedFeatureID, pnLink.LinkedFeatureName) as DMISPlane;
+      DMISPlane linkedPlane = a_context.get_feature_by_id(pnLink.LinkedFeatureID, pnLink.LinkedFeatureName) as DMISPlane;
       // The normal is shared with the linked plane, which must already be registered and be a
       // plane, or this line fails.
-      normal = pnPst.normal;
+      normal = linkedPlane.normal;
       linked_features.Add(pnLink.LinkedFeatureID);
 
       // A parsed circle is always a full circle, from 0 to 360 degrees.

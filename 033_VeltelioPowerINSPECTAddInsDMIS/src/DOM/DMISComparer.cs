@@ -85,13 +85,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // check if sequence item node has a custom name
                 System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
                 xmlDoc.LoadXml(xml);
-                string s = xmlDoc.SelectSingleNode("//SequenceItem/@CustomActionName").Value;
+                string custom_action_name = xmlDoc.SelectSingleNode("//SequenceItem/@CustomActionName").Value;
 
-                if (s.Contains("CompareOn"))
+                if (custom_action_name.Contains("CompareOn"))
                 {
                     this.control = dmisOnOffState.ON;
                 }
-                else if (s.Contains("CompareOff"))
+                else if (custom_action_name.Contains("CompareOff"))
                 {
                     this.control = dmisOnOffState.OFF;
                 }

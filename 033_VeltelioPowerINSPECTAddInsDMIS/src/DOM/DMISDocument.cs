@@ -295,36 +295,36 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         postfix = "$";
                     }
 
-                    int index_pom = 0;
-                    bool firstip = true;
+                    int piece_start = 0;
+                    bool first_piece = true;
                     // The remainder still includes its own CRLF, so the loop stops once the rest
                     // fits in 80 characters with the line break counted.
-                    while (line.Length - index_pom > 80)
+                    while (line.Length - piece_start > 80)
                     {
-                        // The search runs backwards from index_pom + pos, and the +1 keeps the
+                        // The search runs backwards from piece_start + pos, and the +1 keeps the
                         // delimiter at the end of the current piece. For example, a comma at index
                         // 70 makes the next piece start at 71.
-                        int index_next = line.LastIndexOf(delimiter, index_pom + pos) + 1;
+                        int index_next = line.LastIndexOf(delimiter, piece_start + pos) + 1;
                         // LastIndexOf returns -1 when no delimiter is found, and the +1 turns that
                         // into 0.
-                        if (index_next <= index_pom)//the mark/comma was not fount -> force the line to split
-                            index_next = index_pom + pos - 5;
-                        string item = line.Substring(index_pom, index_next - index_pom);
+                        if (index_next <= piece_start)//the mark/comma was not fount -> force the line to split
+                            index_next = piece_start + pos - 5;
+                        string item = line.Substring(piece_start, index_next - piece_start);
                         item += postfix + "\r\n";
-                        if (firstip)
+                        if (first_piece)
                         {
                             sFormatedText += item;
-                            firstip = false;
+                            first_piece = false;
                         }
                         else
                         {
                             sFormatedText += prefix + item;
                         }
-                        index_pom = index_next;
+                        piece_start = index_next;
                     }//the rest of the line
                     // The tail keeps the CRLF that was copied with the line, so no line break is
                     // added here.
-                    sFormatedText += prefix + line.Substring(index_pom);
+                    sFormatedText += prefix + line.Substring(piece_start);
 
                 }
                 else sFormatedText += line;
@@ -350,11 +350,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             if (a_doc == null)
                 return false;
             set_document_units(a_doc);
-            foreach (IDMISExportable a_child in this.children)
+            foreach (IDMISExportable child in this.children)
             {
-                if ((a_child as IPIRecreatable) == null)
+                if ((child as IPIRecreatable) == null)
                     continue;
-                IPIRecreatable pi_recreatable = (IPIRecreatable)a_child;
+                IPIRecreatable pi_recreatable = (IPIRecreatable)child;
                 ISequenceGroup appropriate_group = get_appropriate_group_for_item(a_doc, pi_recreatable);
                 // A null group means the item is added to the top-level document sequence, not to
                 // a group.
@@ -680,222 +680,222 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             DMISNode retVal = null;
             ParserSequenceItem iSeqItem = new ParserSequenceItem(a_context.xml_node);
-            string a_name = iSeqItem.ItemName;
-            string a_id = iSeqItem.ItemID;
-            PWI_EntityItemType a_type = iSeqItem.ItemType;
+            string item_name = iSeqItem.ItemName;
+            string item_id = iSeqItem.ItemID;
+            PWI_EntityItemType item_type = iSeqItem.ItemType;
             String some_message = LS.Lc("  The item is not supported yet, sorry.");
             #region Creation
             try
             {
-                switch (a_type)
+                switch (item_type)
                 {
                     #region Inspections
                     case PWI_EntityItemType.PWI_ENT_GeomGroup:
-                        retVal = new DMISComment("\r\n", " ", LS.Lc("Geometric Group: ") + a_name + ", " + a_id, " ");
+                        retVal = new DMISComment("\r\n", " ", LS.Lc("Geometric Group: ") + item_name + ", " + item_id, " ");
                         break;
                     case PWI_EntityItemType.PWI_ENT_GeneralSurface:
                     case PWI_EntityItemType.PWI_ENT_UncoveredLine:
                     case PWI_EntityItemType.PWI_ENT_EdgeGroup:
-                        retVal = new DMISGeneralSurface(a_context, a_name, a_id, LS.Lc("  Now contains only probe path if it exists"));
+                        retVal = new DMISGeneralSurface(a_context, item_name, item_id, LS.Lc("  Now contains only probe path if it exists"));
                         break;
                     case PWI_EntityItemType.PWI_ENT_SectionGroup:
                     case PWI_EntityItemType.PWI_ENT_CrossSectionGroup:
                         // An empty-line comment is added directly as a child before the section
                         // group, so it comes before the group node that the caller adds.
                         this.add_child(new DMISComment("\r\n"));
-                        retVal = new DMISSectionGroup(a_context, a_name, a_id, LS.Lc("  Now contains only probe path if it exists"));
+                        retVal = new DMISSectionGroup(a_context, item_name, item_id, LS.Lc("  Now contains only probe path if it exists"));
                         break;//inspection geometry
                     #endregion
                     #region Alignments
                     case PWI_EntityItemType.PWI_ENT_Alignment:
-                        retVal = new DMISAlignmentGeom(a_context, a_name, a_id);
+                        retVal = new DMISAlignmentGeom(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_AlignByCenter:
-                        retVal = new DMISAlignmentBestFitFromPoints(a_context, a_name, a_id);
+                        retVal = new DMISAlignmentBestFitFromPoints(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_AlignFreeForm:
-                        retVal = new DMISAlignmentFreeFormFit(a_context, a_name, a_id);
+                        retVal = new DMISAlignmentFreeFormFit(a_context, item_name, item_id);
                         break;
                     #endregion
                     #region Constructions
                     // plane
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedPnts:
-                        retVal = new DMISPlaneProbed(a_context, a_name, a_id);
+                        retVal = new DMISPlaneProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneByBisPlanes:
-                        retVal = new DMISPlaneBissector(a_context, a_name, a_id);
+                        retVal = new DMISPlaneBissector(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedParPlane:
-                        retVal = new DMISParallelPlaneProbed(a_context, a_name, a_id);
+                        retVal = new DMISParallelPlaneProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedParPntPlane:
-                        retVal = new DMISPlaneParallelThroughRefPoint(a_context, a_name, a_id);
+                        retVal = new DMISPlaneParallelThroughRefPoint(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedParalCylLin:
-                        retVal = new DMISPlanePointVector(a_context, a_name, a_id);
+                        retVal = new DMISPlanePointVector(a_context, item_name, item_id);
                         break;
                         #region Not implemented cases
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedCyl:
                         retVal = new DMISGeneralSurface(a_context,
-                                                        a_name,
-                                                        a_id,
+                                                        item_name,
+                                                        item_id,
                                                         some_message);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPlaneProbedCone:
                         retVal = new DMISGeneralSurface(a_context,
-                                                        a_name,
-                                                        a_id,
+                                                        item_name,
+                                                        item_id,
                                                         some_message);
                         break;
                         #endregion
                     // line                                                     
                     case PWI_EntityItemType.PWI_ENT_ConsLineProbedPnts:
-                        retVal = new DMISLineProbed(a_context, a_name, a_id);
+                        retVal = new DMISLineProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsLineBy2Pnts:
-                        retVal = new DMISLineThroughTwoPoints(a_context, a_name, a_id);
+                        retVal = new DMISLineThroughTwoPoints(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsLineProjectOnPlane:
-                        retVal = new DMISLineProjectedOnPlane(a_context, a_name, a_id);
+                        retVal = new DMISLineProjectedOnPlane(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsLineInterOf2Planes:
-                        retVal = new DMISLineIntersection2Planes(a_context, a_name, a_id);
+                        retVal = new DMISLineIntersection2Planes(a_context, item_name, item_id);
                         break;
                     // point                                                    
                     case PWI_EntityItemType.PWI_ENT_ConsPointProbed:
-                        retVal = new DMISPointProbed(a_context, a_name, a_id);
+                        retVal = new DMISPointProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointProjOnLin:
-                        retVal = new DMISPointProjectedOnLine(a_context, a_name, a_id);
+                        retVal = new DMISPointProjectedOnLine(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointProjOn2Lin:
-                        retVal = new DMISPointInter2LinesProjected(a_context, a_name, a_id);
+                        retVal = new DMISPointInter2LinesProjected(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointProjOnPln:
-                        retVal = new DMISPointProjectedOnPlane(a_context, a_name, a_id);
+                        retVal = new DMISPointProjectedOnPlane(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointProbedMiddle:
-                        retVal = new DMISPointMiddle(a_context, a_name, a_id);
+                        retVal = new DMISPointMiddle(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointProjOnPlnLin:
-                        retVal = new DMISPointCrossPlaneLine(a_context, a_name, a_id);
+                        retVal = new DMISPointCrossPlaneLine(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ConsPointOfInter3Lin:
-                        retVal = new DMISPointInter3Lines3D(a_context, a_name, a_id);
+                        retVal = new DMISPointInter3Lines3D(a_context, item_name, item_id);
                         break;
                     #endregion
                     #region Measurements
                     // angles
                     case PWI_EntityItemType.PWI_ENT_MeasAngle2Lin:
-                        retVal = new DMISMeasuredAngle2Lines(a_context, a_name, a_id);
+                        retVal = new DMISMeasuredAngle2Lines(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_MeasAngle2Pln:
-                        retVal = new DMISMeasuredAngle2Planes(a_context, a_name, a_id);
+                        retVal = new DMISMeasuredAngle2Planes(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_Measure3DAngle:
-                        retVal = new DMISMeasured3DAngle2Vectors(a_context, a_name, a_id);
+                        retVal = new DMISMeasured3DAngle2Vectors(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_Measure3DAngle_:
-                        retVal = new DMISMeasured3DAnglePlaneLine(a_context, a_name, a_id);
+                        retVal = new DMISMeasured3DAnglePlaneLine(a_context, item_name, item_id);
                         break;
                     // distances
                     case PWI_EntityItemType.PWI_ENT_MeasDistPnt2Pnt:
-                        retVal = new DMISMeasuredDistance2Points(a_context, a_name, a_id);
+                        retVal = new DMISMeasuredDistance2Points(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_MeasDistPnt2Lin:
-                        retVal = new DMISMeasuredDistancePointLine(a_context, a_name, a_id);
+                        retVal = new DMISMeasuredDistancePointLine(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_MeasDistPnt2Pln:
-                        retVal = new DMISMeasuredDistancePointPlane(a_context, a_name, a_id);
+                        retVal = new DMISMeasuredDistancePointPlane(a_context, item_name, item_id);
                         break;
                     #endregion
                     #region Probe items
                     case PWI_EntityItemType.PWI_ENT_ProbedSlot:
-                        retVal = new DMISSlotProbed(a_context, a_name, a_id);
+                        retVal = new DMISSlotProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedRectangle:
-                        retVal = new DMISRectangleProbed(a_context, a_name, a_id);
+                        retVal = new DMISRectangleProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedCircle:
-                        retVal = new DMISCircleProbed(a_context, a_name, a_id);
+                        retVal = new DMISCircleProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedEllipse:
-                        retVal = new DMISEllipseProbed(a_context, a_name, a_id);
+                        retVal = new DMISEllipseProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedCyl:
-                        retVal = new DMISCylinderProbed(a_context, a_name, a_id);
+                        retVal = new DMISCylinderProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedCone:
-                        retVal = new DMISConeProbed(a_context, a_name, a_id);
+                        retVal = new DMISConeProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedSphere:
-                        retVal = new DMISSphereProbed(a_context, a_name, a_id);
+                        retVal = new DMISSphereProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbedTorus:
-                        retVal = new DMISTorusProbed(a_context, a_name, a_id);
+                        retVal = new DMISTorusProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_ProbePath:
-                        retVal = DMISIntermPath.create_from_xml(a_context, a_name, a_id);
+                        retVal = DMISIntermPath.create_from_xml(a_context, item_name, item_id);
                         break;
 
                     #endregion
                     #region Compunds
 
                     case PWI_EntityItemType.PWI_ENT_CompoundCircle:
-                        retVal = new DMISCompoundCircle(a_context, a_name, a_id);
+                        retVal = new DMISCompoundCircle(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_CompoundEllipse:
-                        retVal = new DMISCompoundEllipseProbed(a_context, a_name, a_id);
+                        retVal = new DMISCompoundEllipseProbed(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_CompoundLine:
-                        retVal = new DMISCompoundLine(a_context, a_name, a_id);
+                        retVal = new DMISCompoundLine(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_CompoundRectangle:
-                        retVal = new DMISCompoundRectangle(a_context, a_name, a_id);
+                        retVal = new DMISCompoundRectangle(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_CompoundSlot:
-                        retVal = new DMISCompoundSlot(a_context, a_name, a_id);
+                        retVal = new DMISCompoundSlot(a_context, item_name, item_id);
                         break;
                     #endregion
                         #region GDT nodes
                     case PWI_EntityItemType.PWI_ENT_Geom_Perp:
-                        retVal = new DMISGDTPerpendicular(a_context, a_name, a_id);
+                        retVal = new DMISGDTPerpendicular(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_Geom_Para:
-                        retVal = new DMISGDTParallel(a_context, a_name, a_id);
+                        retVal = new DMISGDTParallel(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_Geom_Angle:
-                        retVal = new DMISGDTAngleR(a_context, a_name, a_id);
+                        retVal = new DMISGDTAngleR(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_GeoTolCir:
-                        retVal = new DMISGDTConcentricity(a_context, a_name, a_id);
+                        retVal = new DMISGDTConcentricity(a_context, item_name, item_id);
                         break;
                     case PWI_EntityItemType.PWI_ENT_GeoTolCRO:
-                        retVal = new DMISGDTCircularRunout(a_context, a_name, a_id);
+                        retVal = new DMISGDTCircularRunout(a_context, item_name, item_id);
                         break;
                         #endregion
                 }
             }
             catch (ExceptionCannotCreateDMISNode a_exc)
             {
-                retVal = new DMISNonSupported(a_name,
-                                              a_id,
+                retVal = new DMISNonSupported(item_name,
+                                              item_id,
                                               a_exc.Message);
             }
             catch (Exception some_exception)
             {
                 string sReturnString = "$$    " + LS.Lc("Some error inside!!!")+"\r\n$$      " + some_exception.Message
                     +"\r\n$$      " + some_exception.Source;
-                retVal = new DMISNonSupported(a_name,
-                                              a_id,
+                retVal = new DMISNonSupported(item_name,
+                                              item_id,
                                               sReturnString);
             }
             #endregion
             // Item types without a case here leave retVal null and are reported as not supported.
             if (retVal == null)
             {
-                retVal = new DMISNonSupported(a_name,
-                                              a_id,
+                retVal = new DMISNonSupported(item_name,
+                                              item_id,
                                               LS.Lc("$$    This element is not supported yet"));
             }
             return retVal;
@@ -968,7 +968,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         public static String datum_name()
         {
-            String a_datum_name = String.Empty;
+            String name = String.Empty;
             if (m_datum_index <= 676)  // true at least for english version
             {
                 // A remainder of 0 is treated as 26, so multiples of 26 map to Z and not to the
@@ -980,13 +980,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 {
                     // For example, index 52 gives remainder 26, (52 - 26) / 26 + 64 = 65, which is
                     // "A", and the full name is "AZ".
-                    a_datum_name = ((char)((m_datum_index - nBeginRemainder) / 26 + 64)).ToString();
+                    name = ((char)((m_datum_index - nBeginRemainder) / 26 + 64)).ToString();
                 }
                 char ch = (char)(nBeginRemainder + 64);
-                a_datum_name = a_datum_name + ch.ToString();
+                name = name + ch.ToString();
                 ++m_datum_index;
             }
-            return a_datum_name;
+            return name;
         }
         #endregion
 
