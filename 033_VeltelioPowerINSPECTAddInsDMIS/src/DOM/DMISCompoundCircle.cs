@@ -58,9 +58,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       output_node = new DMISOutput
         (
           label_actual,
-          (IDMISExportable)tol_center_pos_node[0],
-          (IDMISExportable)tol_center_pos_node[1],
-          (IDMISExportable)tol_center_pos_node[2],
+          tol_center_pos_node[0],
+          tol_center_pos_node[1],
+          tol_center_pos_node[2],
           tol_diameter_node,
           tol_circularity_node
         );
@@ -89,15 +89,15 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             List<IDMISExportable> children = new List<IDMISExportable>();
 
             for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
-              children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
+              children.Add(tol_center_pos_node[(int)index]);
 
-            children.Add((IDMISExportable)tol_diameter_node);
-            children.Add((IDMISExportable)tol_circularity_node);
-            children.Add((IDMISExportable)sensor_recall_node);
-            children.Add((IDMISExportable)sensor_select_node);
-            children.Add((IDMISExportable)fitting_node);
-            children.Add((IDMISExportable)measure_node);
-            children.Add((IDMISExportable)output_node);
+            children.Add(tol_diameter_node);
+            children.Add(tol_circularity_node);
+            children.Add(sensor_recall_node);
+            children.Add(sensor_select_node);
+            children.Add(fitting_node);
+            children.Add(measure_node);
+            children.Add(output_node);
 
             return children;
           }
@@ -106,12 +106,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             List<IDMISExportable> children = new List<IDMISExportable>();
             
             for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
-              children.Add((IDMISExportable)tol_center_pos_node[(int)index]);
+              children.Add(tol_center_pos_node[(int)index]);
 
-            children.Add((IDMISExportable)tol_diameter_node);
-            children.Add((IDMISExportable)tol_circularity_node);
-            children.Add((IDMISExportable)results_node);
-            children.Add((IDMISExportable)output_node);
+            children.Add(tol_diameter_node);
+            children.Add(tol_circularity_node);
+            children.Add(results_node);
+            children.Add(output_node);
             
             return children;
           }

@@ -57,7 +57,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             a_new_feat.document = this;
             this.children[nIndex] = a_new_feat;
             this.features[a_feat_label] = a_new_feat;
-            m_feature_last = (DMISFeature)a_new_feat;
+            m_feature_last = a_new_feat;
             return true;
         }
 

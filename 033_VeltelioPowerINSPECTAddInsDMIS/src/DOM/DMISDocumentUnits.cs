@@ -116,7 +116,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // Both attributes are always present, even when empty, so the output keeps the
                 // order distance then angle, e.g. "MM" and "ANGDEC".
                 return new List<IDMISExportable>() { 
-                   (IDMISExportable)new DMISStringSimple(distance_units_to_string()) ,
+                   new DMISStringSimple(distance_units_to_string()) ,
                 new DMISStringSimple(angle_units_to_string())  };
             }
         }
