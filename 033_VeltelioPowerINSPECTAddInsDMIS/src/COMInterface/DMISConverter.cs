@@ -68,7 +68,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.COMInterface
             IApplication app = null;
             if(doc != null)
             {
-                app = doc.Application as IApplication;
+                app = doc.Application;
             }
 
             // Whatever flavour the caller passes in is overwritten, so every export uses STANDARD.

@@ -31,7 +31,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
       double normal_y = this.normal.b;
       double normal_z = this.normal.c;
       double normal_off = -1.0 *
-        Vector3D.dot_product(this.normal, new Vector3D((Coord3D)this.center));
+        Vector3D.dot_product(this.normal, new Vector3D(this.center));
 
       double l_for_number = normal_x * a_point.a +
         normal_y * a_point.b +

@@ -164,7 +164,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Common
       double b = a_plane.normal.b;
       double c = a_plane.normal.c;
       double d = -Vector3D.dot_product(
-        a_plane.normal, new Vector3D((Coord3D)new Point3D(a_plane.center, dmisCoordinateSystem.CARTESIAN)));
+        a_plane.normal, new Vector3D(new Point3D(a_plane.center, dmisCoordinateSystem.CARTESIAN)));
 
       return (System.Math.Abs(
         a * this_point.a + b * this_point.b + c * this_point.c + d) /

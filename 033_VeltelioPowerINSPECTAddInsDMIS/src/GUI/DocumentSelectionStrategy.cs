@@ -48,7 +48,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
         /// </summary>
         protected global::PowerINSPECT.IPIDocument create_new_document()
         {
-            return ((global::PowerINSPECT.IDocuments)application.Documents).Add();
+            return application.Documents.Add();
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                     return m_application;
                 try
                 {
-                    m_application = ((PIConnectorBase)PIConnector.instance).power_inspect;
+                    m_application = PIConnector.instance.power_inspect;
                 }
                 catch (Exception)
                 {
@@ -96,9 +96,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 // DocumentSelectionStrategies reuses it for later exports.
                 if (m_document != null)
                     return m_document;
-                if (((IDocuments)application.Documents).Count == 0)
+                if (application.Documents.Count == 0)
                     m_document = null;
-                else if (((IDocuments)application.Documents).Count > 1)
+                else if (application.Documents.Count > 1)
                 {
                     if (gui_enabled)
                     {
@@ -138,9 +138,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
             {
                 if (m_document != null)
                     return m_document;
-                if (((IDocuments)application.Documents).Count == 0)
+                if (application.Documents.Count == 0)
                     m_document = create_new_document();
-                else if (((IDocuments)application.Documents).Count > 1)
+                else if (application.Documents.Count > 1)
                 {
                     if (gui_enabled)
                     {

@@ -30,7 +30,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.GUI
                 listViewDocuments.Items.Add(item_new_document);
             }
             if (a_application != null)
-                foreach (IPIDocument document in (IDocuments)a_application.Documents)
+                foreach (IPIDocument document in a_application.Documents)
                 {
                     ListViewItem item = new ListViewItem(document.Name);
                     item.Tag = document;

@@ -108,7 +108,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.PIXML
 		{
 			XmlAttribute xaItemType = m_xnDMISItem.Attributes[Names.scItemType];
 			m_name = m_xnDMISItem.Attributes[Names.scName].InnerText;
-			XmlNodeList xnlProperties = (XmlNodeList)m_xnDMISItem.SelectNodes(Names.scProperties);
+			XmlNodeList xnlProperties = m_xnDMISItem.SelectNodes(Names.scProperties);
 			// The measured angle is the first child of the first Properties node. A missing node
 			// or a non-numeric value throws.
 			string sAngle = xnlProperties[0].ChildNodes[0].InnerText;
