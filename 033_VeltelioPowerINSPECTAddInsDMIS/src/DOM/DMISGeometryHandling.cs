@@ -483,11 +483,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             ParserElementWithID pewid0 = new ParserElementWithID(a_context.features.ChildNodes[0]);
             a_context.add_feature_id(pewid0.ItemID, this);
 
-            ParserProperty1D p1 = new ParserProperty1D(a_context.properties.ChildNodes[1]);
+            ParserProperty1D distance_par = new ParserProperty1D(a_context.properties.ChildNodes[1]);
 
             // The nominal distance is stored as an absolute value, so a negative value in the XML
             // becomes a positive nominal.
-            DMISTolDistanceB bd = new DMISTolDistanceB(a_context.document, this, a_name, p1.ItemID, Math.Abs(p1.value), p1.tolerance_lower, p1.tolerance_upper, p1.is_for_output);
+            DMISTolDistanceB bd = new DMISTolDistanceB(a_context.document, this, a_name, distance_par.ItemID, Math.Abs(distance_par.value), distance_par.tolerance_lower, distance_par.tolerance_upper, distance_par.is_for_output);
 
             IReducible point1 = this.point_on_line.parent as IReducible;
             IReducible point2 = this.end_point.parent as IReducible;
@@ -682,16 +682,16 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             plane_normal = plane.normal;
 
             // Common
-            ParserElementWithID p2 = new ParserElementWithID(a_context.features.ChildNodes[0]);
-            a_context.add_feature_id(p2.ItemID, this);
+            ParserElementWithID feature_element = new ParserElementWithID(a_context.features.ChildNodes[0]);
+            a_context.add_feature_id(feature_element.ItemID, this);
 
             // comp  Vector
             Vector3D tempVec = this.direction.vec * this.plane_normal.vec;
             probe_compensation_vector = new DMISUnitVector3D(this, tempVec);
 
             // Get Tolerances
-            ParserPropertyTolerance p3 = new ParserPropertyTolerance(a_context.properties.ChildNodes[2]);
-            tol_strght_node = new DMISTolStraightness(a_context.document, this, a_name, p3.ItemID, p3.max_value, p3.is_for_output);
+            ParserPropertyTolerance straightness_par = new ParserPropertyTolerance(a_context.properties.ChildNodes[2]);
+            tol_strght_node = new DMISTolStraightness(a_context.document, this, a_name, straightness_par.ItemID, straightness_par.max_value, straightness_par.is_for_output);
             sensor_recall_node = new DMISSensorDefinitionRecall(a_context);
             sensor_select_node = new DMISSensorDefinitionSelect(a_context);
             fitting_node = new DMISFittingAlgorithm(a_context, dmisMeasurableFeatureType.LINE);

@@ -25,26 +25,26 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
         public static DMISGoto create_from_xml(XMLCreationContext a_context)
         {
-            ParserProbePathItemPositional posarser =
+            ParserProbePathItemPositional pos_parser =
                 new ParserProbePathItemPositional(a_context.xml_node);
 
             DMISGoto item;
 
             // Absolute moves take a point in Cartesian coordinates. Relative moves take a distance
             // along a direction vector.
-            if (posarser.is_absolute)
+            if (pos_parser.is_absolute)
             {
                 item = new DMISGotoAbs(
                 a_context.document,
                 dmisCoordinateSystem.CARTESIAN,
-                posarser.point);
+                pos_parser.point);
             }
             else
             {
                 item = new DMISGotoIncr(
                   a_context.document,
-                  posarser.dist,
-                  posarser.vector);
+                  pos_parser.dist,
+                  pos_parser.vector);
             }
             return item;
         }

@@ -84,10 +84,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             {
                 if (l_child is DMISTolDistanceB)
                 {
-                    DMISTolDistanceB l_Child = l_child as DMISTolDistanceB;
-                    l_Item.PropertyDistance.Nominal = l_Child.nominal.val;
-                    l_Item.PropertyDistance.LowerTol = l_Child.lo_tol.val;
-                    l_Item.PropertyDistance.UpperTol = l_Child.up_tol.val;
+                    DMISTolDistanceB l_DistanceB = l_child as DMISTolDistanceB;
+                    l_Item.PropertyDistance.Nominal = l_DistanceB.nominal.val;
+                    l_Item.PropertyDistance.LowerTol = l_DistanceB.lo_tol.val;
+                    l_Item.PropertyDistance.UpperTol = l_DistanceB.up_tol.val;
                     break;
                 }
             }

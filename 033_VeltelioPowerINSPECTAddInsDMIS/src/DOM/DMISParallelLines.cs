@@ -133,23 +133,23 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
 			// Property children are read by position: 0 center, 1 length, 2 width, 5 major axis;
 			// children 3 and 4 are not read.
-			ParserProperty3D attributes_1 = new ParserProperty3D(a_context.properties.ChildNodes[0]);
-			center = new DMISPoint3D(this, attributes_1.value, attributes_1.coordinate_system);
+			ParserProperty3D centre_par = new ParserProperty3D(a_context.properties.ChildNodes[0]);
+			center = new DMISPoint3D(this, centre_par.value, centre_par.coordinate_system);
 
-			ParserProperty1D attributes_2 = new ParserProperty1D(a_context.properties.ChildNodes[1]);
-			length = new DMISDouble(attributes_2.value, a_context.document.formatter_length);
+			ParserProperty1D length_par = new ParserProperty1D(a_context.properties.ChildNodes[1]);
+			length = new DMISDouble(length_par.value, a_context.document.formatter_length);
 
-			ParserProperty1D attributes_3 = new ParserProperty1D(a_context.properties.ChildNodes[2]);
-			width = new DMISDouble(attributes_3.value, a_context.document.formatter_length);
+			ParserProperty1D width_par = new ParserProperty1D(a_context.properties.ChildNodes[2]);
+			width = new DMISDouble(width_par.value, a_context.document.formatter_length);
 
-			ParserProperty3D attributes_6 = new ParserProperty3D(a_context.properties.ChildNodes[5]);
-			major_axis = new DMISUnitVector3D(this, attributes_6.value);
+			ParserProperty3D major_axis_par = new ParserProperty3D(a_context.properties.ChildNodes[5]);
+			major_axis = new DMISUnitVector3D(this, major_axis_par.value);
 
-			ParserLinkSimple attributes_8 = new ParserLinkSimple(a_context.xml_node.SelectSingleNode("Links").ChildNodes[0]);
+			ParserLinkSimple plane_link = new ParserLinkSimple(a_context.xml_node.SelectSingleNode("Links").ChildNodes[0]);
 			// The first link must be a plane; any other feature makes "plane" null and the next
 			// use of its normal throws.
-			DMISPlane plane = a_context.get_feature_by_id(attributes_8.LinkedFeatureID, attributes_8.LinkedFeatureName) as DMISPlane;
-			linked_features.Add(attributes_8.LinkedFeatureID);
+			DMISPlane plane = a_context.get_feature_by_id(plane_link.LinkedFeatureID, plane_link.LinkedFeatureName) as DMISPlane;
+			linked_features.Add(plane_link.LinkedFeatureID);
 			// The normal is taken from the linked plane, not read from the properties.
 			normal = plane.normal;
 
@@ -170,7 +170,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			tol_center_pos_node = new List<DMISTolPosBilateral>((int)dmisCoordinateIndex.COORD_LAST + 1);
 			for (dmisCoordinateIndex axis = dmisCoordinateIndex.COORD_FIRST; axis <= dmisCoordinateIndex.COORD_LAST; ++axis)
 			{
-				tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, a_name, attributes_1.ItemID, attributes_1.coordinate_system, axis, attributes_1.tolerance_lower[axis], attributes_1.tolerance_upper[axis], attributes_1.is_for_output[(int)axis]));
+				tol_center_pos_node.Add(new DMISTolPosBilateral(a_context.document, a_name, centre_par.ItemID, centre_par.coordinate_system, axis, centre_par.tolerance_lower[axis], centre_par.tolerance_upper[axis], centre_par.is_for_output[(int)axis]));
 			}
 			sensor_recall_node = (new DMISSensorDefinitionRecall(a_context));
 			sensor_select_node = (new DMISSensorDefinitionSelect(a_context));

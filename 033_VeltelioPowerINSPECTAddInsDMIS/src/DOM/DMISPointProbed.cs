@@ -70,22 +70,22 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             switch (dms_type)
             {
                 case dmisProgramType.DMIS_IN:
-                    List<IDMISExportable> chil_un_1 = new List<IDMISExportable>();
+                    List<IDMISExportable> children_in = new List<IDMISExportable>();
                     for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_LAST; ++i)
-                        chil_un_1.Add(tol_center_pos_node[(int)i]);
-                    chil_un_1.Add(sensor_recall_node);
-                    chil_un_1.Add(sensor_select_node);
-                    chil_un_1.Add(fitting_node);
-                    chil_un_1.Add(measure_node);
-                    chil_un_1.Add(output_node);
-                    return chil_un_1;
+                        children_in.Add(tol_center_pos_node[(int)i]);
+                    children_in.Add(sensor_recall_node);
+                    children_in.Add(sensor_select_node);
+                    children_in.Add(fitting_node);
+                    children_in.Add(measure_node);
+                    children_in.Add(output_node);
+                    return children_in;
                 case dmisProgramType.DMIS_OUT:
-                    List<IDMISExportable> chil_un_2 = new List<IDMISExportable>();
+                    List<IDMISExportable> children_out = new List<IDMISExportable>();
                     for (dmisCoordinateIndex i = dmisCoordinateIndex.COORD_FIRST; i <= dmisCoordinateIndex.COORD_LAST; ++i)
-                        chil_un_2.Add(tol_center_pos_node[(int)i]);
-                    chil_un_2.Add(results_node);
-                    chil_un_2.Add(output_node);
-                    return chil_un_2;
+                        children_out.Add(tol_center_pos_node[(int)i]);
+                    children_out.Add(results_node);
+                    children_out.Add(output_node);
+                    return children_out;
                 default:
                     return new List<IDMISExportable>();
             }
