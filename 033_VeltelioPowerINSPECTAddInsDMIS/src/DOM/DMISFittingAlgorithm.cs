@@ -34,19 +34,19 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// <summary>
         /// Eliminate flag
         /// </summary>
-        private string m_control1;
+        private string m_eliminate_keyword;
         /// <summary>
         /// Eliminate OnOff condition
         /// </summary>
-        private dmisOnOffState m_control2;
+        private dmisOnOffState m_eliminate_state;
         /// <summary>
         /// Filter flag
         /// </summary>
-        private string m_control3;
+        private string m_filter_keyword;
         /// <summary>
         /// Filter OnOff condition
         /// </summary>
-        private dmisOnOffState m_control4;
+        private dmisOnOffState m_filter_state;
         /// <summary>
         /// Constructor
         /// </summary>
@@ -75,10 +75,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             }
 
             // Eliminate and filter are always written as OFF; nothing in this class turns them on.
-            m_control1 = "ELIMINATE";
-            m_control2 = dmisOnOffState.OFF;
-            m_control3 = "FILTER";
-            m_control4 = dmisOnOffState.OFF;
+            m_eliminate_keyword = "ELIMINATE";
+            m_eliminate_state = dmisOnOffState.OFF;
+            m_filter_keyword = "FILTER";
+            m_filter_state = dmisOnOffState.OFF;
         }
         protected override string tag_opening
         {
@@ -172,10 +172,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // algorithm.
                 if (shape != dmisMeasurableFeatureType.POINT)
                 {
-                    atrs.Add(new DMISStringSimple(m_control1));
-                    atrs.Add(new DMISStringSimple(m_control2.ToString()));
-                    atrs.Add(new DMISStringSimple(m_control3));
-                    atrs.Add(new DMISStringSimple(m_control4.ToString()));
+                    atrs.Add(new DMISStringSimple(m_eliminate_keyword));
+                    atrs.Add(new DMISStringSimple(m_eliminate_state.ToString()));
+                    atrs.Add(new DMISStringSimple(m_filter_keyword));
+                    atrs.Add(new DMISStringSimple(m_filter_state.ToString()));
                 }
                 return atrs;
             }
