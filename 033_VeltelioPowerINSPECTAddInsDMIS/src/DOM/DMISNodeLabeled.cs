@@ -34,9 +34,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             init(a_label_nominal, a_label_actual, a_item_name, a_item_id);
         }
 
-        private void init(string a_label_name, string a_label_actual, string a_item_name, string a_item_id)
+        private void init(string a_label_nominal, string a_label_actual, string a_item_name, string a_item_id)
         {
-             m_sPrefixNominal = a_label_name;
+             m_sPrefixNominal = a_label_nominal;
              m_sPrefixActual = a_label_actual;
              m_sID = convert_name_and_id_to_label(a_item_name, a_item_id);
         }
