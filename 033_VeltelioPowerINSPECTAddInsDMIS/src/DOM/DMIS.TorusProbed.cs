@@ -125,7 +125,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			// COORD_FIRST up to 2, giving three entries. The output node and children_filtered
 			// both index 0..2, so the list must hold exactly three.
 			tol_center_pos_node = new List<DMISTolPosBilateral>();
-			for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; (int)index <= 2; index++)
+			for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
 			{
 				tol_center_pos_node.Add(new DMISTolPosBilateral(
 					a_context.document,
@@ -243,7 +243,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			{
 				case dmisProgramType.DMIS_IN:
 					List<IDMISExportable> dmis_in_cs = new List<IDMISExportable>();
-					for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; (int)index <= 2; index++)
+					for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
 					{
 						dmis_in_cs.Add(tol_center_pos_node[(int)index]);
 					}
@@ -257,7 +257,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 					return dmis_in_cs;
 				case dmisProgramType.DMIS_OUT:
 					List<IDMISExportable> dmis_out_cs = new List<IDMISExportable>();
-					for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; (int)index <= 2; index++)
+					for (dmisCoordinateIndex index = dmisCoordinateIndex.COORD_FIRST; index <= dmisCoordinateIndex.COORD_THREE; index++)
 					{
 						dmis_out_cs.Add(tol_center_pos_node[(int)index]);
 					}

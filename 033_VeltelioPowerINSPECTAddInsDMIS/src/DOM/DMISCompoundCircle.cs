@@ -131,7 +131,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
     
     public override int points_minimum
     {
-      get { return 3; }
+      get { return DMISConst.lPointsMinimumCircle; }
     }
 
     #endregion // ExportableInterface implementation

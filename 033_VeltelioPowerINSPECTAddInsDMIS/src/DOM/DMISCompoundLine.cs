@@ -107,7 +107,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		}
 
 		public override DMISString feature_dmis_name { get { return s_feature_dmis_name; } }
-		public override int points_minimum { get { return 2; } }
+		public override int points_minimum { get { return DMISConst.lPointsMinimumLine; } }
 		protected override List<IDMISExportable> attributes
 		{
 			get

@@ -100,7 +100,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		/// <summary>
 		/// Needs at least 5 probed points, one fewer than a slot.
 		/// </summary>
-		public override int points_minimum { get { return 5; } }
+		public override int points_minimum { get { return DMISConst.lPointsMinimumRectangle; } }
 		protected override dmisLineEndingType line_ending_type { get { return dmisLineEndingType.FLAT; } }
 	}
 }

@@ -95,7 +95,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		/// <summary>
 		/// At least 6 points are required.
 		/// </summary>
-		public override int points_minimum { get { return 6; } }
+		public override int points_minimum { get { return DMISConst.lPointsMinimumSlot; } }
 		protected override dmisLineEndingType line_ending_type { get { return dmisLineEndingType.ROUND; } }
 	}
 }

@@ -33,7 +33,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		/// <summary>
 		/// At least 6 points are required to measure a cone.
 		/// </summary>
-		public override int points_minimum { get { return 6; } }
+		public override int points_minimum { get { return DMISConst.lPointsMinimumCone; } }
 
 		protected DMISPoint3D apex { get { return m_apex; } set { m_apex = value; } }
 		protected DMISUnitVector3D direction { get { return m_direction; } set { m_direction = value; } }

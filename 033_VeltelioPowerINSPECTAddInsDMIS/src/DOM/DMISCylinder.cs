@@ -47,7 +47,7 @@ public class DMISCylinder : DMISFeatureSideMeasurable, ILineReducible, IPIRecrea
   /// <summary>
   /// A cylinder fit needs at least 6 probe points; this value is passed on to the measure node.
   /// </summary>
-  public override int points_minimum { get { return 6; } }
+  public override int points_minimum { get { return DMISConst.lPointsMinimumCylinder; } }
   public override DMISString feature_dmis_name { get { return m_dstrDMISName; } }
   static DMISString m_dstrDMISName = new("CYLNDR",
     DMISString.DMIS_STR_TYPE.MINOR_WORD);

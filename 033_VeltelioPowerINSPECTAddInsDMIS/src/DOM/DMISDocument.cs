@@ -265,7 +265,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // Lines longer than 80 characters, counting the CRLF, are wrapped, except the
                 // first line, which holds the opening DMISMN statement and is always written
                 // unchanged.
-                if (line.Length > 80 && !first)
+                if (line.Length > DMISConst.max_line_length && !first)
                 {
                     char delimiter;
                     int pos;
@@ -278,7 +278,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         delimiter = ' ';
                         // 80 - 2 - 2 - 1 = 75, the last index searched for a space, which leaves
                         // room for the "$$" prefix and the CRLF on each piece.
-                        pos = 80 - "\r\n".Length - "$$".Length - 1;
+                        pos = DMISConst.max_line_length - "\r\n".Length - "$$".Length - 1;
                         prefix = "$$";
                         postfix = "";
                     }
@@ -290,7 +290,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         delimiter = ',';
                         // 80 - 1 - 2 - 1 = 76, the last index searched for a comma, which leaves
                         // room for the trailing "$" and the CRLF.
-                        pos = 80 - "$".Length - "\r\n".Length - 1;
+                        pos = DMISConst.max_line_length - "$".Length - "\r\n".Length - 1;
                         prefix = ""; ;
                         postfix = "$";
                     }
@@ -299,7 +299,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     bool first_piece = true;
                     // The remainder still includes its own CRLF, so the loop stops once the rest
                     // fits in 80 characters with the line break counted.
-                    while (line.Length - piece_start > 80)
+                    while (line.Length - piece_start > DMISConst.max_line_length)
                     {
                         // The search runs backwards from piece_start + pos, and the +1 keeps the
                         // delimiter at the end of the current piece. For example, a comma at index

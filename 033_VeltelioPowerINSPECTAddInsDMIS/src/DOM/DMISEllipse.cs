@@ -42,7 +42,7 @@ public abstract class DMISEllipse : DMISFeaturePlanar
   /// <summary>
   /// An ellipse fit needs at least 5 probe points.
   /// </summary>
-  public override int points_minimum { get { return 5; } }
+  public override int points_minimum { get { return DMISConst.lPointsMinimumEllipse; } }
 
   protected override List<IDMISExportable> attributes
   {
