@@ -271,7 +271,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			if (slot_prb.ReferencePlane.Feature != null)
 			{
 				// The offset is set only when the matched reference plane is a probed plane.
-				IPlane_ProbedItem pRefPlane = ((((ISequenceSimpleLink)slot_prb.ReferencePlane).Feature).Parent) as IPlane_ProbedItem;
+				IPlane_ProbedItem pRefPlane = slot_prb.ReferencePlane.Feature.Parent as IPlane_ProbedItem;
 				if (pRefPlane != null)
 				{	// Measure distance between point on slot and reference plane in direction of the reference plane normal,
 					// using PI structs for the distance measuring to ensure PI mirroring happens correctly.
