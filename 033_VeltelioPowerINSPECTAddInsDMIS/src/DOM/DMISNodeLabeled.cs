@@ -95,9 +95,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         private static string correct_dmis_name(string a_name)
         {
             var res =""; // допустимое имя для флажка в DMIS прогр.
-            foreach (var t in a_name)
+            foreach (var letter in a_name)
             {
-                var letter = t;
                 if (Char.IsLetterOrDigit(letter) || letter =='-')
                     res += letter;
                 else
