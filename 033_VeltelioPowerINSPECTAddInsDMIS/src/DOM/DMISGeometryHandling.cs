@@ -225,7 +225,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         public override int points_minimum
         {
-            get { return 3;  }
+            get { return DMISConst.lPointsMinimumPlane;  }
         }
 
         public override DMISString feature_dmis_name
@@ -353,7 +353,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		public override int points_minimum
         {
             // Two points is the fewest that define a line.
-            get { return 2; }
+            get { return DMISConst.lPointsMinimumLine; }
         }
 
         public override DMISString feature_dmis_name

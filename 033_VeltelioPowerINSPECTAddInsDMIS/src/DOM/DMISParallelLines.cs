@@ -308,7 +308,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 		/// <summary>
 		/// A probed slot needs at least 6 measured points.
 		/// </summary>
-		public override int points_minimum { get { return 6; } }
+		public override int points_minimum { get { return DMISConst.lPointsMinimumSlot; } }
 
 	} // end of class DMISSlotProbed
 

@@ -91,7 +91,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         public override int points_minimum
         {
             // One probed point is enough to measure a point.
-            get { return 1; }
+            get { return DMISConst.lPointsMinimumPoint; }
         }
 
         public override DMISString feature_dmis_name
