@@ -33,11 +33,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         public void get_point_coordinates(XmlNode results)
         {
             //Point
-            string test = results.OuterXml;
+            string result_xml = results.OuterXml;
             XmlDocument doc = new XmlDocument();
             // The node is reparsed into its own document so that the "//" paths search only this
             // result and not the whole source file.
-            doc.LoadXml(test);
+            doc.LoadXml(result_xml);
 
             // A missing node or attribute makes this throw a NullReferenceException. XmlConvert
             // reads invariant-culture numbers.
@@ -49,9 +49,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
         public void get_vector_coordinates(XmlNode results)
         {
-            string test = results.OuterXml;
+            string result_xml = results.OuterXml;
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml(test);
+            doc.LoadXml(result_xml);
             double i = XmlConvert.ToDouble(doc.SelectSingleNode(vector_path + "/@I").Value);
             double j = XmlConvert.ToDouble(doc.SelectSingleNode(vector_path + "/@J").Value);
             double k = XmlConvert.ToDouble(doc.SelectSingleNode(vector_path + "/@K").Value);
@@ -60,10 +60,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
         public void get_probe_diameter(XmlNode results)
         {
-            string test = results.OuterXml;
+            string result_xml = results.OuterXml;
             // This searches from results itself, so the path is relative to the Result node.
-            XmlNode PD = results.SelectSingleNode(probe_diameter_path + "/@ProbeDiameter");
-            m_probe_diameter = " " + PD.Value;
+            XmlNode probe_diameter_node = results.SelectSingleNode(probe_diameter_path + "/@ProbeDiameter");
+            m_probe_diameter = " " + probe_diameter_node.Value;
         }
 
         protected override List<IDMISExportable> attributes

@@ -66,43 +66,43 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 {
                     // The node's outer XML is reparsed on its own, so the "//ScanMove" queries
                     // search only this item and not the whole document.
-                    System.Xml.XmlDocument XRemPredoc = new System.Xml.XmlDocument();
-                    XRemPredoc.LoadXml(xmlstr);
+                    System.Xml.XmlDocument scan_doc = new System.Xml.XmlDocument();
+                    scan_doc.LoadXml(xmlstr);
 
-                    System.Xml.XmlNode         unicodenode;
+                    System.Xml.XmlNode         attr_node;
 
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@EndAngle");
-                    end_angle = Convert.ToDouble(unicodenode.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@EndAngle");
+                    end_angle = Convert.ToDouble(attr_node.Value);
                     // Converts radians to degrees: 1.5708 becomes 90.
                     end_angle = 57.29577951308232 * end_angle;
 
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@SurfaceAngle");
-                    surface_angle = Convert.ToDouble(unicodenode.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@SurfaceAngle");
+                    surface_angle = Convert.ToDouble(attr_node.Value);
 
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@I");
-                    I = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@J");
-                    J = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@K");
-                    K = Convert.ToDouble(unicodenode.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@I");
+                    I = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@J");
+                    J = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@K");
+                    K = Convert.ToDouble(attr_node.Value);
 
                     normal_vector = new DMISUnitVector3D(this, I, J, K);
 
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@StartX");
-                    I = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@StartY");
-                    J = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@StartZ");
-                    K = Convert.ToDouble(unicodenode.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@StartX");
+                    I = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@StartY");
+                    J = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@StartZ");
+                    K = Convert.ToDouble(attr_node.Value);
 
                     start_point = new DMISPoint3D(this, new Coord3D(I, J, K));
 
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@CentreX");
-                    I = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@CentreY");
-                    J = Convert.ToDouble(unicodenode.Value);
-                    unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@CentreZ");
-                    K = Convert.ToDouble(unicodenode.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@CentreX");
+                    I = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@CentreY");
+                    J = Convert.ToDouble(attr_node.Value);
+                    attr_node = scan_doc.SelectSingleNode("//ScanMove/@CentreZ");
+                    K = Convert.ToDouble(attr_node.Value);
 
                     centre_point = new DMISPoint3D(this, new Coord3D(I, J, K));
 
@@ -155,10 +155,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             try
             {
-                System.Xml.XmlDocument XRemPredoc = new System.Xml.XmlDocument();
-                XRemPredoc.LoadXml(xmlstr);
+                System.Xml.XmlDocument scan_doc = new System.Xml.XmlDocument();
+                scan_doc.LoadXml(xmlstr);
 
-                string scan_type = XRemPredoc.SelectSingleNode("//ScanMove/@type").Value;
+                string scan_type = scan_doc.SelectSingleNode("//ScanMove/@type").Value;
 
                 if (scan_type == "ScanOnHelix")
                 {
@@ -290,12 +290,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             try
             {
-                System.Xml.XmlDocument XRemPredoc = new System.Xml.XmlDocument();
-                XRemPredoc.LoadXml(xmlstr);
-                System.Xml.XmlNode         unicodenode;
+                System.Xml.XmlDocument scan_doc = new System.Xml.XmlDocument();
+                scan_doc.LoadXml(xmlstr);
+                System.Xml.XmlNode         attr_node;
 
-                unicodenode = XRemPredoc.SelectSingleNode("//ScanMove/@Pitch");
-                pitch = Convert.ToDouble(unicodenode.Value);
+                attr_node = scan_doc.SelectSingleNode("//ScanMove/@Pitch");
+                pitch = Convert.ToDouble(attr_node.Value);
             }
             catch (Exception)
             {

@@ -99,24 +99,24 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			measure_node = new DMISMeasure(this, a_context, feature_dmis_name.ToString(), label(), points_minimum, sensor_recall_node.radius, label_name);
 
 			// Only the first non-null scan is kept, and its points and vectors replace the lists;
-			// a scan that is not a DMISScanOnCurve leaves "sn" null and throws on the next access.
+			// a scan that is not a DMISScanOnCurve leaves "curve_scan" null and throws on the next access.
 			DMISScan scanNode = null;
 			scan_node = new List<DMISScan>();
 			if (measure_node != null)
 			{
 				// The scan node has single/multiple points.
-				List<DMISScan> scanS = measure_node.scan_list;
-				for (int ix = 0; ix < scanS.Count; ix++)
+				List<DMISScan> scans = measure_node.scan_list;
+				for (int ix = 0; ix < scans.Count; ix++)
 				{
-					scanNode = scanS[ix];
+					scanNode = scans[ix];
 					if (scanNode != null)
 					{
 						// Set the scan node.
 						scan_node.Add(scanNode);
 
-						DMISScanOnCurve sn = scanNode as DMISScanOnCurve;
-						points = sn.points;
-						vectors = sn.vectors;
+						DMISScanOnCurve curve_scan = scanNode as DMISScanOnCurve;
+						points = curve_scan.points;
+						vectors = curve_scan.vectors;
 						break;
 					}
 				}

@@ -110,19 +110,19 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 CMMPARAMETERLib.IPDBDefinition pdef = new CMMPARAMETERLib.PDBDefinitionClass();
                 pdef.Initialize(xmlstr);
 
-                double v = pdef.GetPropertyDouble("diameter");
-                radius = v / 2;
+                double diameter = pdef.GetPropertyDouble("diameter");
+                radius = diameter / 2;
 
                 tool_name = pdef.GetSmartName(false);
 
                 if (DMISDocument.m_enable_tool_name_formatting)
                 {
                     string format = DMISDocument.m_tool_name_format;
-                    string vA = pdef.GetPropertyDouble("angleA").ToString(System.Globalization.CultureInfo.InvariantCulture);
-                    string vB = pdef.GetPropertyDouble("angleB").ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    string angle_a = pdef.GetPropertyDouble("angleA").ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    string angle_b = pdef.GetPropertyDouble("angleB").ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                     // Format placeholders: {0} is the smart name, {1} is angle A, {2} is angle B.
-                    tool_name = String.Format(format, tool_name, vA, vB);
+                    tool_name = String.Format(format, tool_name, angle_a, angle_b);
                 }
 
                 // Spaces are removed before wrapping the name as SA(name).

@@ -31,22 +31,22 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         foreach (XmlNode node in params_node.ChildNodes)
         {
           context.xml_node = node;
-          DMISCMMParameter pnt = DMISCMMParameter.create_from_xml(context);
-          if (pnt == null || !pnt.supported)
+          DMISCMMParameter cmm_param = DMISCMMParameter.create_from_xml(context);
+          if (cmm_param == null || !cmm_param.supported)
           {
             continue;
           }
           DMISFeature feature = dom_ppath_holder.get_from_parents_chain<DMISFeature>();
           if (feature != null)
           {
-            if (pnt.compatible_with_feature(feature))
+            if (cmm_param.compatible_with_feature(feature))
             {
-              dom_ppath_holder.add_child(pnt);
+              dom_ppath_holder.add_child(cmm_param);
             }
           }
           else
           {
-            dom_ppath_holder.add_child(pnt);
+            dom_ppath_holder.add_child(cmm_param);
           }
         }
       }
@@ -321,9 +321,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             for (int i = 0; i < scan_curve.points.Count; i++)
             {
               Point3D point = scan_curve.points[i];
-              Vector3D mat  = scan_curve.vectors[i];
+              Vector3D point_vector  = scan_curve.vectors[i];
               pnt.SetCoordinates( point.a, point.b, point.c );
-              vec.SetCoordinates( mat.a, mat.b, mat.c );
+              vec.SetCoordinates( point_vector.a, point_vector.b, point_vector.c );
               path_item_scan_curve.ScanItems.InsertScanItem( pnt, vec, -1, i+1 );          // nominals
               path_item_scan_curve.PredictedPath.InsertScanItem( pnt, vec, -1, i+1 ); // predicted
             }
@@ -478,8 +478,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
       m_points = new List< DMISPointDynamic >();
       foreach ( XmlNode node in context.dynamic_targets.ChildNodes )
       {
-        ParserDynamicTarget tr = new ParserDynamicTarget( node );
-        DMISPointDynamic point = new DMISPointDynamic( context, tr.name, tr.point, tr.vector );
+        ParserDynamicTarget target = new ParserDynamicTarget( node );
+        DMISPointDynamic point = new DMISPointDynamic( context, target.name, target.point, target.vector );
         m_points.Add( point );
         add_child( point );
       }
