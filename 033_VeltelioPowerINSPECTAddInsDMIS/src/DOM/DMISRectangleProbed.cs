@@ -55,24 +55,24 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             ParserLinkSimple plane_link_parse = new ParserLinkSimple(a_context.links.ChildNodes[0]);
             // The first link must resolve to a DMISPlane. Any other feature type makes the cast
             // give null, and the next line then throws.
-            DMISPlane link_node2 = a_context.get_feature_by_id(plane_link_parse.LinkedFeatureID, plane_link_parse.LinkedFeatureName) as DMISPlane;
+            DMISPlane linked_plane = a_context.get_feature_by_id(plane_link_parse.LinkedFeatureID, plane_link_parse.LinkedFeatureName) as DMISPlane;
             // The normal is shared with the linked plane rather than parsed from this feature's
             // own XML.
-            normal = link_node2.normal;
+            normal = linked_plane.normal;
             linked_features.Add(plane_link_parse.LinkedFeatureID);
 
             //Line Theo etc.
             System.Xml.XmlNode features_node = a_context.xml_node.SelectSingleNode("Features");
-            ParserElementWithID center_parse2 = new ParserElementWithID(features_node.ChildNodes[0]);
+            ParserElementWithID center_feature = new ParserElementWithID(features_node.ChildNodes[0]);
             // The first Features child gets its ID mapped to the centre point, so that other
             // features can link to it.
-            a_context.add_feature_id(center_parse2.ItemID, center);
+            a_context.add_feature_id(center_feature.ItemID, center);
 
-            ParserElementWithID major_axis_parse2 = new ParserElementWithID(features_node.ChildNodes[1]);
+            ParserElementWithID major_axis_feature = new ParserElementWithID(features_node.ChildNodes[1]);
             // The second Features child is mapped to a theoretical line through the centre along
             // the major axis. This lets a feature linking to that ID resolve to a line.
             DMISLine line_theo = new DMISLineTheo(label_name, center, major_axis);
-            a_context.add_feature_id(major_axis_parse2.ItemID, line_theo);
+            a_context.add_feature_id(major_axis_feature.ItemID, line_theo);
 
             //Make tolerance children nodes
             tol_center_pos_node = new List<DMISTolPosBilateral>();
@@ -190,25 +190,25 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         public override bool vivify(IPIDocument a_doc, global::PowerINSPECT.ISequenceGroup a_sequence_group, global::PowerINSPECT.ISequenceItems a_sequence_items)
         {
             // A null result means no item was created, and the caller is told by the false return.
-            global::PowerINSPECT.IFeat_RectangleItem plane_item = vivify_seq_item_common<global::PowerINSPECT.IFeat_RectangleItem>(global::PowerINSPECT.PWI_GeometricItemType.PWI_FEAT_RECTANGLE, a_doc, a_sequence_group, a_sequence_items);
-            if (plane_item == null) return false;
+            global::PowerINSPECT.IFeat_RectangleItem rectangle_item = vivify_seq_item_common<global::PowerINSPECT.IFeat_RectangleItem>(global::PowerINSPECT.PWI_GeometricItemType.PWI_FEAT_RECTANGLE, a_doc, a_sequence_group, a_sequence_items);
+            if (rectangle_item == null) return false;
 
 
             //Parameters
-            plane_item.ParameterMaterialSide.MaterialSide = TypeMapper.dmis2pi_material_side(material_side.side);
+            rectangle_item.ParameterMaterialSide.MaterialSide = TypeMapper.dmis2pi_material_side(material_side.side);
 
 
-            plane_item.PropertyCentre.SetNominals(center.point.a, center.point.b, center.point.c);
+            rectangle_item.PropertyCentre.SetNominals(center.point.a, center.point.b, center.point.c);
             
-            plane_item.PropertyLength.Nominal = length.val;
-            plane_item.PropertyWidth.Nominal = width.val;
-            plane_item.PropertyMajorAxis.SetNominals(major_axis.vec.a, major_axis.vec.b, major_axis.vec.c);
+            rectangle_item.PropertyLength.Nominal = length.val;
+            rectangle_item.PropertyWidth.Nominal = width.val;
+            rectangle_item.PropertyMajorAxis.SetNominals(major_axis.vec.a, major_axis.vec.b, major_axis.vec.c);
             
             //links
-            plane_item.ReferencePlane.Feature = PIGeometryHelper.find_compatible_plane_for_planar_feature(a_doc, a_sequence_group, center.point, normal.vec, global::PowerINSPECT.FINDPLANE_METHOD.FIND_BEST_FIT);
+            rectangle_item.ReferencePlane.Feature = PIGeometryHelper.find_compatible_plane_for_planar_feature(a_doc, a_sequence_group, center.point, normal.vec, global::PowerINSPECT.FINDPLANE_METHOD.FIND_BEST_FIT);
 
             //Probed Offset - links to the plane probed.
-            global::PowerINSPECT.IPlane_ProbedItem plane_linked = plane_item.ReferencePlane.Feature.Parent as global::PowerINSPECT.IPlane_ProbedItem;
+            global::PowerINSPECT.IPlane_ProbedItem plane_linked = rectangle_item.ReferencePlane.Feature.Parent as global::PowerINSPECT.IPlane_ProbedItem;
             // The offset is fixed only when the reference plane comes from a probed plane.
             // Otherwise it is left to the application.
             if (plane_linked != null)
@@ -218,8 +218,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 
                 // Calculation from measurement is switched off first, so the offset written next
                 // is kept.
-                plane_item.PropertyOffset.CalculateFromMeasurement = false;
-                plane_item.PropertyOffset.Value = offset;
+                rectangle_item.PropertyOffset.CalculateFromMeasurement = false;
+                rectangle_item.PropertyOffset.Value = offset;
             }
 
             //Children
@@ -229,15 +229,15 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 {
                     // The tolerance's coordinate index selects which centre component gets the
                     // limits.
-                    plane_item.PropertyCentre.set_LowerTol((int)(child as DMISTolPosBilateral).axis.coordinate_index, (child as DMISTolPosBilateral).lo_tol.val);
-                    plane_item.PropertyCentre.set_UpperTol((int)(child as DMISTolPosBilateral).axis.coordinate_index, (child as DMISTolPosBilateral).up_tol.val);
+                    rectangle_item.PropertyCentre.set_LowerTol((int)(child as DMISTolPosBilateral).axis.coordinate_index, (child as DMISTolPosBilateral).lo_tol.val);
+                    rectangle_item.PropertyCentre.set_UpperTol((int)(child as DMISTolPosBilateral).axis.coordinate_index, (child as DMISTolPosBilateral).up_tol.val);
                 }
             }
 
             // The unique ID is stored before the probe path is built and the item refreshed.
-            m_pi_unique_id = plane_item.UniqueID;
-            vivify_probepath(plane_item);
-            plane_item.Refresh();
+            m_pi_unique_id = rectangle_item.UniqueID;
+            vivify_probepath(rectangle_item);
+            rectangle_item.Refresh();
             return true;
         }
 

@@ -154,14 +154,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             ParserLinkSimple ref_plane1_parser = new ParserLinkSimple(a_context.links.ChildNodes[0]);
             DMISPlane ref_plane1 = (DMISPlane)a_context.get_feature_by_id(ref_plane1_parser.LinkedFeatureID, ref_plane1_parser.LinkedFeatureName);
-            ParserLinkSimple ref_place2_parser = new ParserLinkSimple(a_context.links.ChildNodes[1]);
-            DMISPlane ref_plane2 = (DMISPlane)a_context.get_feature_by_id(ref_place2_parser.LinkedFeatureID, ref_place2_parser.LinkedFeatureName);
+            ParserLinkSimple ref_plane2_parser = new ParserLinkSimple(a_context.links.ChildNodes[1]);
+            DMISPlane ref_plane2 = (DMISPlane)a_context.get_feature_by_id(ref_plane2_parser.LinkedFeatureID, ref_plane2_parser.LinkedFeatureName);
 
             // The first plane's origin and normal serve as the line's nominal point and plane
             // normal. Both are shared by reference with that plane.
             this.point_on_line = ref_plane1.origin;
             this.linked_features.Add(ref_plane1_parser.LinkedFeatureID);
-            this.linked_features.Add(ref_place2_parser.LinkedFeatureID);
+            this.linked_features.Add(ref_plane2_parser.LinkedFeatureID);
             this.plane_normal = ref_plane1.normal;
             
             // The cross product of the direction and the first plane's normal gives the probe

@@ -20,7 +20,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         // constants
         private static DMISString m_dstrDMISName = new DMISString("PLANE", DMISString.DMIS_STR_TYPE.MINOR_WORD);
         // members
-        private DMISPoint3D m_point = null;
+        private DMISPoint3D m_origin = null;
 
         /// <summary>
         /// Constructor
@@ -93,11 +93,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             get
             {
-                return m_point;
+                return m_origin;
             }
             set
             {
-                m_point = value;
+                m_origin = value;
             }
         }
 
@@ -623,8 +623,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             foreach (IDMISExportable child in this.children)
             {
-                bool is_const_point = child is DMISConstPlanePointVector;
-                if (is_const_point == true)
+                bool is_const_plane = child is DMISConstPlanePointVector;
+                if (is_const_plane == true)
                 {
                     ILineReducible ref_line = (child as DMISConstPlanePointVector).ref_line;
                     IPointReducible ref_point = (child as DMISConstPlanePointVector).ref_point;

@@ -153,13 +153,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
             //build features
             System.Xml.XmlNode features_node = a_context.features;
-            ParserElementWithID center_parse2 = new ParserElementWithID(features_node.ChildNodes[0]);
-            a_context.add_feature_id(center_parse2.ItemID, center);
+            ParserElementWithID center_feature = new ParserElementWithID(features_node.ChildNodes[0]);
+            a_context.add_feature_id(center_feature.ItemID, center);
 
-            ParserElementWithID diam_parse2 = new ParserElementWithID(features_node.ChildNodes[1]);
+            ParserElementWithID diameter_feature = new ParserElementWithID(features_node.ChildNodes[1]);
             // The second Features child maps to the sphere itself, so a link to the diameter
             // resolves to this feature.
-            a_context.add_feature_id(diam_parse2.ItemID, this);
+            a_context.add_feature_id(diameter_feature.ItemID, this);
 
             //Make tolerance children nodes
             tol_diameter_node = new DMISTolDiameter(a_context.document, this, a_name, diam_parse.ItemID, diam_parse.tolerance_lower, diam_parse.tolerance_upper, diam_parse.is_for_output);
