@@ -52,7 +52,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             get
             {
-                List<IDMISExportable> a = new List<IDMISExportable>()
+                List<IDMISExportable> attrs = new List<IDMISExportable>()
                 {
                     new DMISString("ANGLR", DMISString.DMIS_STR_TYPE.MINOR_WORD),
                     angle,
@@ -60,9 +60,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
                 // The base attributes come after the angle, so ANGLR and its angle always lead the
                 // statement.
-                a.AddRange(base.attributes);
+                attrs.AddRange(base.attributes);
 
-                return a;
+                return attrs;
             }
         }
     }

@@ -42,18 +42,18 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                 // The order is keyword, zone, datum label, first feature, then the optional second
                 // feature. The datum and the first feature must not be null, because their labels
                 // are read.
-                List<IDMISExportable> a = new List<IDMISExportable>();
+                List<IDMISExportable> attrs = new List<IDMISExportable>();
 
-                a.Add(new DMISString("CRNOUT", DMISString.DMIS_STR_TYPE.MINOR_WORD));
-                a.Add(tol_zone);
-                a.Add(new DMISStringSimple(m_datum.label_actual));
-                a.Add(new DMISStringSimple(m_first_feature_reference.label_actual));
+                attrs.Add(new DMISString("CRNOUT", DMISString.DMIS_STR_TYPE.MINOR_WORD));
+                attrs.Add(tol_zone);
+                attrs.Add(new DMISStringSimple(m_datum.label_actual));
+                attrs.Add(new DMISStringSimple(m_first_feature_reference.label_actual));
                 if (m_second_feature_reference != null)
                 {
-                    a.Add(new DMISStringSimple(m_second_feature_reference.label_actual));
+                    attrs.Add(new DMISStringSimple(m_second_feature_reference.label_actual));
                 }
 
-                return a;
+                return attrs;
             }
         }
     }

@@ -69,21 +69,21 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         {
             get
             {
-                List<IDMISExportable> a = new List<IDMISExportable>();
+                List<IDMISExportable> attrs = new List<IDMISExportable>();
 
-                a.Add(new DMISString("DIAM", DMISString.DMIS_STR_TYPE.MINOR_WORD));
-                a.Add(lo_tol);
-                a.Add(up_tol);
+                attrs.Add(new DMISString("DIAM", DMISString.DMIS_STR_TYPE.MINOR_WORD));
+                attrs.Add(lo_tol);
+                attrs.Add(up_tol);
                 // Any value other than UNDEF and MAJOR is written as MINOR.
                 if (priority != dmisPriority.UNDEF)
                 {
                     if (priority == dmisPriority.MAJOR)
-                        a.Add(new DMISStringSimple("MAJOR"));
+                        attrs.Add(new DMISStringSimple("MAJOR"));
                     else
-                        a.Add(new DMISStringSimple("MINOR"));
+                        attrs.Add(new DMISStringSimple("MINOR"));
                 }
 
-                return a;
+                return attrs;
             }
         }
     }
