@@ -7,7 +7,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 	/// </summary>
 	internal class ExceptionCannotCreateDMISNode : System.ApplicationException
 	{
-		internal ExceptionCannotCreateDMISNode(string sMeessage) : base(sMeessage)
+		internal ExceptionCannotCreateDMISNode(string sMessage) : base(sMessage)
 		{
 		}
 	}

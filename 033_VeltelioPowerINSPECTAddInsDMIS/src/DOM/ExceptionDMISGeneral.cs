@@ -7,7 +7,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 	/// </summary>
 	internal class ExceptionDMISGeneral: System.ApplicationException
 	{
-		internal ExceptionDMISGeneral(string sMeessage) : base(sMeessage)
+		internal ExceptionDMISGeneral(string sMessage) : base(sMessage)
 		{
 		}
 	}
