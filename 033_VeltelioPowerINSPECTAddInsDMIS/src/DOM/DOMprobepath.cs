@@ -449,7 +449,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
       m_locate = new DMISLocate( string.Format( "REF_SYS_{0}", var_id ), dmisTranslationDirections.XYZDIR,  dmisRotationAxis.XYZAXI, m_features );
       add_child( m_locate );
-      m_save = new DMISSave( m_locate as DMISDatumNodeLabeled );
+      m_save = new DMISSave( m_locate );
       add_child( m_save );
     }
 
@@ -500,7 +500,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
       m_locate = new DMISLocate( string.Format( "REF_SYS_{0}", var_id ), dmisTranslationDirections.XYZDIR,  dmisRotationAxis.XYZAXI, m_matdefs );
       add_child( m_locate );
-      m_save = new DMISSave( m_locate as DMISDatumNodeLabeled );
+      m_save = new DMISSave( m_locate );
       add_child( m_save );
     }
 
