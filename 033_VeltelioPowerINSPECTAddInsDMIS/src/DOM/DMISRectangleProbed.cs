@@ -244,6 +244,6 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// <summary>
         /// A rectangle needs at least 5 probed points.
         /// </summary>
-        public override int points_minimum { get { return 5; } }
+        public override int points_minimum { get { return DMISConst.lPointsMinimumRectangle; } }
     }
 }

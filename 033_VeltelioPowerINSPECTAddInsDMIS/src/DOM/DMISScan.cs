@@ -74,7 +74,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                     attr_node = scan_doc.SelectSingleNode("//ScanMove/@EndAngle");
                     end_angle = Convert.ToDouble(attr_node.Value);
                     // Converts radians to degrees: 1.5708 becomes 90.
-                    end_angle = 57.29577951308232 * end_angle;
+                    end_angle = DMISConst.rad_to_deg * end_angle;
 
                     attr_node = scan_doc.SelectSingleNode("//ScanMove/@SurfaceAngle");
                     surface_angle = Convert.ToDouble(attr_node.Value);
@@ -118,7 +118,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
                     // Converted to degrees here, after the radius step, and rounded to the nearest
                     // whole degree so that 179.6 counts as 180.
-                    surface_angle = 57.29577951308232 * surface_angle;
+                    surface_angle = DMISConst.rad_to_deg * surface_angle;
                     int normAngle = Convert.ToInt32(surface_angle + 0.5);
 
 

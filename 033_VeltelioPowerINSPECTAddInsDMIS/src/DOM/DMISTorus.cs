@@ -31,7 +31,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         public override int points_minimum
         {
-            get { return 9;}
+            get { return DMISConst.lPointsMinimumTorus;}
         }
 
         public override DMISString feature_dmis_name

@@ -77,7 +77,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             get
             {
                 // A plane needs at least three probed points to be fitted.
-                return 3;
+                return DMISConst.lPointsMinimumPlane;
             }
         }
 

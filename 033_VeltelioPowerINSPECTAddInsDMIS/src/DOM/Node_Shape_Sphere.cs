@@ -23,7 +23,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// <summary>
         /// A sphere needs at least 4 points.
         /// </summary>
-        public override int points_minimum { get { return 4; } }
+        public override int points_minimum { get { return DMISConst.lPointsMinimumSphere; } }
 
 
         public override DMISString feature_dmis_name
