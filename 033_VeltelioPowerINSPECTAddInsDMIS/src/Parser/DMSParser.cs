@@ -388,24 +388,24 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             switch (l_type)
             {
                 case dmisVariableType.REAL:
-                    Double value;
-                    if (!parse_expr(out value))
+                    Double real_value;
+                    if (!parse_expr(out real_value))
                     {
                         expected("Real expression");
                         return scanner.pop_state(false);
                     }
                     // The value is stored at once. A later statement in the same loop pass, or on
                     // the next pass of a DO, reads the new value.
-                    m_variables_real[scl_name] = value;
+                    m_variables_real[scl_name] = real_value;
                     break;
                 case dmisVariableType.BOOL:
-                    Boolean value2;
-                    if (!parse_expr(out value2))
+                    Boolean bool_value;
+                    if (!parse_expr(out bool_value))
                     {
                         expected("Boolean expression");
                         return scanner.pop_state(false);
                     }
-                    m_variables_bool[scl_name] = value2;
+                    m_variables_bool[scl_name] = bool_value;
                     break;
                 case dmisVariableType.INTEGER:
                 // Integer and string assignments are recognised but the rest of the line is
@@ -2680,7 +2680,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             dmisLabelType l_feat_label_type;
             List<String> l_feat_names = new List<string>();
             scanner.push_state();
-            bool l_flag = true;
+            bool l_all_parsed = true;
             while (true)
             {
                 scanner.push_state();
@@ -2694,17 +2694,17 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 if (!expect(parse_label(out l_feat_label_type, out l_tol_name), "TA(label)"))
                 {
                     scanner.pop_state(false);
-                    l_flag = false;
+                    l_all_parsed = false;
                     break;
                 }
                 scanner.pop_state(true);
                 l_feat_names.Add(l_tol_name);
             }
-            // This is called even when a label fails to parse. l_flag then makes the statement
+            // This is called even when a label fails to parse. l_all_parsed then makes the statement
             // fail, but the output has already been produced.
             output.output_fa(a_first_feat_label, l_feat_names);
 
-            return scanner.pop_state(l_flag);
+            return scanner.pop_state(l_all_parsed);
         }
 
         private bool parse_output_f() // OUTPUT/F(Label),[F(2_Label),...,][,FA(Nom_Label),TA(Nom_Label),...,][TA(Label),...,]
@@ -2778,8 +2778,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             string l_variable_name;
             if (l_type == dmisVariableType.STRING)
             {
-                int l_strung_length;
-                if (!expect(sep(), ',') || !expect(parse_positive_intener_val(out l_strung_length), "<positive integer value> - length of the string"))
+                int l_string_length;
+                if (!expect(sep(), ',') || !expect(parse_positive_intener_val(out l_string_length), "<positive integer value> - length of the string"))
                 {
                     return scanner.pop_state(false);
                 }
