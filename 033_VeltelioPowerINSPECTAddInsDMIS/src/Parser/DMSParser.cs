@@ -687,11 +687,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         {
             scanner.push_state();
 
-            double lower_val;
+            double tol_zone;
             if (!scanner.match_minor("CYLCTY") 
                 || !expect(sep(), ',') 
-                || !expect(parse_positive_real_val(out lower_val), "<positive real value> - cylindricity tolerance zone")
-                || !action(output.tol_cylcty(a_label, lower_val))
+                || !expect(parse_positive_real_val(out tol_zone), "<positive real value> - cylindricity tolerance zone")
+                || !action(output.tol_cylcty(a_label, tol_zone))
                )
             {
                 return scanner.pop_state(false);
@@ -704,11 +704,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         {
             scanner.push_state();
 
-            double lower_val;
+            double tol_zone;
             if (!scanner.match_minor("CIRLTY") 
                 || !expect(sep(), ',') 
-                || !expect(parse_positive_real_val(out lower_val), "<positive real value> - circularity tolerance zone")
-                || !action(output.tol_cirlty(a_label, lower_val))
+                || !expect(parse_positive_real_val(out tol_zone), "<positive real value> - circularity tolerance zone")
+                || !action(output.tol_cirlty(a_label, tol_zone))
                )
             {
                 return scanner.pop_state(false);
@@ -965,13 +965,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             scanner.push_state();
 
             dmisCoordinateSystem l_coord_type;
-            Coord3D l_center, l_hel_vec, l_tan_vec;
+            Coord3D l_center, l_normal, l_tan_vec;
             double l_deltaw, l_rad, l_ang;
             if ( !scanner.match_name("ARC") 
                  || !expect(sep(), ',')
                  || !expect(parse_coord_pt3(out l_coord_type, out l_center), "<coordinate system>, <base_point>")
                  || !expect(sep(), ',') 
-                 || !expect(parse_vec3(out l_hel_vec), "<vector> - surface normal at the measurement point") 
+                 || !expect(parse_vec3(out l_normal), "<vector> - surface normal at the measurement point") 
                  || !expect(sep(), ',') 
                  || !parse_positive_real_val(out l_rad) 
                  || !expect(sep(), ',') 
@@ -980,7 +980,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                  || !parse_real_val(out l_ang) 
                  || !expect(sep(), ',') 
                  || !expect(parse_vec3(out l_tan_vec), "<vector> - surface normal at the measurement point") 
-                 || !action(output.scan_on_circle(a_label, new Point3D(l_center), new Vector3D(l_hel_vec)
+                 || !action(output.scan_on_circle(a_label, new Point3D(l_center), new Vector3D(l_normal)
                                                 , l_ang, new Vector3D(l_tan_vec), l_rad))
                 )
             {
@@ -1025,7 +1025,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         /// </summary>
         private bool parse_scan_def_curve(string a_label)// ('CURVE', <vector>, <vector>, <vector>, <vector> [..., <vector>, <vector>, <vector>, <vector>]) <EOL>
         {
-            Coord3D l_hel_vec = new Coord3D(0, 0, 0);
+            Coord3D l_tan_vec2 = new Coord3D(0, 0, 0);
             Coord3D l_tan_vec = new Coord3D(0, 0, 0);
             Coord3D l_p = new Coord3D(0, 0, 0);
             Coord3D l_p2 = new Coord3D(0, 0, 0);
@@ -1042,7 +1042,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                  || !expect(sep(), ',') 
                  || !expect(parse_vec3(out l_p2), "<vector> - surface normal at the measurement point") 
                  || !expect(sep(), ',') 
-                 || !expect(parse_vec3(out l_hel_vec), "<vector> - surface normal at the measurement point") 
+                 || !expect(parse_vec3(out l_tan_vec2), "<vector> - surface normal at the measurement point") 
                )
             {
                 return scanner.pop_state(false);
@@ -1053,7 +1053,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             l_points.Add(new Point3D(l_p));
             l_points.Add(new Point3D(l_p2));
             l_vectors.Add(new Vector3D(l_tan_vec));
-            l_vectors.Add(new Vector3D(l_hel_vec));
+            l_vectors.Add(new Vector3D(l_tan_vec2));
 
             if (sep())
             {
@@ -1566,7 +1566,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             dmisMaterialSide l_side;
             dmisCoordinateSystem l_coord_type;
             Coord3D l_p, l_normal;
-            double l_rad1, l_rad2;
+            double l_diam1, l_diam2;
 
             if ( !scanner.match_minor("TORUS") 
                  || !expect(sep(), ',') 
@@ -1576,16 +1576,16 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                  || !expect(sep(), ',') 
                  || !expect(parse_vec3(out l_normal), "<vector> - direction vector of the torus")
                  || !expect(sep(), ',') 
-                 || !expect(parse_positive_real_val(out l_rad1), "<positive real value> - diameter#1 of the torus")
+                 || !expect(parse_positive_real_val(out l_diam1), "<positive real value> - diameter#1 of the torus")
                  || !expect(sep(), ',') 
-                 || !expect(parse_positive_real_val(out l_rad2), "<positive real value> - diameter#2 of the torus")
+                 || !expect(parse_positive_real_val(out l_diam2), "<positive real value> - diameter#2 of the torus")
                )
             {
                 return scanner.pop_state(false);
             }
 
             output.feat_torus(a_label, a_def_type, l_side, l_coord_type
-                              , new Point3D(l_p), new Vector3D(l_normal), l_rad1, l_rad2);
+                              , new Point3D(l_p), new Vector3D(l_normal), l_diam1, l_diam2);
 
             return scanner.pop_state(true);
         }
@@ -1912,8 +1912,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         {
             scanner.push_state();
 
-            T l_enum_type;
-            if (!parse_enum_param(out l_enum_type) || !l_enum_type.Equals(a_enum_val))
+            T l_parsed_val;
+            if (!parse_enum_param(out l_parsed_val) || !l_parsed_val.Equals(a_enum_val))
             {
                 return scanner.pop_state(false);
             }
@@ -1965,7 +1965,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             int val_init, val_limit;
             // The step defaults to 1 when the optional fourth argument is missing. It is added on
             // each pass, and the parser reads it as a positive integer.
-            int val_decr = 1;
+            int val_step = 1;
 
             scanner.push_state();
             if (!scanner.match_major("DO") || !expect(scanner.match_char('/'), '/') 
@@ -1978,7 +1978,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 return scanner.pop_state(false);
             }
 
-            if (sep() && !expect(parse_positive_intener_val(out val_decr), "Index increment value"))
+            if (sep() && !expect(parse_positive_intener_val(out val_step), "Index increment value"))
             {
                 return scanner.pop_state(false);
             }
@@ -2009,7 +2009,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 // ENDDO.
                 scanner.pop_state((m_variables_int[index_var] >= val_limit)); // if it is the 2nd..n+1th iteration, 
                                                                               // goto the previously saved position
-                m_variables_int[index_var] += val_decr; // modify index
+                m_variables_int[index_var] += val_step; // modify index
             }
 
             if (!scanner.match_major("ENDDO") || !expect(scanner.match_eol(), "<EOL>"))
@@ -2110,9 +2110,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         {
             scanner.push_state();
 
-            dmisLabelType l_fl_type;
-            String l_fl_name;
-            if (!parse_label(out l_fl_type, out l_fl_name) || l_fl_type != dmisLabelType.M || !expect(scanner.match_char('='), '=') 
+            dmisLabelType l_macro_label_type;
+            String l_macro_name;
+            if (!parse_label(out l_macro_label_type, out l_macro_name) || l_macro_label_type != dmisLabelType.M || !expect(scanner.match_char('='), '=') 
                 || !expect(scanner.match_major("MACRO"), "MACRO"))
             {
                 return scanner.pop_state(false);
@@ -2387,8 +2387,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
         {
             scanner.push_state();
             if (!scanner.match_major("DEPTH") || !expect(sep(), ',') 
-                || !expect(parse_positive_real_val(out double l_appr_val), "<positive real value> - depth")
-                || !action(output.snset_depth(l_appr_val))
+                || !expect(parse_positive_real_val(out double l_depth_val), "<positive real value> - depth")
+                || !action(output.snset_depth(l_depth_val))
                )
             {
                 return scanner.pop_state(false);
@@ -2677,8 +2677,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
 
         private bool parse_output_fa_2(string a_first_feat_label)
         {
-            dmisLabelType l_feat_label_type;
-            List<String> l_feat_names = new List<string>();
+            dmisLabelType l_tol_label_type;
+            List<String> l_tol_names = new List<string>();
             scanner.push_state();
             bool l_all_parsed = true;
             while (true)
@@ -2691,18 +2691,18 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 }
 
                 string l_tol_name;
-                if (!expect(parse_label(out l_feat_label_type, out l_tol_name), "TA(label)"))
+                if (!expect(parse_label(out l_tol_label_type, out l_tol_name), "TA(label)"))
                 {
                     scanner.pop_state(false);
                     l_all_parsed = false;
                     break;
                 }
                 scanner.pop_state(true);
-                l_feat_names.Add(l_tol_name);
+                l_tol_names.Add(l_tol_name);
             }
             // This is called even when a label fails to parse. l_all_parsed then makes the statement
             // fail, but the output has already been produced.
-            output.output_fa(a_first_feat_label, l_feat_names);
+            output.output_fa(a_first_feat_label, l_tol_names);
 
             return scanner.pop_state(l_all_parsed);
         }
@@ -4046,15 +4046,15 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
 
             while (true)
             {
-                bool op;
+                bool operand;
                 // If the operator matches but no operand follows, the loop stops. The operator is
                 // consumed, and only the outer pop_state decides whether the position is kept.
-                if (!scanner.match_bool_op(DMSScanner.boolOperator.OR) || !or(out op))
+                if (!scanner.match_bool_op(DMSScanner.boolOperator.OR) || !or(out operand))
                 {
                     break;
                 }
 
-                a_val |= op;
+                a_val |= operand;
             }
 
             return scanner.pop_state(true);
@@ -4072,13 +4072,13 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
 
             while (true)
             {
-                bool op;
-                if (!scanner.match_bool_op(DMSScanner.boolOperator.AND) || !and(out op))
+                bool operand;
+                if (!scanner.match_bool_op(DMSScanner.boolOperator.AND) || !and(out operand))
                 {
                     break;
                 }
 
-                a_val &= op;
+                a_val &= operand;
             }
 
             return scanner.pop_state(true);
