@@ -20,7 +20,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             // on CONCEN lets this parser fail without an error when the statement is a different
             // one. The parsed feature type is thrown away, and only the label reaches the holder.
             ParserFunc<DMISGDTConcentricityHolder> parser =
-                   from min in Parsers.match_major("CONCEN").Guard()                           //CONCEN
+                   from major in Parsers.match_major("CONCEN").Guard()                           //CONCEN
                    from tol in Parsers.sep().And(Parsers.real()).ErrorMsg("Expected tolerance")    //<tolerance>
                    from primary_datum in Parsers.sep().And(feature_reference)         //,<primary datum>
                    from eol in Parsers.eol().Peek()
@@ -60,7 +60,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             // The feature condition and plane direction fall back to the default of Optional. The
             // primary datum is the only clause that is required after the tolerance.
             ParserFunc<DMISGDTParallelHolder> parser =
-                   from min in Parsers.match_major("PARLEL").Guard()                           //PARLEL
+                   from major in Parsers.match_major("PARLEL").Guard()                           //PARLEL
                    from tol in Parsers.sep().And(Parsers.real()).ErrorMsg("Expected tolerance")    //<tolerance>
                    from feature_material_condition in Parsers.sep().GuardedAnd(material_condition_parser).Optional()   //,<material condition>
                    from primary_datum in Parsers.sep().And(primary_datum_parser)          //,<primary datum>
