@@ -81,7 +81,7 @@ namespace DMISAddIn.Tests
         }
 
         [Fact]
-        public void Long_statements_are_continued_with_a_dollar_and_read_back_whole()
+        public async System.Threading.Tasks.Task Long_statements_are_continued_with_a_dollar_and_read_back_whole()
         {
             string name = "BORE_ON_THE_LEFT_SIDE_OF_THE_UPPER_FLANGE_NO1";
             string text = Export(PWI_EntityItemType.PWI_ENT_ConsPointProbed, dmisProgramType.DMIS_IN, out dmisConversionResultIN result, name);
@@ -97,8 +97,8 @@ namespace DMISAddIn.Tests
             // A comment whose tail has no space within a line's reach is cut by force, piece after piece.
             string long_name = new string('X', 100);
             System.Threading.Tasks.Task<string> export = System.Threading.Tasks.Task.Run(() => Export(PWI_EntityItemType.PWI_RapidPlaneFeatureItem, dmisProgramType.DMIS_IN, out result, long_name));
-            Assert.True(export.Wait(System.TimeSpan.FromSeconds(30)), "the comment line was never cut");
-            string[] comment = export.Result.Split(new[] { "\r\n" }, System.StringSplitOptions.None).Where(line => line.StartsWith("$$")).ToArray();
+            Assert.Same(export, await System.Threading.Tasks.Task.WhenAny(export, System.Threading.Tasks.Task.Delay(30000)));
+            string[] comment = (await export).Split(new[] { "\r\n" }, System.StringSplitOptions.None).Where(line => line.StartsWith("$$")).ToArray();
             Assert.All(comment, line => Assert.True(line.Length <= 78, line));
             Assert.Contains(long_name, string.Concat(comment.Select(line => line.Substring(2))));
         }
