@@ -306,8 +306,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
                         // 70 makes the next piece start at 71.
                         int index_next = line.LastIndexOf(delimiter, piece_start + pos) + 1;
                         // LastIndexOf returns -1 when no delimiter is found, and the +1 turns that
-                        // into 0.
-                        if (index_next <= piece_start)//the mark/comma was not fount -> force the line to split
+                        // into 0; a delimiter before piece_start belongs to the piece already written.
+                        if (index_next <= piece_start)//no mark/comma in this piece -> force the line to split
                             index_next = piece_start + pos - 5;
                         string item = line.Substring(piece_start, index_next - piece_start);
                         item += postfix + "\r\n";
