@@ -16,7 +16,7 @@ namespace DEVICEREPOSITIONLib
         /// would call the wrong native method.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Convert([In] uint lSize, [MarshalAs(UnmanagedType.Interface), In, Out] IPointTransform pdArray, [In, Out] ref double pdI, [In, Out] ref double pdJ, [In, Out] ref double pdK);
+        void Convert([In] uint lSize, [MarshalAs(UnmanagedType.LPArray), In, Out] double[] pdArray, [In, Out] ref double pdI, [In, Out] ref double pdJ, [In, Out] ref double pdK);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ConvertPoint([In, Out] ref double X, [In, Out] ref double Y, [In, Out] ref double Z, [In, Out] ref double I, [In, Out] ref double J, [In, Out] ref double K);
     }

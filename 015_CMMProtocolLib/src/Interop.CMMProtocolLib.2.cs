@@ -521,7 +521,7 @@ namespace CMMProtocolLib {
         /// carry a direction vector that is converted alongside the points.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Convert([System.Runtime.InteropServices.In()] uint lSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CMMProtocolLib.IPointTransform pdArray, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdI, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdJ, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdK);
+        void Convert([System.Runtime.InteropServices.In()] uint lSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] double[] pdArray, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdI, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdJ, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pdK);
         
         /// <summary>
         /// All six values are overwritten in place with the converted position and direction, so
