@@ -4,7 +4,8 @@ using System.Runtime.InteropServices;
 namespace PowerINSPECT
 {
     /// <summary>
-    /// Adds editing operations for the point-cloud sources linked to a sequence item.
+    /// The point-cloud sources linked to a sequence item. The members repeat those of
+    /// ISequencePointSourcesLink in the same order and add none.
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
