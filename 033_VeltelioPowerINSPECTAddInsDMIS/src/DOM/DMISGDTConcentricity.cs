@@ -22,9 +22,10 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             DMISFeature primary_datum) :
             base(name, id, output_to_report, tolerance, feature, primary_datum, new DMISToleranceZone(dmisToleranceZone.UNDEFINED))
         {
-            // Built here but not added as a child, so nothing below this node is written for the
-            // template path unless a caller adds it.
             init(document, name);
+
+            add_child(m_concentricity_tolerance);
+            add_child(new DMISOutput(m_feature.label_actual, m_concentricity_tolerance));
         }
 
         public DMISGDTConcentricity(XMLCreationContext a_context, String a_name, string a_id) :

@@ -6,8 +6,8 @@ using Veltelio.PowerINSPECT.AddIns.DMIS.DOM;
 namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 {
     /// <summary>
-    /// Parallelism tolerance node. The XML path also attaches the secondary datum and an output
-    /// statement.
+    /// Parallelism tolerance node. Both paths attach the secondary datum, when there is one, and
+    /// an output statement.
     /// </summary>
     class DMISGDTParallel : DMISGDTOrientation
     {
@@ -34,9 +34,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             secondary_material_condition,
             tolerance_zone)
         {
-            // Like the concentricity template path, the tolerance is made but not added as a child
-            // here, and the secondary datum is not passed on to it.
             init(document, name);
+
+            // A null secondary datum leaves the tolerance as it was made.
+            m_parallel_tolerance.set_secondary_datum(m_secondary_feature_reference);
+            add_child(m_parallel_tolerance);
+            add_child(new DMISOutput(m_feature.label_actual, m_parallel_tolerance));
         }
 
         public DMISGDTParallel(XMLCreationContext a_context, String a_name, string a_id) :
