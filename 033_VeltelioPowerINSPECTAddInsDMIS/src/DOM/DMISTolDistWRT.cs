@@ -41,13 +41,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             m_target_feature = a_target;
         }
 
-        /// <summary>
-        /// This overload sets no target, so m_target_feature stays null when it is written out.
-        /// </summary>
         public DMISTolDistWRT(DMISDocument a_document,
             DMISFeature a_related_feature,
             String a_name,
             string a_id,
+
+            string a_target,
 
             double a_nominal,
 
@@ -59,6 +58,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             base(a_document, a_related_feature, a_name, a_id, a_tol_lo, a_tol_up, a_is_for_output)
         {
             nominal = new DMISDouble(a_nominal, a_document.formatter_length);
+            m_target_feature = a_target;
         }
 
 
