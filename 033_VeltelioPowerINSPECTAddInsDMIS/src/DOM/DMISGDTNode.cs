@@ -25,8 +25,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         private DMISComment m_custom_comment;
 
         /// <summary>
-        /// Template path: values come from the arguments, no opening comment is made and
-        /// m_max_tolerance and m_number_datums stay zero.
+        /// Template path: values come from the arguments, and m_max_tolerance and m_number_datums
+        /// stay zero.
         /// </summary>
         public DMISGDTNode(String name, string id,
             bool output_to_report,
@@ -36,6 +36,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             DMISToleranceZone tolerance_zone) :
             base("T", "TA", name, id)
         {
+            m_opening_comment = new DMISComment(new String[] { "    " + name + ", " + id });
             m_id = id;
             m_output_to_report = output_to_report;
             m_tolerance = tolerance;
@@ -82,8 +83,6 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
         /// </summary>
         public override String to_dms_str(dmisProgramType dmsType)
         {
-            // m_opening_comment is set only by the XML constructor, so a node built from a
-            // template throws here.
             String prog = "\r\n" + m_opening_comment.to_dms_str(dmsType);
 
             if (m_custom_comment != null)
