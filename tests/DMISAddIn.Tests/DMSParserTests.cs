@@ -89,5 +89,46 @@ namespace DMISAddIn.Tests
             Assert.Empty(errors.messages);
             Assert.Equal(new[] { "PT1" }, factory.document.features.Keys);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task DO_loop_runs_its_body_once_for_each_index_value_up_to_the_limit()
+        {
+            // Steps that pass the limit, a start past the limit and a negative step from a
+            // variable; each point records R after its loops.
+            string program =
+                "DMISMN/'TEST',04.0\r\n" +
+                "DECL/INTGR,I\r\n" +
+                "DECL/REAL,R,S\r\n" +
+                "DO/I,1,4,2\r\n" +
+                "R=ASSIGN/R+1\r\n" +
+                "ENDDO\r\n" +
+                "DO/I,3,1\r\n" +
+                "R=ASSIGN/R+10\r\n" +
+                "ENDDO\r\n" +
+                "F(PT1)=FEAT/POINT,CART,R,0,0,0,0,1\r\n" +
+                "S=ASSIGN/-1\r\n" +
+                "DO/I,3,1,S\r\n" +
+                "R=ASSIGN/R+1\r\n" +
+                "ENDDO\r\n" +
+                "F(PT2)=FEAT/POINT,CART,R,0,0,0,0,1\r\n" +
+                "ENDFIL\r\n";
+
+            Assert.True(Parse(program, out DMSDOMFactory factory, out ErrorHandlerReportList errors));
+            Assert.Empty(errors.messages);
+            Assert.Equal(new[] { 2.0, 5.0 }, new[] { "PT1", "PT2" }.Select(name => ((DMISPointTheo)factory.document.features[name]).point.point.a));
+
+            // A zero step would never reach the limit.
+            string zero_step =
+                "DMISMN/'TEST',04.0\r\n" +
+                "DECL/INTGR,I,K\r\n" +
+                "DO/I,1,3,K\r\n" +
+                "ENDDO\r\n" +
+                "ENDFIL\r\n";
+            ErrorHandlerReportList zero_step_errors = null;
+            System.Threading.Tasks.Task<bool> parse = System.Threading.Tasks.Task.Run(() => Parse(zero_step, out DMSDOMFactory zero_step_factory, out zero_step_errors));
+            Assert.Same(parse, await System.Threading.Tasks.Task.WhenAny(parse, System.Threading.Tasks.Task.Delay(30000)));
+            Assert.False(await parse);
+            Assert.Contains("Index increment value", Assert.Single(zero_step_errors.messages));
+        }
     }
 }

@@ -1964,7 +1964,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             dmisVariableType var_type;
             int val_init, val_limit;
             // The step defaults to 1 when the optional fourth argument is missing. It is added on
-            // each pass, and the parser reads it as a positive integer.
+            // each pass. A literal step is a positive integer; one read from a variable may be
+            // negative and then counts down. A zero step is rejected.
             int val_step = 1;
 
             scanner.push_state();
@@ -1978,7 +1979,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 return scanner.pop_state(false);
             }
 
-            if (sep() && !expect(parse_positive_intener_val(out val_step), "Index increment value"))
+            if (sep() && !expect(parse_positive_intener_val(out val_step) && val_step != 0, "Index increment value"))
             {
                 return scanner.pop_state(false);
             }
@@ -1993,22 +1994,36 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             // entry.
             m_variables_int[index_var] = val_init; // set init value of index var
 
+            // A start already past the limit runs no pass. The body lines are then skipped, as a
+            // false IF skips its lines, and the scanner stops before ENDDO.
+            while ((val_step > 0 ? val_init > val_limit : val_init < val_limit) && !scanner.is_end)
+            {
+                scanner.push_state();
+                bool l_enddo = scanner.match_major("ENDDO");
+                scanner.pop_state(false);
+                if (l_enddo)
+                {
+                    break;
+                }
+                scanner.get_line();
+            }
+
             // The index lives in the shared integer table. Statements in the body that read it see
             // the value for the current pass, and it still holds the value past the limit after
             // the loop ends: 4 for DO/I,1,3.
-            while (m_variables_int[index_var] <= val_limit)
+            while (val_step > 0 ? m_variables_int[index_var] <= val_limit : m_variables_int[index_var] >= val_limit)
             {
                 // This saves the position of the first statement inside the loop, so a later pass
                 // can return to it.
                 scanner.push_state(); // save the position of the first declaraion in cycle
                 parse_seq();
                 // Every pass except the last rewinds to the saved start of the body, so the same
-                // lines run again with the next index value. The last pass keeps the position
-                // after the body. With DO/I,1,3 the body runs for I = 1, 2 and 3. It is rewound
-                // after 1 and 2, and kept after 3, when I >= 3, so the scanner then stands before
-                // ENDDO.
-                scanner.pop_state((m_variables_int[index_var] >= val_limit)); // if it is the 2nd..n+1th iteration, 
-                                                                              // goto the previously saved position
+                // lines run again with the next index value. The last pass, after which the next
+                // index would pass the limit, keeps the position after the body. With DO/I,1,4,2
+                // the body runs for I = 1 and 3. It is rewound after 1 and kept after 3, so the
+                // scanner then stands before ENDDO.
+                scanner.pop_state(val_step > 0 ? m_variables_int[index_var] + val_step > val_limit
+                                               : m_variables_int[index_var] + val_step < val_limit);
                 m_variables_int[index_var] += val_step; // modify index
             }
 
