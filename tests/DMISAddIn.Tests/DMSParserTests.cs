@@ -93,8 +93,8 @@ namespace DMISAddIn.Tests
         [Fact]
         public async System.Threading.Tasks.Task DO_loop_runs_its_body_once_for_each_index_value_up_to_the_limit()
         {
-            // Steps that pass the limit, a start past the limit and a negative step from a
-            // variable; each point records R after its loops.
+            // Steps that pass the limit, a start past the limit, a negative step from a variable,
+            // and a GCURVE definition inside the body; each point records R after its loops.
             string program =
                 "DMISMN/'TEST',04.0\r\n" +
                 "DECL/INTGR,I\r\n" +
@@ -111,11 +111,18 @@ namespace DMISAddIn.Tests
                 "R=ASSIGN/R+1\r\n" +
                 "ENDDO\r\n" +
                 "F(PT2)=FEAT/POINT,CART,R,0,0,0,0,1\r\n" +
+                "DO/I,1,2\r\n" +
+                "R=ASSIGN/R+1\r\n" +
+                "IF/(I .EQ. 1)\r\n" +
+                "F(C1)=FEAT/GCURVE,CART,0,0,0,0,0,1\r\n" +
+                "ENDIF\r\n" +
+                "ENDDO\r\n" +
+                "F(PT3)=FEAT/POINT,CART,R,0,0,0,0,1\r\n" +
                 "ENDFIL\r\n";
 
             Assert.True(Parse(program, out DMSDOMFactory factory, out ErrorHandlerReportList errors));
             Assert.Empty(errors.messages);
-            Assert.Equal(new[] { 2.0, 5.0 }, new[] { "PT1", "PT2" }.Select(name => ((DMISPointTheo)factory.document.features[name]).point.point.a));
+            Assert.Equal(new[] { 2.0, 5.0, 7.0 }, new[] { "PT1", "PT2", "PT3" }.Select(name => ((DMISPointTheo)factory.document.features[name]).point.point.a));
 
             // A zero step would never reach the limit.
             string zero_step =

@@ -1629,8 +1629,6 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             List<Point3D> l_points = new List<Point3D>();
             List<Vector3D> l_directions = new List<Vector3D>();
 
-            scanner.push_state();
-
             dmisCoordinateSystem l_coord_type;
             if ( 
                  a_def_type != dmisDefinitionType.NOMINAL 
