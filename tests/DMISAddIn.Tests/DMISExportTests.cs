@@ -46,10 +46,32 @@ namespace DMISAddIn.Tests
             " </SequenceItems>" +
             "</Document>";
 
+        // A section group (or, as an InspectionGroup, a general surface) whose cut plane passes
+        // through 1.5,0,0 with normal 0,0,1. {0} is the element, {1} its item type, {2} its
+        // tolerance attributes and {3} the scan move of its probe path.
+        private const string SectionProgram =
+            "<Document Name='PART' Units='mm' AnglesWithMinutes='false' NumberOfDigitsNeutral='3' NumberOfDigits='3' NumberOfDigitsAngle='2'>" +
+            " <SequenceItems>" +
+            "  <{0} Name='SEC1' UniqueID='5' ItemType='{1}' {2}>" +
+            "   <LocalCoordinateSystem Supported='false'/>" +
+            "   <CutPlane><Type>Occurrence</Type><Point X='1.5' Y='0' Z='0'/><Vector I='0' J='0' K='1'/></CutPlane>" +
+            "   <ProbePath><SensorDefinition Name='T1' diameter='2' angleA='0' angleB='0'/>{3}</ProbePath>" +
+            "   <Results><MeasureResult/></Results>" +
+            "  </{0}>" +
+            " </SequenceItems>" +
+            "</Document>";
+
+        private const string SectionTolerance = "ToleranceUpper='0.5' ToleranceLower='-0.5'";
+
         private static string Export(PWI_EntityItemType a_point_item_type, dmisProgramType a_type, out dmisConversionResultIN a_result, string a_name = "PT1")
         {
+            return Export(string.Format(HostProgram, (int)PWI_EntityItemType.PWI_ENT_GeomGroup, (int)a_point_item_type).Replace("'PT1'", "'" + a_name + "'"), a_type, out a_result);
+        }
+
+        private static string Export(string a_program, dmisProgramType a_type, out dmisConversionResultIN a_result)
+        {
             XmlDocument xml = new XmlDocument();
-            xml.LoadXml(string.Format(HostProgram, (int)PWI_EntityItemType.PWI_ENT_GeomGroup, (int)a_point_item_type).Replace("'PT1'", "'" + a_name + "'"));
+            xml.LoadXml(a_program);
             DMISDocument document = new DMISDocument(xml, new Options(ACTION.EXPORT_IN, "out.dms", dmisFlavourType.STANDARD, false, "{0}A{1}B{2}"));
             a_result = document.to_dmis(new XMLCreationContext(document), a_type);
             return document.to_dms_str(a_type);
@@ -112,6 +134,17 @@ namespace DMISAddIn.Tests
             Assert.Contains("$$ Cannot convert to DMIS the item PT1, UniqueID - 2", text);
             Assert.DoesNotContain("FEAT/", text);
             Assert.EndsWith("ENDFIL\r\n", text);
+
+            // A section group or general surface without its tolerance attributes is skipped the same way.
+            foreach (string group in new[] { "SectionGroup 2", "InspectionGroup 4" })
+            {
+                text = Export(string.Format(SectionProgram, group.Split(' ')[0], group.Split(' ')[1], "", ""), dmisProgramType.DMIS_IN, out result);
+
+                Assert.Equal(dmisConversionResultIN.SOME_ELEMENTS_SKIPPED, result);
+                Assert.Contains("$$ Cannot convert to DMIS the item SEC1, UniqueID - 5", text);
+                Assert.DoesNotContain("FEAT/", text);
+                Assert.EndsWith("ENDFIL\r\n", text);
+            }
         }
     }
 }

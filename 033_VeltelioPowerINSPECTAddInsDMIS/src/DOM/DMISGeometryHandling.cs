@@ -55,8 +55,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             double tolerance_lower = 0;
             double tolerance_upper = 0;
             // Both tolerance attributes must be present and numeric. If either is missing or does
-            // not parse, the constructor returns early and every child node stays null, so the
-            // exporter sees nulls in children_filtered.
+            // not parse, the exception is passed on and the caller reports the item as not
+            // supported.
             try
             {
                 // Load the XML string into an XmlDocument
@@ -72,8 +72,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
             }
             catch (Exception)
             {
-                // Handle any exceptions
-                return; 
+                // Passed on to the caller, see above.
+                throw;
             }
 
             custom_comment = new DMISComment(a_comment);

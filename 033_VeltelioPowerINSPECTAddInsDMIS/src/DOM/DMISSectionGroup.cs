@@ -82,9 +82,9 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			}
 			catch (Exception)
 			{
-				// On any failure the constructor returns early, leaving every DMIS node null, the
-				// plane unset and both lists empty.
-				return;
+				// A missing or unparsable value is passed on, so the caller reports the item as
+				// not supported instead of keeping a group whose nodes are null.
+				throw;
 			}
 
 			custom_comment = new DMISComment(a_comment);
