@@ -126,6 +126,30 @@ namespace DMISAddIn.Tests
         }
 
         [Fact]
+        public void Section_group_is_declared_by_its_cut_plane_and_measured_as_its_scan_goes()
+        {
+            // Scanned on a curve, on a system whose decimal separator is a comma.
+            string curve = "<ScanMove type='ScanOnCurve'><ScanPoints X='10' Y='0' Z='0' I='1' J='0' K='0'/><ScanPoints X='0' Y='10' Z='0' I='0' J='1' K='0'/></ScanMove>";
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            string text;
+            dmisConversionResultIN result;
+            try
+            {
+                text = Export(string.Format(SectionProgram, "SectionGroup", 2, SectionTolerance, curve), dmisProgramType.DMIS_IN, out result);
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+
+            Assert.Equal(dmisConversionResultIN.OK, result);
+            Assert.Contains("\r\nF(SEC1-5)=FEAT/GCURVE, CART,1.5,0,0, 0,0,1,PTDATA, 10,0,0, 1,0,0,", text);
+            Assert.Contains("=TOL/PROFL, -0.5, 0.5\r\n", text);
+            Assert.Contains("\r\nMEAS/GCURVE,F(SEC1-5),3\r\n", text);
+        }
+
+        [Fact]
         public void Unsupported_item_is_left_as_a_comment_and_reported_as_skipped()
         {
             string text = Export(PWI_EntityItemType.PWI_RapidPlaneFeatureItem, dmisProgramType.DMIS_IN, out dmisConversionResultIN result);

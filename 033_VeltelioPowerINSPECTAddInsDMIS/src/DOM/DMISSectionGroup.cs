@@ -4,6 +4,7 @@ using PowerINSPECT;
 using PROBEPATHLIB;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Xml;
 
@@ -46,8 +47,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 				//<SectionGroup ToleranceUpper="0.5" ToleranceLower="-0.5">
 				XmlNode sectionGroupNode = xmlDoc.SelectSingleNode(@"//SectionGroup");
 
-				tolLo = Convert.ToDouble(sectionGroupNode.Attributes["ToleranceLower"].Value);
-				tolHi = Convert.ToDouble(sectionGroupNode.Attributes["ToleranceUpper"].Value);
+				tolLo = Convert.ToDouble(sectionGroupNode.Attributes["ToleranceLower"].Value, CultureInfo.InvariantCulture);
+				tolHi = Convert.ToDouble(sectionGroupNode.Attributes["ToleranceUpper"].Value, CultureInfo.InvariantCulture);
 
 				// Origin.
 				//<CutPlane>
@@ -66,16 +67,16 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 				//</CutPlane>
 
 				//1: The cutPlane point and vector.
-				double x = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@X").Value);
-				double y = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@Y").Value);
-				double z = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@Z").Value);
+				double x = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@X").Value, CultureInfo.InvariantCulture);
+				double y = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@Y").Value, CultureInfo.InvariantCulture);
+				double z = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Point/@Z").Value, CultureInfo.InvariantCulture);
 				Coord3D coordinate = new Coord3D(x, y, z);
 				//1: Get the cutPlane point from the XYZ.
 				plane_point = new DMISPoint3D(this, coordinate, true);
 
-				x = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@I").Value);
-				y = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@J").Value);
-				z = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@K").Value);
+				x = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@I").Value, CultureInfo.InvariantCulture);
+				y = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@J").Value, CultureInfo.InvariantCulture);
+				z = Convert.ToDouble(xmlDoc.SelectSingleNode(@"//SectionGroup/CutPlane/Vector/@K").Value, CultureInfo.InvariantCulture);
 				//1: Get cutPlane Vector given 3D Offset Vector (I, J, K) in XYZ.
 				plane_vector = new DMISUnitVector3D(this, x, y, z);
 
