@@ -147,6 +147,16 @@ namespace DMISAddIn.Tests
             Assert.Contains("\r\nF(SEC1-5)=FEAT/GCURVE, CART,1.5,0,0, 0,0,1,PTDATA, 10,0,0, 1,0,0,", text);
             Assert.Contains("=TOL/PROFL, -0.5, 0.5\r\n", text);
             Assert.Contains("\r\nMEAS/GCURVE,F(SEC1-5),3\r\n", text);
+
+            // Scanned on a line, it has no curve points and is declared and measured as a surface.
+            string line = "<ScanMove type='ScanOnLine' I='0' J='0' K='1' StartX='0' StartY='0' StartZ='0' EndX='10' EndY='0' EndZ='0'/>";
+            text = Export(string.Format(SectionProgram, "SectionGroup", 2, SectionTolerance, line), dmisProgramType.DMIS_IN, out result);
+
+            Assert.Equal(dmisConversionResultIN.OK, result);
+            Assert.Contains("\r\nF(SEC1-5)=FEAT/GSURF\r\n", text);
+            Assert.Contains("=PATH/LINE,BND, CART,0,0,0, 10,0,0, 0,0,1\r\n", text);
+            Assert.Contains("=TOL/PROFS, -0.5, 0.5\r\n", text);
+            Assert.Contains("\r\nMEAS/GSURF,F(SEC1-5),3\r\n", text);
         }
 
         [Fact]

@@ -99,8 +99,8 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			// The measure node represents the extraction process.
 			measure_node = new DMISMeasure(this, a_context, feature_dmis_name.ToString(), label(), points_minimum, sensor_recall_node.radius, label_name);
 
-			// Only the first non-null scan is kept, and its points and vectors replace the lists;
-			// a scan that is not a DMISScanOnCurve leaves "curve_scan" null and throws on the next access.
+			// Only the first non-null scan is kept; when it is a DMISScanOnCurve, its points and
+			// vectors replace the lists.
 			DMISScan scanNode = null;
 			scan_node = new List<DMISScan>();
 			if (measure_node != null)
@@ -116,8 +116,11 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 						scan_node.Add(scanNode);
 
 						DMISScanOnCurve curve_scan = scanNode as DMISScanOnCurve;
-						points = curve_scan.points;
-						vectors = curve_scan.vectors;
+						if (curve_scan != null)
+						{
+							points = curve_scan.points;
+							vectors = curve_scan.vectors;
+						}
 						break;
 					}
 				}
@@ -125,7 +128,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
 			// CASE Scan on curve then Profile curve feature.
 			// ELSE Profile surface.
-			if (scanNode != null)
+			if (scanNode is DMISScanOnCurve)
 			{
 				measure_node.feat_dmis_name = "GCURVE"; // 2-d
 				tolProfType = "PROFL";
@@ -138,7 +141,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 			// Section Group node is PROFS or PROFL.
 			tol_prof_node = new DMISTolProfile(a_context.document, a_name + "_" + a_id, "P0", tolProfType, tolLo, tolHi, true);
 
-			if (scanNode != null)
+			if (scanNode is DMISScanOnCurve)
 			{
 				fitting_node = new DMISFittingAlgorithm(a_context, dmisMeasurableFeatureType.GCURVE);
 			}
