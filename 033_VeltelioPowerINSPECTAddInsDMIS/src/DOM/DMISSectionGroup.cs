@@ -239,12 +239,14 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.DOM
 
 		/// <summary>
 		/// a_document is not used; only the cut plane is stored, with the label as name and an
-		/// empty id.
+		/// empty id, and the point lists start empty.
 		/// </summary>
 		public DMISSectionGroup(DMISDocument a_document, String a_label, Point3D a_point, Vector3D a_vector) : base(a_label, "")
 		{
 			m_plane_point = new DMISPoint3D(this, a_point);
 			m_plane_vector = new DMISUnitVector3D(this, a_vector);
+			m_points = new List<Point3D>();
+			m_vectors = new List<Vector3D>();
 		}
 
 		public override bool vivify(IPIDocument a_doc, ISequenceGroup a_sequence_group, ISequenceItems a_sequence_items)
