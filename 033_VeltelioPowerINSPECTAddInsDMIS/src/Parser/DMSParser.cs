@@ -1992,9 +1992,12 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             // entry.
             m_variables_int[index_var] = val_init; // set init value of index var
 
+            // An index is past the limit when it is above it, or below it for a negative step.
+            bool past_limit(int a_index) => val_step > 0 ? a_index > val_limit : a_index < val_limit;
+
             // A start already past the limit runs no pass. The body lines are then skipped, as a
             // false IF skips its lines, and the scanner stops before ENDDO.
-            while ((val_step > 0 ? val_init > val_limit : val_init < val_limit) && !scanner.is_end)
+            while (past_limit(val_init) && !scanner.is_end)
             {
                 scanner.push_state();
                 bool l_enddo = scanner.match_major("ENDDO");
@@ -2009,7 +2012,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
             // The index lives in the shared integer table. Statements in the body that read it see
             // the value for the current pass, and it still holds the value past the limit after
             // the loop ends: 4 for DO/I,1,3.
-            while (val_step > 0 ? m_variables_int[index_var] <= val_limit : m_variables_int[index_var] >= val_limit)
+            while (!past_limit(m_variables_int[index_var]))
             {
                 // This saves the position of the first statement inside the loop, so a later pass
                 // can return to it.
@@ -2020,8 +2023,7 @@ namespace Veltelio.PowerINSPECT.AddIns.DMIS.Parser
                 // index would pass the limit, keeps the position after the body. With DO/I,1,4,2
                 // the body runs for I = 1 and 3. It is rewound after 1 and kept after 3, so the
                 // scanner then stands before ENDDO.
-                scanner.pop_state(val_step > 0 ? m_variables_int[index_var] + val_step > val_limit
-                                               : m_variables_int[index_var] + val_step < val_limit);
+                scanner.pop_state(past_limit(m_variables_int[index_var] + val_step));
                 m_variables_int[index_var] += val_step; // modify index
             }
 
